@@ -1,0 +1,91 @@
+namespace NObjective.Proxies
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.CIFilter))]
+    public struct CIHardLightBlendMode : System.IEquatable<CIHardLightBlendMode>
+    {
+        
+        internal global::NObjective.RuntimeObject Handle;
+        
+        public static implicit operator System.IntPtr(CIHardLightBlendMode value)
+        {
+            return ((System.IntPtr)(value.Handle));
+        }
+        
+        public static implicit operator global::NObjective.RuntimeObject(CIHardLightBlendMode value)
+        {
+            return value.Handle;
+        }
+        
+        public override bool Equals(object value)
+        {
+            System.Nullable<CIHardLightBlendMode> obj = (value as System.Nullable<CIHardLightBlendMode>);
+          return ((obj.HasValue && (this.Handle == obj. Value.Handle)));
+        }
+        
+        public bool Equals(CIHardLightBlendMode value)
+        {
+            return (this.Handle == value.Handle);
+        }
+        
+        public static bool operator ==(CIHardLightBlendMode value1, CIHardLightBlendMode value2)
+        {
+            return (value1.Handle == value2.Handle);
+        }
+        
+        public static bool operator !=(CIHardLightBlendMode value1, CIHardLightBlendMode value2)
+        {
+            return (value1.Handle != value2.Handle);
+        }
+        
+        public CIHardLightBlendMode(System.IntPtr value)
+        {
+            this.Handle = new global::NObjective.RuntimeObject(value);
+        }
+        
+        /// <summary>
+        /// Should be paired with a call to .release().
+        /// </summary>
+        public static CIHardLightBlendMode alloc()
+        {
+            return new CIHardLightBlendMode(ClassHandle.InvokeIntPtr(Selectors.alloc));
+        }
+        
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NObjective.Proxies", "0.9.5.14588")]
+        public global::NObjective.RuntimeObject outputImage()
+        {
+            global::NObjective.RuntimeObject occuredException;
+            var retVal = global::NObjective.Proxies.CIHardLightBlendMode.NativeMethods.outputImage(this.Handle, global::NObjective.Proxies.CIHardLightBlendMode.CachedSelectors.outputImage, out occuredException, 0);
+            if ((occuredException != global::NObjective.RuntimeObject.Null))
+            {
+                throw global::NObjective.RuntimeException.Create(occuredException);
+            }
+            return new global::NObjective.RuntimeObject(retVal);
+        }
+        
+        public static readonly RuntimeClass ClassHandle = QuartzCoreCachedClasses.CIHardLightBlendMode;
+        
+        /// <summary>Cached selectors.</summary>
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NObjective.Proxies", "0.9.5.14588")]
+        internal static class CachedSelectors
+        {
+            
+            public static readonly global::NObjective.Selector outputImage = ((global::NObjective.Selector)("outputImage"));
+        }
+
+        [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("NObjective.Proxies", "0.9.5.14588")]
+        private static class NativeMethods
+        {
+            
+            [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            public static extern System.IntPtr outputImage(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        }
+        
+    }
+}

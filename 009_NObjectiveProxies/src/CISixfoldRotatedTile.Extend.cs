@@ -1,0 +1,6 @@
+namespace NObjective.Proxies
+{
+	public partial struct CISixfoldRotatedTile
+	{
+	}
+}

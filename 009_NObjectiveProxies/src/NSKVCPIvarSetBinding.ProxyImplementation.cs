@@ -1,0 +1,64 @@
+using System;
+
+namespace NObjective.Proxies
+{
+	/// <summary>
+	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
+	/// equality compares handles only.
+	/// </summary>
+	[ProxyBaseClass(typeof(global::NObjective.NSKeySetBinding))]
+	public struct _NSKVCPIvarSetBinding
+		: IEquatable<_NSKVCPIvarSetBinding>
+	{
+		internal RuntimeObject Handle;
+		
+		public static implicit operator IntPtr(_NSKVCPIvarSetBinding value)
+		{
+			// Gives the raw pointer for interop calls; a default instance yields whatever null
+			// handle RuntimeObject holds.
+			return (IntPtr)value.Handle;
+		}
+		
+		public static implicit operator RuntimeObject(_NSKVCPIvarSetBinding value)
+		{
+			return value.Handle;
+		}
+		
+		public override bool Equals(object value)
+		{
+			_NSKVCPIvarSetBinding? proxy = value as _NSKVCPIvarSetBinding?;
+			// Any boxed value that is not this proxy type compares unequal, even when it wraps the
+			// same handle.
+			return (proxy.HasValue && Handle == proxy.Value.Handle);
+		}
+		
+		public bool Equals(_NSKVCPIvarSetBinding value)
+		{
+			return Handle == value.Handle;
+		}
+		
+		public static bool operator ==(_NSKVCPIvarSetBinding value1, _NSKVCPIvarSetBinding value2)
+		{
+			return value1.Handle == value2.Handle;
+		}
+		
+		public static bool operator !=(_NSKVCPIvarSetBinding value1, _NSKVCPIvarSetBinding value2)
+		{
+			return value1.Handle != value2.Handle;
+		}
+		
+		public _NSKVCPIvarSetBinding(IntPtr value)
+		{
+			this.Handle = new RuntimeObject(value);
+		}
+		
+		public static readonly RuntimeClass ClassHandle = FoundationCachedClasses._NSKVCPIvarSetBinding;
+		
+		public static _NSKVCPIvarSetBinding alloc()
+		{
+			// Sends alloc to the class, so the object is allocated but not initialised; an init
+			// selector must follow before use.
+			return new _NSKVCPIvarSetBinding(ClassHandle.InvokeIntPtr(Selectors.alloc));
+		}
+	}
+}

@@ -1,0 +1,87 @@
+namespace NObjective.Proxies {
+    /// <summary>
+    /// Value-type proxy for NSKeyValueFastMutableCollection1Getter, recorded as deriving from
+    /// NSKeyValueProxyGetter. It keeps separate nonmutating and mutating method sets.
+    /// </summary>
+    [global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSKeyValueProxyGetter))]
+    public struct NSKeyValueFastMutableCollection1Getter : global::System.IEquatable<global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter> {
+        internal global::NObjective.RuntimeObject Handle;
+        public static implicit operator global::System.IntPtr(global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value) {
+            return (global::System.IntPtr)value.Handle;
+        }
+        public static implicit operator global::NObjective.RuntimeObject(global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value) {
+            return value.Handle;
+        }
+        /// <summary>
+        /// False for null or any other boxed type; otherwise compares handles.
+        /// </summary>
+        public override bool Equals(object value) {
+            global::System.Nullable<global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter> _value = value as global::System.Nullable<global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter>;
+            return _value.HasValue && Handle == _value.Value.Handle;
+        }
+        public bool Equals(global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value) {
+            return Handle == value.Handle;
+        }
+        public static bool operator ==(global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value1, global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value2) {
+            return value1.Handle == value2.Handle;
+        }
+        public static bool operator !=(global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value1, global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter value2) {
+            return value1.Handle != value2.Handle;
+        }
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses.NSKeyValueFastMutableCollection1Getter;
+        internal static class CachedSelectors {
+            public static readonly global::NObjective.Selector initWithContainerClassID_key_nonmutatingMethods_mutatingMethods_proxyClass_ = (global::NObjective.Selector)@"initWithContainerClassID:key:nonmutatingMethods:mutatingMethods:proxyClass:";
+            public static readonly global::NObjective.Selector mutatingMethods = (global::NObjective.Selector)@"mutatingMethods";
+            public static readonly global::NObjective.Selector nonmutatingMethods = (global::NObjective.Selector)@"nonmutatingMethods";
+        }
+        private static class NativeMethods {
+            /// <summary>
+            /// Five arguments in selector order: id, key, nonmutatingMethods, mutatingMethods,
+            /// proxyClass. The two method-set parameters share a type, so swapping them compiles
+            /// but passes the wrong sets.
+            /// </summary>
+            [global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = @"objc_msgSend_eh2")]
+            public static extern global::System.IntPtr initWithContainerClassID_key_nonmutatingMethods_mutatingMethods_proxyClass_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject id, global::NObjective.RuntimeObject key, global::NObjective.RuntimeObject nonmutatingMethods, global::NObjective.RuntimeObject mutatingMethods, global::NObjective.RuntimeClass proxyClass);
+            [global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = @"objc_msgSend_eh2")]
+            public static extern global::System.IntPtr mutatingMethods(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
+            [global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = @"objc_msgSend_eh2")]
+            public static extern global::System.IntPtr nonmutatingMethods(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
+        }
+        public NSKeyValueFastMutableCollection1Getter(global::System.IntPtr value) {
+            Handle = new global::NObjective.RuntimeObject(value);
+        }
+        /// <summary>
+        /// Uninitialized instance; pass it through the init method before use.
+        /// </summary>
+        public static global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter alloc() {
+            return new global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
+        }
+        /// <summary>
+        /// Keep the returned wrapper, since init may return a different pointer than the allocated
+        /// one.
+        /// </summary>
+        public unsafe global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter initWithContainerClassID_key_nonmutatingMethods_mutatingMethods_proxyClass_(global::NObjective.RuntimeObject id, global::NObjective.RuntimeObject key, global::NObjective.RuntimeObject nonmutatingMethods, global::NObjective.RuntimeObject mutatingMethods, global::NObjective.RuntimeClass proxyClass) {
+            global::NObjective.RuntimeObject _occuredException;
+            // Stack size is four RuntimeObject plus one RuntimeClass, summed in argument order.
+            global::System.IntPtr _returnValue = NativeMethods.initWithContainerClassID_key_nonmutatingMethods_mutatingMethods_proxyClass_(Handle, CachedSelectors.initWithContainerClassID_key_nonmutatingMethods_mutatingMethods_proxyClass_, out _occuredException, sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.RuntimeClass), id, key, nonmutatingMethods, mutatingMethods, proxyClass);
+            if (_occuredException != global::NObjective.RuntimeObject.Null) throw global::NObjective.RuntimeException.Create(_occuredException);
+            return new global::NObjective.Proxies.NSKeyValueFastMutableCollection1Getter(_returnValue);
+        }
+        /// <summary>
+        /// Getter with no arguments, so stack size 0; the result is wrapped as a plain
+        /// RuntimeObject.
+        /// </summary>
+        public global::NObjective.RuntimeObject mutatingMethods() {
+            global::NObjective.RuntimeObject _occuredException;
+            global::System.IntPtr _returnValue = NativeMethods.mutatingMethods(Handle, CachedSelectors.mutatingMethods, out _occuredException, 0);
+            if (_occuredException != global::NObjective.RuntimeObject.Null) throw global::NObjective.RuntimeException.Create(_occuredException);
+            return new global::NObjective.RuntimeObject(_returnValue);
+        }
+        public global::NObjective.RuntimeObject nonmutatingMethods() {
+            global::NObjective.RuntimeObject _occuredException;
+            global::System.IntPtr _returnValue = NativeMethods.nonmutatingMethods(Handle, CachedSelectors.nonmutatingMethods, out _occuredException, 0);
+            if (_occuredException != global::NObjective.RuntimeObject.Null) throw global::NObjective.RuntimeException.Create(_occuredException);
+            return new global::NObjective.RuntimeObject(_returnValue);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+
+namespace NObjective.Proxies
+{
+	/// <summary>
+	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
+	/// equality compares handles only.
+	/// </summary>
+	[ProxyBaseClass(typeof(global::NObjective._NSSharedValueTransformer))]
+	public struct _NSNegateBooleanTransformer
+		: IEquatable<_NSNegateBooleanTransformer>
+	{
+		internal RuntimeObject Handle;
+		
+		public static implicit operator IntPtr(_NSNegateBooleanTransformer value)
+		{
+			// Gives the raw pointer for interop calls; a default instance yields whatever null
+			// handle RuntimeObject holds.
+			return (IntPtr)value.Handle;
+		}
+		
+		public static implicit operator RuntimeObject(_NSNegateBooleanTransformer value)
+		{
+			return value.Handle;
+		}
+		
+		public override bool Equals(object value)
+		{
+			_NSNegateBooleanTransformer? proxy = value as _NSNegateBooleanTransformer?;
+			// Any boxed value that is not this proxy type compares unequal, even when it wraps the
+			// same handle, including other proxy types.
+			return (proxy.HasValue && Handle == proxy.Value.Handle);
+		}
+		
+		public bool Equals(_NSNegateBooleanTransformer value)
+		{
+			return Handle == value.Handle;
+		}
+		
+		public static bool operator ==(_NSNegateBooleanTransformer value1, _NSNegateBooleanTransformer value2)
+		{
+			return value1.Handle == value2.Handle;
+		}
+		
+		public static bool operator !=(_NSNegateBooleanTransformer value1, _NSNegateBooleanTransformer value2)
+		{
+			return value1.Handle != value2.Handle;
+		}
+		
+		public _NSNegateBooleanTransformer(IntPtr value)
+		{
+			this.Handle = new RuntimeObject(value);
+		}
+		
+		public static readonly RuntimeClass ClassHandle = FoundationCachedClasses._NSNegateBooleanTransformer;
+		
+		public static _NSNegateBooleanTransformer alloc()
+		{
+			// Sends alloc to the class, so the object is allocated but not initialised; an init
+			// selector must follow before use.
+			return new _NSNegateBooleanTransformer(ClassHandle.InvokeIntPtr(Selectors.alloc));
+		}
+	}
+}
