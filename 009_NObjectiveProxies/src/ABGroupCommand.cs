@@ -57,7 +57,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.ABGroupCommand alloc()
 		{
-			var __returnValue = ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc);
+			var __returnValue = ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc);
 			return new global::NObjective.Proxies.ABGroupCommand(__returnValue);
 		}
 

@@ -47,7 +47,7 @@ namespace NObjective.Proxies
 
 		public static global::NObjective.Proxies.ABGroupContents alloc()
 		{
-			var __returnValue = ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc);
+			var __returnValue = ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc);
 			return new global::NObjective.Proxies.ABGroupContents(__returnValue);
 		}
 

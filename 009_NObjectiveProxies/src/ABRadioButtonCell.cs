@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using NObjective;
-using NObjective.Foundation;
-using NObjective.AddressBook.Bindings;
-using NObjective.AddressBook.Types;
 
 
 namespace NObjective.Proxies

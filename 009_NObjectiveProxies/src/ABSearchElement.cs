@@ -87,7 +87,7 @@ namespace NObjective.Proxies
 		    
 		    // This call has no exception out-parameter and no check, unlike the bindings below.
 		    // The new object is not initialized, so it still needs an init message before use.
-		    var __result = ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc);
+		    var __result = ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc);
 		    return new ABSearchElement(__result);
 		}
 		

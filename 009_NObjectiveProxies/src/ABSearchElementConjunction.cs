@@ -76,7 +76,7 @@ namespace NObjective.Proxies
 		    
 		    // alloc only reserves the object and skips the exception check. One of the init
 		    // bindings below must follow before use.
-		    var __result = ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc);
+		    var __result = ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc);
 		    return new ABSearchElementConjunction(__result);
 		}
 		

@@ -3,7 +3,6 @@ namespace NObjective.Proxies {
     using System.Runtime.CompilerServices;
     using System.Runtime;
     using NObjective;
-    using NObjective.Core;
 
 	[ProxyBaseClass(typeof(NSATSTypesetter))]
 	public struct ABTypesetter : IEquatable<ABTypesetter> {

@@ -12,7 +12,7 @@ namespace NObjective.Proxies
 	{
 		#region fields
 		
-		public static NObjective.RuntimeObject getHomePath (this NObjective.DSoUser @this)
+		public static NObjective.RuntimeObject getHomePath (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// The object result arrives as a raw native pointer and is wrapped only after the
@@ -25,7 +25,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(result);
 		}
 		
-		public static NObjective.RuntimeObject getPassword (this NObjective.DSoUser @this)
+		public static NObjective.RuntimeObject getPassword (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// Same pattern as getHomePath. If the native exception is set, the method throws and
@@ -38,7 +38,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(result);
 		}
 		
-		public static NObjective.RuntimeObject getPicture (this NObjective.DSoUser @this)
+		public static NObjective.RuntimeObject getPicture (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			nint result = NativeMethods.getPicture ((global::NObjective.RuntimeObject)@this, CachedSelectors.getPicture, out __occuredException,0);
@@ -49,7 +49,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(result);
 		}
 		
-		public static NObjective.RuntimeObject getRealName (this NObjective.DSoUser @this)
+		public static NObjective.RuntimeObject getRealName (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			nint result = NativeMethods.getRealName ((global::NObjective.RuntimeObject)@this, CachedSelectors.getRealName, out __occuredException,0);
@@ -60,7 +60,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(result);
 		}
 		
-		public static System.Boolean isMobileHomeUser (this NObjective.DSoUser @this)
+		public static System.Boolean isMobileHomeUser (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// Boolean results come back directly from the native call and are not wrapped.
@@ -72,7 +72,7 @@ namespace NObjective.Proxies
 			return result;
 		}
 		
-		public static System.Boolean isPortableUser (this NObjective.DSoUser @this)
+		public static System.Boolean isPortableUser (this NObjective.Proxies.DSoUser @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			global::System.Boolean result = NativeMethods.isPortableUser ((global::NObjective.RuntimeObject)@this, CachedSelectors.isPortableUser, out __occuredException,0);

@@ -10,7 +10,7 @@ namespace NObjective.Proxies
 	{
 		#region fields
 		
-		public static double ab_smallestTimeIntervalAroundTodayYearLess (this NObjective.NSCalendarDate @this)
+		public static double ab_smallestTimeIntervalAroundTodayYearLess (this NObjective.Proxies.NSCalendarDate @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// Floating-point results need the fpret entry point used by these declarations. Using
@@ -23,7 +23,7 @@ namespace NObjective.Proxies
 			return result;
 		}
 		
-		public static double ab_timeIntervalFromTodayYearLess (this NObjective.NSCalendarDate @this)
+		public static double ab_timeIntervalFromTodayYearLess (this NObjective.Proxies.NSCalendarDate @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			double result = NativeMethods.ab_timeIntervalFromTodayYearLess ((global::NObjective.RuntimeObject)@this, CachedSelectors.ab_timeIntervalFromTodayYearLess, out __occuredException,0);
@@ -34,7 +34,7 @@ namespace NObjective.Proxies
 			return result;
 		}
 		
-		public static double ab_timeIntervalSinceToday (this NObjective.NSCalendarDate @this)
+		public static double ab_timeIntervalSinceToday (this NObjective.Proxies.NSCalendarDate @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			double result = NativeMethods.ab_timeIntervalSinceToday ((global::NObjective.RuntimeObject)@this, CachedSelectors.ab_timeIntervalSinceToday, out __occuredException,0);

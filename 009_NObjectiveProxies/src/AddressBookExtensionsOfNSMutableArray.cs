@@ -15,7 +15,7 @@ namespace NObjective.Proxies
 		/// Returns nothing. The exception check is the only way a native failure reaches the
 		/// caller.
 		/// </summary>
-		public static unsafe void addUniqueObjectsFromArray_ (this NObjective.NSMutableArray @this, global::NObjective.RuntimeObject array)
+		public static unsafe void addUniqueObjectsFromArray_ (this NObjective.Proxies.NSMutableArray @this, global::NObjective.RuntimeObject array)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// The stack size is one object argument, the array to merge from.
@@ -26,7 +26,7 @@ namespace NObjective.Proxies
 			
 		}
 		
-		public static NObjective.RuntimeObject pop (this NObjective.NSMutableArray @this)
+		public static NObjective.RuntimeObject pop (this NObjective.Proxies.NSMutableArray @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// The popped object is returned wrapped. What comes back from an empty array is
@@ -39,7 +39,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(result);
 		}
 		
-		public static unsafe void push_ (this NObjective.NSMutableArray @this, global::NObjective.RuntimeObject push)
+		public static unsafe void push_ (this NObjective.Proxies.NSMutableArray @this, global::NObjective.RuntimeObject push)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// The stack size covers the single pushed object.
@@ -50,7 +50,7 @@ namespace NObjective.Proxies
 			
 		}
 		
-		public static NObjective.RuntimeObject top (this NObjective.NSMutableArray @this)
+		public static NObjective.RuntimeObject top (this NObjective.Proxies.NSMutableArray @this)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			// Unlike pop, this is a separate selector. The code here does not show whether it

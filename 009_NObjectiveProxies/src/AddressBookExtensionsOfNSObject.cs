@@ -16,7 +16,7 @@ namespace NObjective.Proxies
 		/// The result is declared as Char, so the native one-byte result comes back as a character
 		/// value rather than a bool. Callers compare it against zero.
 		/// </summary>
-		public static unsafe System.Char abCaseInsensitiveIsEqual_ (this NObjective.NSObject @this, global::NObjective.RuntimeObject equal)
+		public static unsafe System.Char abCaseInsensitiveIsEqual_ (this NObjective.Proxies.NSObject @this, global::NObjective.RuntimeObject equal)
 		{
 			global::NObjective.RuntimeObject __occuredException;
 			global::System.Char result = NativeMethods.abCaseInsensitiveIsEqual_ ((global::NObjective.RuntimeObject)@this, CachedSelectors.abCaseInsensitiveIsEqual_, out __occuredException,sizeof(global::NObjective.RuntimeObject), equal);

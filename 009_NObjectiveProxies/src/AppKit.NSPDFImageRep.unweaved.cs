@@ -62,7 +62,7 @@ namespace NObjective.Proxies
     /// </returns>
     public static NSPDFImageRep alloc()
     {
-      return new NSPDFImageRep((nint)ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+      return new NSPDFImageRep((nint)ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
     }
 
     /// <summary>
@@ -79,7 +79,7 @@ namespace NObjective.Proxies
       // returned as a generic runtime object, not this proxy type.
       nint __retVal = NativeMethods.imageRepWithData_(ClassHandle, CachedSelectors.imageRepWithData_, out ___occuredException, sizeof (NSData), data);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new RuntimeObject(__retVal);
     }
 		
@@ -99,7 +99,7 @@ namespace NObjective.Proxies
       // because that is the order the struct-returning entry point expects.
       NativeMethods.bounds(out __retVal, sizeof (_NSRect), Handle, CachedSelectors.bounds, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -114,7 +114,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       int __retVal = NativeMethods.currentPage(Handle, CachedSelectors.currentPage, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -132,7 +132,7 @@ namespace NObjective.Proxies
       // proxy.
       nint __retVal = NativeMethods.initWithData_(Handle, CachedSelectors.initWithData_, out ___occuredException, sizeof (NSData), data);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new NSPDFImageRep(__retVal);
     }
 		
@@ -147,7 +147,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       int __retVal = NativeMethods.pageCount(Handle, CachedSelectors.pageCount, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -162,7 +162,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       nint __retVal = NativeMethods.PDFRepresentation(Handle, CachedSelectors.PDFRepresentation, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new NSData(__retVal);
     }
 		
@@ -179,7 +179,7 @@ namespace NObjective.Proxies
       // Four bytes for the one int page argument.
       NativeMethods.setCurrentPage_(Handle, CachedSelectors.setCurrentPage_, out ___occuredException, 4, page);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 

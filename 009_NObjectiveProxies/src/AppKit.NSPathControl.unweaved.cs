@@ -86,7 +86,7 @@ namespace NObjective.Proxies
     {
       // Sends alloc to the class itself, not to an instance; the result is uninitialized until an
       // init selector is sent to it.
-      return new NSPathControl((nint)ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+      return new NSPathControl((nint)ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ namespace NObjective.Proxies
       // The native side reports an exception through the out parameter instead of unwinding into
       // managed frames, so it must be checked before the return value is trusted.
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       // The pointer is wrapped as returned; a nil colour gives a proxy around zero rather than an
       // exception.
       return new NSColor(__retVal);
@@ -121,7 +121,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       nint __retVal = NativeMethods.clickedPathComponentCell(Handle, CachedSelectors.clickedPathComponentCell, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new NSPathComponentCell(__retVal);
     }
 		
@@ -136,7 +136,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       nint __retVal = NativeMethods.@delegate(Handle, CachedSelectors.@delegate, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new RuntimeObject(__retVal);
     }
 		
@@ -152,7 +152,7 @@ namespace NObjective.Proxies
       // A selector comes back by value, so no wrapping step is needed.
       Selector __retVal = NativeMethods.doubleAction(Handle, CachedSelectors.doubleAction, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -170,7 +170,7 @@ namespace NObjective.Proxies
       // managed char.
       uint __retVal = NativeMethods.draggingSourceOperationMaskForLocal_(Handle, CachedSelectors.draggingSourceOperationMaskForLocal_, out ___occuredException, 2, local);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -187,7 +187,7 @@ namespace NObjective.Proxies
       // zero themselves.
       char __retVal = NativeMethods.ignoreModifierKeysWhileDragging(Handle, CachedSelectors.ignoreModifierKeysWhileDragging, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -206,7 +206,7 @@ namespace NObjective.Proxies
       // type requires changing this sum.
       NativeMethods.pathCell_willDisplayOpenPanel_(Handle, CachedSelectors.pathCell_willDisplayOpenPanel_, out ___occuredException, sizeof (RuntimeObject) + sizeof (RuntimeObject), cell, willDisplayOpenPanel);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -223,7 +223,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       NativeMethods.pathCell_willPopUpMenu_(Handle, CachedSelectors.pathCell_willPopUpMenu_, out ___occuredException, sizeof (RuntimeObject) + sizeof (RuntimeObject), cell, willPopUpMenu);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -238,7 +238,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       nint __retVal = NativeMethods.pathComponentCells(Handle, CachedSelectors.pathComponentCells, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new NSArray(__retVal);
     }
 		
@@ -253,7 +253,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       int __retVal = NativeMethods.pathStyle(Handle, CachedSelectors.pathStyle, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -271,7 +271,7 @@ namespace NObjective.Proxies
       // while the proxy wraps a single handle.
       NativeMethods.setBackgroundColor_(Handle, CachedSelectors.setBackgroundColor_, out ___occuredException, sizeof (NSColor), color);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -287,7 +287,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       NativeMethods.setDelegate_(Handle, CachedSelectors.setDelegate_, out ___occuredException, sizeof (RuntimeObject), @delegate);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -303,7 +303,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       NativeMethods.setDoubleAction_(Handle, CachedSelectors.setDoubleAction_, out ___occuredException, sizeof (Selector), action);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -322,7 +322,7 @@ namespace NObjective.Proxies
       // types if either changes.
       NativeMethods.setDraggingSourceOperationMask_forLocal_(Handle, CachedSelectors.setDraggingSourceOperationMask_forLocal_, out ___occuredException, 5, mask, forLocal);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -338,7 +338,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       NativeMethods.setPathComponentCells_(Handle, CachedSelectors.setPathComponentCells_, out ___occuredException, sizeof (NSArray), cells);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -355,7 +355,7 @@ namespace NObjective.Proxies
       // Four bytes for the one int argument.
       NativeMethods.setPathStyle_(Handle, CachedSelectors.setPathStyle_, out ___occuredException, 4, style);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -373,7 +373,7 @@ namespace NObjective.Proxies
       // the struct is exactly one handle wide.
       NativeMethods.setURL_(Handle, CachedSelectors.setURL_, out ___occuredException, sizeof (NSURL), url);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -389,7 +389,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       NativeMethods.updateTrackingRectsForCell_(Handle, CachedSelectors.updateTrackingRectsForCell_, out ___occuredException, sizeof (RuntimeObject), cell);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return;
     }
 		
@@ -405,7 +405,7 @@ namespace NObjective.Proxies
       // A nil URL is not treated as an error; the caller receives a proxy around zero.
       nint __retVal = NativeMethods.URL(Handle, CachedSelectors.URL, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return new NSURL(__retVal);
     }
 

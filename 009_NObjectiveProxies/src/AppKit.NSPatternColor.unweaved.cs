@@ -64,7 +64,7 @@ namespace NObjective.Proxies
     public static NSPatternColor alloc()
     {
       // The result of alloc must still be sent initWithImage_ before use.
-      return new NSPatternColor((nint)ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+      return new NSPatternColor((nint)ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ namespace NObjective.Proxies
       RuntimeObject ___occuredException;
       RuntimeClass __retVal = NativeMethods.classForCoder(Handle, CachedSelectors.classForCoder, out ___occuredException, 0);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       return __retVal;
     }
 		
@@ -96,7 +96,7 @@ namespace NObjective.Proxies
       // object.
       nint __retVal = NativeMethods.initWithImage_(Handle, CachedSelectors.initWithImage_, out ___occuredException, sizeof (RuntimeObject), image);
       if (___occuredException != RuntimeObject.Null)
-        throw global::NObjective.Proxies.RuntimeException.Create(___occuredException);
+        throw global::NObjective.RuntimeException.Create(___occuredException);
       // The object returned by the initializer is wrapped, not the receiver, since the two need
       // not be the same pointer.
       return new NSPatternColor(__retVal);

@@ -40,19 +40,19 @@ namespace NObjective.Proxies {
             /// managed frames.
             /// </summary>
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void applyFontTraits_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, uint traits, global::_NSRange range);
+            public static extern void applyFontTraits_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, uint traits, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void fixAttachmentAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void fixAttachmentAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void fixAttributesInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void fixAttributesInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void fixFontAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void fixFontAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void fixParagraphStyleAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void fixParagraphStyleAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern bool readFromData_options_documentAttributes_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSData data, NSDictionary options, ref NSDictionary documentAttributes);
@@ -67,23 +67,23 @@ namespace NObjective.Proxies {
             public static extern bool readFromURL_options_documentAttributes_error_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSURL url, NSDictionary options, ref NSDictionary documentAttributes, ref NSError error);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setAlignment_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSTextAlignment alignment, global::_NSRange range);
+            public static extern void setAlignment_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSTextAlignment alignment, global::NObjective.Proxies._NSRange range);
 
             /// <summary>
             /// The direction is passed as a plain 32-bit int, which is why its wrapper counts it as
             /// 4 bytes.
             /// </summary>
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setBaseWritingDirection_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, int direction, global::_NSRange range);
+            public static extern void setBaseWritingDirection_range_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, int direction, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void subscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void subscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void superscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void superscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void unscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::_NSRange range);
+            public static extern void unscriptRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern void updateAttachmentsFromPath_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, IntPtr path);
@@ -94,7 +94,7 @@ namespace NObjective.Proxies {
             // The stack size is the byte count of the arguments after the selector: 4 for the
             // 32-bit traits value plus the marshalled _NSRange; with an 8-byte range that gives
             // 12.
-            NativeMethods.applyFontTraits_range_(@___this, CachedSelectors.applyFontTraits_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange)))), traits, range);
+            NativeMethods.applyFontTraits_range_(@___this, CachedSelectors.applyFontTraits_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange)))), traits, range);
             // A non-null exception object means the native call failed, so it is rethrown as a
             // managed exception and any result is dropped.
             if ((@___occuredException != RuntimeObject.Null)) {
@@ -106,7 +106,7 @@ namespace NObjective.Proxies {
             RuntimeObject @___occuredException;
             // Only the range is passed after the selector, so the stack size is just the
             // marshalled size of _NSRange.
-            NativeMethods.fixAttachmentAttributeInRange_(@___this, CachedSelectors.fixAttachmentAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.fixAttachmentAttributeInRange_(@___this, CachedSelectors.fixAttachmentAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -114,7 +114,7 @@ namespace NObjective.Proxies {
         
         public static void fixAttributesInRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.fixAttributesInRange_(@___this, CachedSelectors.fixAttributesInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.fixAttributesInRange_(@___this, CachedSelectors.fixAttributesInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -122,7 +122,7 @@ namespace NObjective.Proxies {
         
         public static void fixFontAttributeInRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.fixFontAttributeInRange_(@___this, CachedSelectors.fixFontAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.fixFontAttributeInRange_(@___this, CachedSelectors.fixFontAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -130,7 +130,7 @@ namespace NObjective.Proxies {
         
         public static void fixParagraphStyleAttributeInRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.fixParagraphStyleAttributeInRange_(@___this, CachedSelectors.fixParagraphStyleAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.fixParagraphStyleAttributeInRange_(@___this, CachedSelectors.fixParagraphStyleAttributeInRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -203,7 +203,7 @@ namespace NObjective.Proxies {
             RuntimeObject @___occuredException;
             // The alignment is counted as 4 bytes, so the stack size assumes NSTextAlignment
             // marshals as a 32-bit value.
-            NativeMethods.setAlignment_range_(@___this, CachedSelectors.setAlignment_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange)))), alignment, range);
+            NativeMethods.setAlignment_range_(@___this, CachedSelectors.setAlignment_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange)))), alignment, range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -215,7 +215,7 @@ namespace NObjective.Proxies {
         /// </summary>
         public static void setBaseWritingDirection_range_(this NSMutableAttributedString @___this, int direction, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.setBaseWritingDirection_range_(@___this, CachedSelectors.setBaseWritingDirection_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange)))), direction, range);
+            NativeMethods.setBaseWritingDirection_range_(@___this, CachedSelectors.setBaseWritingDirection_range_, out @___occuredException, ((4 + global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange)))), direction, range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -223,7 +223,7 @@ namespace NObjective.Proxies {
         
         public static void subscriptRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.subscriptRange_(@___this, CachedSelectors.subscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.subscriptRange_(@___this, CachedSelectors.subscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -231,7 +231,7 @@ namespace NObjective.Proxies {
         
         public static void superscriptRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.superscriptRange_(@___this, CachedSelectors.superscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.superscriptRange_(@___this, CachedSelectors.superscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }
@@ -239,7 +239,7 @@ namespace NObjective.Proxies {
         
         public static void unscriptRange_(this NSMutableAttributedString @___this, _NSRange range) {
             RuntimeObject @___occuredException;
-            NativeMethods.unscriptRange_(@___this, CachedSelectors.unscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::_NSRange))), range);
+            NativeMethods.unscriptRange_(@___this, CachedSelectors.unscriptRange_, out @___occuredException, (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Proxies._NSRange))), range);
             if ((@___occuredException != RuntimeObject.Null)) {
                 throw RuntimeException.Create(@___occuredException);
             }

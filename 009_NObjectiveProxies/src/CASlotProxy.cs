@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Value-type proxy over one native object handle; copies share the same native object, and
 	/// equality compares handles only.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct CASlotProxy : global::System.IEquatable<CASlotProxy> {
 		
 		internal global::NObjective.RuntimeObject Handle;

@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for an enumerator object; equality and conversions go through the single native
 	/// handle.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.NSEnumerator))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.NSEnumerator))]
 	public struct CASublayerEnumerator : global::System.IEquatable<CASublayerEnumerator> {
 		
 		internal global::NObjective.RuntimeObject Handle;

@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for a layout manager class; both class methods and the instance method dispatch
 	/// through the bridge with exception capture.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct CATableLayoutManager : global::System.IEquatable<CATableLayoutManager> {
 		
 		internal global::NObjective.RuntimeObject Handle;

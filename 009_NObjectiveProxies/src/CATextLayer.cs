@@ -5,7 +5,7 @@ namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy for a text layer; only the two members below are bound here.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
 	public struct CATextLayer : global::System.IEquatable<CATextLayer> {
 		
 		internal global::NObjective.RuntimeObject Handle;

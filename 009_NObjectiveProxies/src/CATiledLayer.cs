@@ -5,7 +5,7 @@ namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy for a tiled layer, with two class-level queries and one instance method.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
 	public struct CATiledLayer : global::System.IEquatable<CATiledLayer> {
 		
 		internal global::NObjective.RuntimeObject Handle;

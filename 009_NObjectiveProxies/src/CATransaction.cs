@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for the transaction class. Nearly all members are class methods acting on the
 	/// transaction state, so instances are rarely needed.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct CATransaction : global::System.IEquatable<CATransaction> {
 		
 		internal global::NObjective.RuntimeObject Handle;

@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for a transform layer with no members of its own beyond allocation, handle conversion
 	/// and equality.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.CALayer))]
 	public struct CATransformLayer : global::System.IEquatable<CATransformLayer> {
 		
 		internal global::NObjective.RuntimeObject Handle;

@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for a transition animation, exposing read-only getters as methods and through
 	/// Properties.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.CAAnimation))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.CAAnimation))]
 	public struct CATransition : global::System.IEquatable<CATransition> {
 		
 		

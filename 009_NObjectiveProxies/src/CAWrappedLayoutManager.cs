@@ -6,7 +6,7 @@ namespace NObjective.Proxies {
 	/// Proxy for a wrapped layout manager. Its members match the table layout manager proxy but
 	/// dispatch to this class's handle.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct CAWrappedLayoutManager : global::System.IEquatable<CAWrappedLayoutManager> {
 		
 		internal global::NObjective.RuntimeObject Handle;

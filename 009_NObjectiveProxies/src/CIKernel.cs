@@ -114,7 +114,7 @@ namespace NObjective.Proxies
             public static extern void release (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern unsafe void setROISelector_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector selector);
+            public static extern unsafe void setROISelector_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector selector1);
         }
 
         public unsafe RuntimeObject apply_to_ (RuntimeObject apply, nint to)

@@ -3,7 +3,6 @@ using NObjective;
 
 namespace NObjective.Proxies
 {
-    [ProxyBaseClass(typeof(DOMObject))]
     public partial struct DOMCSSStyleDeclaration : IEquatable<DOMCSSStyleDeclaration>
     {
         /// <summary>

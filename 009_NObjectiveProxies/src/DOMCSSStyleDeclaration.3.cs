@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using System;
+using System.Runtime.InteropServices;
 using NObjective;
 
 namespace NObjective.Proxies {
@@ -669,6 +671,528 @@ namespace NObjective.Proxies {
 			public static readonly Selector width = "width";
 			public static readonly Selector wordSpacing = "wordSpacing";
 			public static readonly Selector zIndex = "zIndex";
+		}
+		
+		/// <summary>
+		/// One DllImport of objc_msgSend_eh2 for each message that the four pieces of this struct send;
+		/// the declared return and argument types decide how each result and argument is marshalled.
+		/// The setters of DOMCSSStyleDeclaration.g.cs pass the stack size as an nint, so theirs is IntPtr.
+		/// </summary>
+		private static class NativeMethods {
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr azimuth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr background(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundAttachment(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundImage(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundPosition(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundRepeat(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr border(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderBottom(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderBottomColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderBottomStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderBottomWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderCollapse(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderLeft(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderLeftColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderLeftStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderLeftWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderRight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderRightColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderRightStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderRightWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderSpacing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderTop(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderTopColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderTopStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderTopWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr borderWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr bottom(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr captionSide(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr clear(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr clip(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr color(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr content(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr counterIncrement(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr counterReset(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cssFloat(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cssText(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cue(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cueAfter(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cueBefore(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr cursor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr direction(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr display(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr elevation(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr emptyCells(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr font(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontFamily(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontSize(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontSizeAdjust(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontStretch(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontVariant(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr fontWeight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr getPropertyCSSValue_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr value);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr getPropertyPriority_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr priority);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr getPropertyShorthand_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr shorthand);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr getPropertyValue_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr value);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr height(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool isPropertyImplicit_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr @implicit);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr item_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint item);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr left(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern uint length(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr letterSpacing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr lineHeight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr listStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr listStyleImage(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr listStylePosition(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr listStyleType(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr margin(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr marginBottom(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr marginLeft(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr marginRight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr marginTop(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr markerOffset(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr marks(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr maxHeight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr maxWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr minHeight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr minWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr orphans(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr outline(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr outlineColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr outlineStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr outlineWidth(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr overflow(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr padding(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr paddingBottom(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr paddingLeft(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr paddingRight(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr paddingTop(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr page(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pageBreakAfter(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pageBreakBefore(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pageBreakInside(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr parentRule(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pause(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pauseAfter(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pauseBefore(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pitch(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr pitchRange(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr playDuring(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr position(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr quotes(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr removeProperty_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr property);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr richness(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr right(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setAzimuth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr azimuth);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackground_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr background);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundAttachment_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr attachment);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundImage_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr image);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundPosition_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr position);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundRepeat_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr repeat);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorder_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr border);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderBottom_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr bottom);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderBottomColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderBottomStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderBottomWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderCollapse_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr collapse);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderLeft_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr left);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderLeftColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderLeftStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderLeftWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderRight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr right);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderRightColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderRightStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderRightWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderSpacing_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr spacing);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderTop_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr top);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderTopColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderTopStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderTopWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBorderWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBottom_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr bottom);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCaptionSide_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr side);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setClear_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr clear);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setClip_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr clip);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setContent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr content);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCounterIncrement_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr increment);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCounterReset_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr reset);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCssFloat_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr @float);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCssText_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject text);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCue_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr cue);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCueAfter_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr after);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCueBefore_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr before);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCursor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr cursor);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setDirection_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr direction);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setDisplay_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr display);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setElevation_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr elevation);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setEmptyCells_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr cells);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFont_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr font);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontFamily_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr family);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontSize_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr size);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontSizeAdjust_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr adjust);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontStretch_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr stretch);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontVariant_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr variant);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFontWeight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr weight);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setHeight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr height);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setLeft_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr left);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setLetterSpacing_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr spacing);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setLineHeight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr height);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setListStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setListStyleImage_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr image);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setListStylePosition_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr position);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setListStyleType_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr type);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMargin_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr margin);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarginBottom_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr bottom);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarginLeft_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr left);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarginRight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr right);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarginTop_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr top);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarkerOffset_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr offset);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMarks_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr marks);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMaxHeight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr height);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMaxWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMinHeight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr height);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMinWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOrphans_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr orphans);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOutline_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr outline);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOutlineColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOutlineStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOutlineWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setOverflow_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr overflow);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPadding_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr padding);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPaddingBottom_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr bottom);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPaddingLeft_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr left);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPaddingRight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr right);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPaddingTop_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr top);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPage_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr page);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPageBreakAfter_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr after);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPageBreakBefore_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr before);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPageBreakInside_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr inside);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPause_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr pause);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPauseAfter_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr after);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPauseBefore_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr before);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPitch_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr pitch);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPitchRange_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr range);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPlayDuring_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr during);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPosition_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr position);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setProperty___(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr property, IntPtr unnamedParameter, IntPtr unnamedParameter2);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setProperty_value_priority_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr property, IntPtr value, IntPtr priority);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setQuotes_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr quotes);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setRichness_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr richness);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setRight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr right);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSize_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr size);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSpeak_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr speak);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSpeakHeader_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr header);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSpeakNumeral_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr numeral);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSpeakPunctuation_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr punctuation);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSpeechRate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr rate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setStress_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr stress);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTableLayout_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr layout);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextAlign_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr align);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextDecoration_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr decoration);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextIndent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr indent);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextShadow_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr shadow);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextTransform_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr transform);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTop_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr top);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setUnicodeBidi_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr bidi);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setVerticalAlign_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr align);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setVisibility_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, IntPtr ___stackSize, IntPtr visibility);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setVoiceFamily_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr family);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setVolume_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr volume);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setWhiteSpace_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr space);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setWidows_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr widows);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setWidth_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr width);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setWordSpacing_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr spacing);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setZIndex_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr index);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr size(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr speak(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr speakHeader(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr speakNumeral(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr speakPunctuation(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr speechRate(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr stress(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr tableLayout(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr textAlign(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr textDecoration(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr textIndent(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr textShadow(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr textTransform(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr top(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr unicodeBidi(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr verticalAlign(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr visibility(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr voiceFamily(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr volume(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr whiteSpace(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr widows(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr width(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr wordSpacing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr zIndex(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 		}
 	}
 

@@ -1491,7 +1491,7 @@ namespace NObjective.Proxies
         /// The class object that alloc sends to. It is taken once, during type initialisation, from
         /// WebCoreCachedClasses.
         /// </summary>
-        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.WebCoreCachedClasses.DOMDocument;
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMDocument;
 
         /// <summary>
         /// Selector values built once from their strings, through the implicit string-to-Selector

@@ -528,7 +528,7 @@ namespace NObjective.Proxies
 		/// This is the class object that alloc sends to. It is read from the shared cached WebCore
 		/// classes rather than looked up by name here.
 		/// </summary>
-		public static readonly NObjective.RuntimeClass ClassHandle = NObjective.WebCoreCachedClasses.DOMHTMLObjectElement;
+		public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.WebCoreCachedClasses.DOMHTMLObjectElement;
 
 		/// <summary>
 		/// A new wrapper is built on each access; it holds a copy of this proxy and so refers to

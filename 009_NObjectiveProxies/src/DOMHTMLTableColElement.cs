@@ -3,7 +3,7 @@ using NObjective;
 
 namespace NObjective.Proxies
 {
-	using Selector = NObjective.RuntimeSelector;
+	using Selector = NObjective.Selector;
 	
 	[ProxyBaseClass(typeof(global::NObjective.Proxies.DOMHTMLElement))]
 	public struct DOMHTMLTableColElement : System.IEquatable<DOMHTMLTableColElement>
@@ -298,44 +298,44 @@ namespace NObjective.Proxies
 			/// or the marshalled values will be wrong.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.IntPtr align(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.IntPtr align(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.IntPtr ch(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.IntPtr ch(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.IntPtr chOff(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.IntPtr chOff(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setAlign_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject align);
+			public static extern void setAlign_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject align);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setCh_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject ch);
+			public static extern void setCh_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject ch);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setChOff_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject off);
+			public static extern void setChOff_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject off);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setSpan_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, System.Int32 span);
+			public static extern void setSpan_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, System.Int32 span);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setVAlign_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject align);
+			public static extern void setVAlign_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject align);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setWidth_(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject width);
+			public static extern void setWidth_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize, NObjective.RuntimeObject width);
 			
 			/// <summary>
 			/// span returns a native int rather than an object pointer, so this entry is declared
 			/// with an Int32 return instead of IntPtr.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.Int32 span(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.Int32 span(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.IntPtr vAlign(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.IntPtr vAlign(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern System.IntPtr width(NObjective.RuntimeObject __object, NObjective.RuntimeSelector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
+			public static extern System.IntPtr width(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, System.Int32 __stackSize);
 			
 		}
 		

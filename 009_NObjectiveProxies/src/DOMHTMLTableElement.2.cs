@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using NObjective.Runtime;
 
 namespace NObjective.Proxies
 {
@@ -58,117 +57,117 @@ namespace NObjective.Proxies
     	private static class NativeMethods
     	{
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint align (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint align (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint bgColor (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint bgColor (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint border (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint border (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint caption (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint caption (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint cellPadding (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint cellPadding (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint cellSpacing (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint cellSpacing (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint createCaption (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint createCaption (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint createTFoot (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint createTFoot (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint createTHead (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint createTHead (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void deleteCaption (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern void deleteCaption (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	/// <summary>
         	/// The row index is passed as a 32-bit int, which is why callers pass 4 as the stack
         	/// size.
         	/// </summary>
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void deleteRow_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int row);
+        	public static extern void deleteRow_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int row);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void deleteTFoot (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern void deleteTFoot (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void deleteTHead (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern void deleteTHead (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint frameBorders (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint frameBorders (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	/// <summary>
         	/// Returns the new row as a raw pointer; the wrapper turns it into a DOMHTMLElement.
         	/// </summary>
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint insertRow_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int row);
+        	public static extern nint insertRow_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int row);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint rows (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint rows (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint rules (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint rules (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	/// <summary>
         	/// Setters pass one object argument and return nothing, so callers pass
         	/// sizeof(RuntimeObject) as the stack size.
         	/// </summary>
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setAlign_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject align);
+        	public static extern void setAlign_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject align);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setBgColor_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject color);
+        	public static extern void setBgColor_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject color);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setBorder_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject border);
+        	public static extern void setBorder_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject border);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setCaption_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject caption);
+        	public static extern void setCaption_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject caption);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setCellPadding_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject padding);
+        	public static extern void setCellPadding_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject padding);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setCellSpacing_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject spacing);
+        	public static extern void setCellSpacing_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject spacing);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setFrameBorders_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject borders);
+        	public static extern void setFrameBorders_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject borders);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setRules_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject rules);
+        	public static extern void setRules_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject rules);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setSummary_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject summary);
+        	public static extern void setSummary_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject summary);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setTFoot_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject foot);
+        	public static extern void setTFoot_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject foot);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setTHead_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject head);
+        	public static extern void setTHead_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject head);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern void setWidth_ (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject width);
+        	public static extern void setWidth_ (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject width);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint summary (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint summary (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint tBodies (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint tBodies (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint tFoot (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint tFoot (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint tHead (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint tHead (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
         	[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-        	public static extern nint width (RuntimeObject ___object, NObjective.Runtime.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+        	public static extern nint width (RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
     	}
     	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using NObjective.Runtime;
 
 namespace NObjective.Proxies
 {

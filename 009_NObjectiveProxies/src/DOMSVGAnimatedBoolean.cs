@@ -47,7 +47,7 @@ namespace NObjective.Proxies
 		{
 			// The result is allocated but not initialized; callers must send an init message
 			// before use.
-			return new DOMSVGAnimatedBoolean(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedBoolean(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// The native boolean comes back as a one-byte value, marshalled here as char; compare it

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedEnumeration alloc()
 		{
 			// Returns an uninitialized instance; an init message must follow before use.
-			return new DOMSVGAnimatedEnumeration(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedEnumeration(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// Enumeration values are unsigned 16-bit; the native side decides which codes are valid.

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedInteger alloc()
 		{
 			// Allocation only; the object still needs an init message.
-			return new DOMSVGAnimatedInteger(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedInteger(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		public int animVal()
 		{

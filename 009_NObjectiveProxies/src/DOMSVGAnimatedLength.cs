@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedLength alloc()
 		{
 			// Allocation only, without init.
-			return new DOMSVGAnimatedLength(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedLength(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// The result is another native object wrapped as a raw RuntimeObject; there is no setter,

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedLengthList alloc()
 		{
 			// Returns an uninitialized instance; send init before use.
-			return new DOMSVGAnimatedLengthList(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedLengthList(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// Returns the list object as a raw RuntimeObject; the list is modified through that

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedNumber alloc()
 		{
 			// Allocation only; an init message must follow.
-			return new DOMSVGAnimatedNumber(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedNumber(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// A float result needs the floating-point-return entry point declared below; using the

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedNumberList alloc()
 		{
 			// Returns an uninitialized instance.
-			return new DOMSVGAnimatedNumberList(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedNumberList(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// Returns the list object as a raw RuntimeObject; there is no setter, so changes go

@@ -44,7 +44,7 @@ namespace NObjective.Proxies
 		public static DOMSVGAnimatedPreserveAspectRatio alloc()
 		{
 			// Allocation only; send init before use.
-			return new DOMSVGAnimatedPreserveAspectRatio(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGAnimatedPreserveAspectRatio(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// Returns the aspect-ratio object as a raw RuntimeObject; with no setter, changes go

@@ -48,7 +48,7 @@ namespace NObjective.Proxies
 		/// use.
 		/// </summary>
 		public static DOMSVGClipPathElement alloc() {
-			return new DOMSVGClipPathElement(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGClipPathElement(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		public RuntimeObject className() {
 			// Every bridged call follows the same order: send the message, then check the

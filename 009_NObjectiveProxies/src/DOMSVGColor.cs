@@ -40,7 +40,7 @@ namespace NObjective.Proxies
 		/// Gives an uninitialised instance; an init message must follow before use.
 		/// </summary>
 		public static DOMSVGColor alloc() {
-			return new DOMSVGColor(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGColor(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// The colour kind comes back as a 16-bit unsigned value, with no checking of its range on

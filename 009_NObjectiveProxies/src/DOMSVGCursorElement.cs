@@ -41,7 +41,7 @@ namespace NObjective.Proxies
 		/// Allocation only; the instance stays uninitialised until an init message is sent.
 		/// </summary>
 		public static DOMSVGCursorElement alloc() {
-			return new DOMSVGCursorElement(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGCursorElement(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		public RuntimeObject externalResourcesRequired() {
 			RuntimeObject __occuredException;

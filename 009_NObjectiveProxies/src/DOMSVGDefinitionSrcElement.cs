@@ -39,7 +39,7 @@ namespace NObjective.Proxies
 		/// Sends alloc to the cached class; an init message must follow before use.
 		/// </summary>
 		public static DOMSVGDefinitionSrcElement alloc() {
-			return new DOMSVGDefinitionSrcElement(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new DOMSVGDefinitionSrcElement(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		public static readonly RuntimeClass ClassHandle = WebCoreCachedClasses.DOMSVGDefinitionSrcElement;
 	}

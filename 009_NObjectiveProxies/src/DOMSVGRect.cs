@@ -18,7 +18,7 @@ namespace NObjective.Proxies
         /// through this field, so it must keep pointing at the native object for the proxy's whole
         /// life.
         /// </summary>
-        internal global::NObjective.Runtime.RuntimeObject Handle;
+        internal global::NObjective.RuntimeObject Handle;
         
         /// <summary>
         /// Lets the proxy be passed straight to native calls that take a raw pointer, without
@@ -28,7 +28,7 @@ namespace NObjective.Proxies
             return ((global::System.IntPtr)(value.Handle));
         }
         
-        public static implicit operator global::NObjective.Runtime.RuntimeObject(DOMSVGRect value) {
+        public static implicit operator global::NObjective.RuntimeObject(DOMSVGRect value) {
             return value.Handle;
         }
         
@@ -65,7 +65,7 @@ namespace NObjective.Proxies
         /// taken and a zero pointer gives a null proxy.
         /// </summary>
         public DOMSVGRect(global::System.IntPtr value) {
-            this.Handle = new global::NObjective.Runtime.RuntimeObject(value);
+            this.Handle = new global::NObjective.RuntimeObject(value);
         }
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace NObjective.Proxies
         /// message must still be sent before the object is used.
         /// </summary>
         public static DOMSVGRect alloc() {
-            return new DOMSVGRect(DOMSVGRect.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+            return new DOMSVGRect(DOMSVGRect.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
         /// <summary>
@@ -83,13 +83,13 @@ namespace NObjective.Proxies
         public float height() {
             // Starts at Null so that any non-null value after the call can only come from an
             // exception raised during the native message.
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             // The trailing 0 is the byte size of the extra arguments, and height takes none.
             float result = DOMSVGRect.NativeMethods.height(this.Handle, DOMSVGRect.CachedSelectors.height, out occuredException, 0);
             // Rethrows a native exception as a managed one so it does not cross into managed
             // frames unhandled. The result is discarded in that case.
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
             return result;
         }
@@ -99,12 +99,12 @@ namespace NObjective.Proxies
         /// differs from the getters.
         /// </summary>
         public void setHeight_(float height) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             // The value 4 is the byte size of the single float argument. It must match the
             // argument list, or the native side reads the wrong stack.
             DOMSVGRect.NativeMethods.setHeight_(this.Handle, DOMSVGRect.CachedSelectors.setHeight_, out occuredException, 4, height);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
@@ -113,26 +113,26 @@ namespace NObjective.Proxies
         /// into a managed throw.
         /// </summary>
         public void setWidth_(float width) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             DOMSVGRect.NativeMethods.setWidth_(this.Handle, DOMSVGRect.CachedSelectors.setWidth_, out occuredException, 4, width);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
         public void setX_(float x) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             DOMSVGRect.NativeMethods.setX_(this.Handle, DOMSVGRect.CachedSelectors.setX_, out occuredException, 4, x);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
         public void setY_(float y) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             DOMSVGRect.NativeMethods.setY_(this.Handle, DOMSVGRect.CachedSelectors.setY_, out occuredException, 4, y);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
@@ -141,28 +141,28 @@ namespace NObjective.Proxies
         /// height.
         /// </summary>
         public float width() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             float result = DOMSVGRect.NativeMethods.width(this.Handle, DOMSVGRect.CachedSelectors.width, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
             return result;
         }
         
         public float x() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             float result = DOMSVGRect.NativeMethods.x(this.Handle, DOMSVGRect.CachedSelectors.x, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
             return result;
         }
         
         public float y() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             float result = DOMSVGRect.NativeMethods.y(this.Handle, DOMSVGRect.CachedSelectors.y, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
             return result;
         }
@@ -180,7 +180,7 @@ namespace NObjective.Proxies
         /// <summary>
         ///  Cache runtime class handle for DOMSVGRect&apos;s ObjectiveC class map entry.
         /// </summary>
-        public static readonly global::NObjective.Runtime.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRect;
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRect;
         
         /// <summary>
         /// Selectors are built once per type. The strings must match the native method names
@@ -214,32 +214,32 @@ namespace NObjective.Proxies
             /// objc_msgSend_eh2 would return garbage.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
-            public extern static float height(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static float height(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
             /// The void setter uses the plain entry point. The float argument follows the
             /// stack-size argument, in the order the native side expects.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setHeight_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, float height);
+            public extern static void setHeight_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, float height);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setWidth_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, float width);
+            public extern static void setWidth_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, float width);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setX_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, float x);
+            public extern static void setX_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, float x);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setY_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, float y);
+            public extern static void setY_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, float y);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
-            public extern static float width(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static float width(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
-            public extern static float x(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static float x(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
-            public extern static float y(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static float y(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
         }
         
         /// <summary>

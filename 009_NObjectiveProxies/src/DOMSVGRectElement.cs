@@ -15,13 +15,13 @@ namespace NObjective.Proxies
         /// <summary>
         /// The sole state of the proxy; copies of the struct share the same native element.
         /// </summary>
-        internal global::NObjective.Runtime.RuntimeObject Handle;
+        internal global::NObjective.RuntimeObject Handle;
         
         public static implicit operator global::System.IntPtr(DOMSVGRectElement value) {
             return ((global::System.IntPtr)(value.Handle));
         }
         
-        public static implicit operator global::NObjective.Runtime.RuntimeObject(DOMSVGRectElement value) {
+        public static implicit operator global::NObjective.RuntimeObject(DOMSVGRectElement value) {
             return value.Handle;
         }
         
@@ -51,120 +51,120 @@ namespace NObjective.Proxies
         /// proxy.
         /// </summary>
         public DOMSVGRectElement(global::System.IntPtr value) {
-            this.Handle = new global::NObjective.Runtime.RuntimeObject(value);
+            this.Handle = new global::NObjective.RuntimeObject(value);
         }
         
         /// <summary>
         /// Allocates without initializing; an init message is still required before use.
         /// </summary>
         public static DOMSVGRectElement alloc() {
-            return new DOMSVGRectElement(DOMSVGRectElement.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+            return new DOMSVGRectElement(DOMSVGRectElement.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
         /// <summary>
         /// Object-returning getter. The raw pointer is wrapped in a RuntimeObject after the
         /// exception check, so nothing is wrapped when the call throws.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject className() {
+        public global::NObjective.RuntimeObject className() {
             // Null before the call; it becomes non-null only if the native message raised an
             // exception.
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             // No message arguments, so the stack size is 0.
             System.IntPtr result = DOMSVGRectElement.NativeMethods.className(this.Handle, DOMSVGRectElement.CachedSelectors.className, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject externalResourcesRequired() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject externalResourcesRequired() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.externalResourcesRequired(this.Handle, DOMSVGRectElement.CachedSelectors.externalResourcesRequired, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject farthestViewportElement() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject farthestViewportElement() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.farthestViewportElement(this.Handle, DOMSVGRectElement.CachedSelectors.farthestViewportElement, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// Returns the bounding box as an untyped runtime object. A caller can wrap the pointer as
         /// a DOMSVGRect to read its float coordinates.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject getBBox() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject getBBox() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.getBBox(this.Handle, DOMSVGRectElement.CachedSelectors.getBBox, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject getCTM() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject getCTM() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.getCTM(this.Handle, DOMSVGRectElement.CachedSelectors.getCTM, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// One object argument, so the stack size passed is the marshaled size of RuntimeObject.
         /// That size must stay in step with the argument actually pushed.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject getPresentationAttribute_(global::NObjective.Runtime.RuntimeObject attribute) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject getPresentationAttribute_(global::NObjective.RuntimeObject attribute) {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             // Marshal.SizeOf is evaluated on each call. It gives the pointer size of the handle
             // struct, for example 4 bytes in a 32-bit process.
-            System.IntPtr result = DOMSVGRectElement.NativeMethods.getPresentationAttribute_(this.Handle, DOMSVGRectElement.CachedSelectors.getPresentationAttribute_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Runtime.RuntimeObject)), attribute);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            System.IntPtr result = DOMSVGRectElement.NativeMethods.getPresentationAttribute_(this.Handle, DOMSVGRectElement.CachedSelectors.getPresentationAttribute_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.RuntimeObject)), attribute);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject getScreenCTM() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject getScreenCTM() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.getScreenCTM(this.Handle, DOMSVGRectElement.CachedSelectors.getScreenCTM, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// Same single-object-argument layout as getPresentationAttribute_, with the element's
         /// handle passed through unchanged.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject getTransformToElement_(global::NObjective.Runtime.RuntimeObject element) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
-            System.IntPtr result = DOMSVGRectElement.NativeMethods.getTransformToElement_(this.Handle, DOMSVGRectElement.CachedSelectors.getTransformToElement_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Runtime.RuntimeObject)), element);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+        public global::NObjective.RuntimeObject getTransformToElement_(global::NObjective.RuntimeObject element) {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
+            System.IntPtr result = DOMSVGRectElement.NativeMethods.getTransformToElement_(this.Handle, DOMSVGRectElement.CachedSelectors.getTransformToElement_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.RuntimeObject)), element);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// The native result comes back through a char-typed P/Invoke, so callers test it against
         /// zero rather than comparing it with a bool.
         /// </summary>
-        public char hasExtension_(global::NObjective.Runtime.RuntimeObject @extension) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public char hasExtension_(global::NObjective.RuntimeObject @extension) {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             // The argument size is the marshaled size of the extension object, matching the single
             // argument that follows.
-            char result = DOMSVGRectElement.NativeMethods.hasExtension_(this.Handle, DOMSVGRectElement.CachedSelectors.hasExtension_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Runtime.RuntimeObject)), @extension);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            char result = DOMSVGRectElement.NativeMethods.hasExtension_(this.Handle, DOMSVGRectElement.CachedSelectors.hasExtension_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.RuntimeObject)), @extension);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
             return result;
         }
@@ -173,148 +173,148 @@ namespace NObjective.Proxies
         /// Unlike DOMSVGRect.height, this returns an object pointer rather than a float, so it uses
         /// the plain entry point and a RuntimeObject result.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject height() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject height() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.height(this.Handle, DOMSVGRectElement.CachedSelectors.height, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject nearestViewportElement() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject nearestViewportElement() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.nearestViewportElement(this.Handle, DOMSVGRectElement.CachedSelectors.nearestViewportElement, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject requiredExtensions() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject requiredExtensions() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.requiredExtensions(this.Handle, DOMSVGRectElement.CachedSelectors.requiredExtensions, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject requiredFeatures() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject requiredFeatures() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.requiredFeatures(this.Handle, DOMSVGRectElement.CachedSelectors.requiredFeatures, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// Returns a handle to the native rx object rather than a number; its value has to be read
         /// through that object.
         /// </summary>
-        public global::NObjective.Runtime.RuntimeObject rx() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject rx() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.rx(this.Handle, DOMSVGRectElement.CachedSelectors.rx, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject ry() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject ry() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.ry(this.Handle, DOMSVGRectElement.CachedSelectors.ry, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
         /// Void setter with one object argument. Its stack size is the RuntimeObject size, the same
         /// as the other single-argument calls.
         /// </summary>
-        public void setXmllang_(global::NObjective.Runtime.RuntimeObject xmllang) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
-            DOMSVGRectElement.NativeMethods.setXmllang_(this.Handle, DOMSVGRectElement.CachedSelectors.setXmllang_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Runtime.RuntimeObject)), xmllang);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+        public void setXmllang_(global::NObjective.RuntimeObject xmllang) {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
+            DOMSVGRectElement.NativeMethods.setXmllang_(this.Handle, DOMSVGRectElement.CachedSelectors.setXmllang_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.RuntimeObject)), xmllang);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
         /// <summary>
         /// Same layout as setXmllang_. A native exception is rethrown, and nothing is returned.
         /// </summary>
-        public void setXmlspace_(global::NObjective.Runtime.RuntimeObject xmlspace) {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
-            DOMSVGRectElement.NativeMethods.setXmlspace_(this.Handle, DOMSVGRectElement.CachedSelectors.setXmlspace_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.Runtime.RuntimeObject)), xmlspace);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+        public void setXmlspace_(global::NObjective.RuntimeObject xmlspace) {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
+            DOMSVGRectElement.NativeMethods.setXmlspace_(this.Handle, DOMSVGRectElement.CachedSelectors.setXmlspace_, out occuredException, global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::NObjective.RuntimeObject)), xmlspace);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
         }
         
-        public global::NObjective.Runtime.RuntimeObject systemLanguage() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject systemLanguage() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.systemLanguage(this.Handle, DOMSVGRectElement.CachedSelectors.systemLanguage, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject transform() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject transform() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.transform(this.Handle, DOMSVGRectElement.CachedSelectors.transform, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject width() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject width() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.width(this.Handle, DOMSVGRectElement.CachedSelectors.width, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject x() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject x() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.x(this.Handle, DOMSVGRectElement.CachedSelectors.x, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject xmllang() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject xmllang() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.xmllang(this.Handle, DOMSVGRectElement.CachedSelectors.xmllang, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject xmlspace() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject xmlspace() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.xmlspace(this.Handle, DOMSVGRectElement.CachedSelectors.xmlspace, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
-        public global::NObjective.Runtime.RuntimeObject y() {
-            global::NObjective.Runtime.RuntimeObject occuredException = global::NObjective.Runtime.RuntimeObject.Null;
+        public global::NObjective.RuntimeObject y() {
+            global::NObjective.RuntimeObject occuredException = global::NObjective.RuntimeObject.Null;
             System.IntPtr result = DOMSVGRectElement.NativeMethods.y(this.Handle, DOMSVGRectElement.CachedSelectors.y, out occuredException, 0);
-            if ((occuredException != global::NObjective.Runtime.RuntimeObject.Null)) {
-                throw global::NObjective.Runtime.RuntimeException.Create(occuredException);
+            if ((occuredException != global::NObjective.RuntimeObject.Null)) {
+                throw global::NObjective.RuntimeException.Create(occuredException);
             }
-            return new global::NObjective.Runtime.RuntimeObject(result);
+            return new global::NObjective.RuntimeObject(result);
         }
         
         /// <summary>
@@ -330,7 +330,7 @@ namespace NObjective.Proxies
         /// <summary>
         ///  Cache runtime class handle for DOMSVGRectElement&apos;s ObjectiveC class map entry.
         /// </summary>
-        public static readonly global::NObjective.Runtime.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRectElement;
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRectElement;
         
         /// <summary>
         /// Selector strings must match the native names exactly. Names with a colon take one
@@ -392,80 +392,80 @@ namespace NObjective.Proxies
         /// </summary>
         private static class NativeMethods {
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr className(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr className(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr externalResourcesRequired(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr externalResourcesRequired(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr farthestViewportElement(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr farthestViewportElement(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr getBBox(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr getBBox(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr getCTM(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr getCTM(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr getPresentationAttribute_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Runtime.RuntimeObject attribute);
+            public extern static System.IntPtr getPresentationAttribute_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject attribute);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr getScreenCTM(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr getScreenCTM(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr getTransformToElement_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Runtime.RuntimeObject element);
+            public extern static System.IntPtr getTransformToElement_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject element);
 
             /// <summary>
             /// The char return type fixes how the native result is marshaled back. The public
             /// wrapper above returns the same type.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static char hasExtension_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Runtime.RuntimeObject @extension);
+            public extern static char hasExtension_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject @extension);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr height(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr height(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr nearestViewportElement(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr nearestViewportElement(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr requiredExtensions(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr requiredExtensions(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr requiredFeatures(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr requiredFeatures(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr rx(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr rx(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr ry(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr ry(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setXmllang_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Runtime.RuntimeObject xmllang);
+            public extern static void setXmllang_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject xmllang);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static void setXmlspace_(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Runtime.RuntimeObject xmlspace);
+            public extern static void setXmlspace_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject xmlspace);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr systemLanguage(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr systemLanguage(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr transform(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr transform(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr width(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr width(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr x(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr x(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr xmllang(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr xmllang(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr xmlspace(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr xmlspace(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public extern static System.IntPtr y(global::NObjective.Runtime.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public extern static System.IntPtr y(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
         }
         
         /// <summary>
@@ -479,7 +479,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the className member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject className {
+            public global::NObjective.RuntimeObject className {
                 get {
                     return _handle.className();
                 }
@@ -488,7 +488,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the externalResourcesRequired member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject externalResourcesRequired {
+            public global::NObjective.RuntimeObject externalResourcesRequired {
                 get {
                     return _handle.externalResourcesRequired();
                 }
@@ -497,7 +497,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the farthestViewportElement member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject farthestViewportElement {
+            public global::NObjective.RuntimeObject farthestViewportElement {
                 get {
                     return _handle.farthestViewportElement();
                 }
@@ -506,7 +506,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the height member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject height {
+            public global::NObjective.RuntimeObject height {
                 get {
                     return _handle.height();
                 }
@@ -515,7 +515,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the nearestViewportElement member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject nearestViewportElement {
+            public global::NObjective.RuntimeObject nearestViewportElement {
                 get {
                     return _handle.nearestViewportElement();
                 }
@@ -524,7 +524,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the requiredExtensions member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject requiredExtensions {
+            public global::NObjective.RuntimeObject requiredExtensions {
                 get {
                     return _handle.requiredExtensions();
                 }
@@ -533,7 +533,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the requiredFeatures member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject requiredFeatures {
+            public global::NObjective.RuntimeObject requiredFeatures {
                 get {
                     return _handle.requiredFeatures();
                 }
@@ -542,7 +542,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the rx member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject rx {
+            public global::NObjective.RuntimeObject rx {
                 get {
                     return _handle.rx();
                 }
@@ -551,7 +551,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the ry member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject ry {
+            public global::NObjective.RuntimeObject ry {
                 get {
                     return _handle.ry();
                 }
@@ -560,7 +560,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the style member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject style {
+            public global::NObjective.RuntimeObject style {
                 // Style has no message binding on this proxy. The handle is rewrapped as a
                 // DOMElement so that DOMElement's style call can be used on the same native
                 // object.
@@ -572,7 +572,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the systemLanguage member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject systemLanguage {
+            public global::NObjective.RuntimeObject systemLanguage {
                 get {
                     return _handle.systemLanguage();
                 }
@@ -581,7 +581,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the transform member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject transform {
+            public global::NObjective.RuntimeObject transform {
                 get {
                     return _handle.transform();
                 }
@@ -590,7 +590,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the width member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject width {
+            public global::NObjective.RuntimeObject width {
                 get {
                     return _handle.width();
                 }
@@ -599,7 +599,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the x member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject x {
+            public global::NObjective.RuntimeObject x {
                 get {
                     return _handle.x();
                 }
@@ -608,7 +608,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the xmllang member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject xmllang {
+            public global::NObjective.RuntimeObject xmllang {
                 get {
                     return _handle.xmllang();
                 }
@@ -617,7 +617,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the xmlspace member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject xmlspace {
+            public global::NObjective.RuntimeObject xmlspace {
                 get {
                     return _handle.xmlspace();
                 }
@@ -626,7 +626,7 @@ namespace NObjective.Proxies
             /// <summary>
             ///  Gets the value of the y member.
             /// </summary>
-            public global::NObjective.Runtime.RuntimeObject y {
+            public global::NObjective.RuntimeObject y {
                 get {
                     return _handle.y();
                 }

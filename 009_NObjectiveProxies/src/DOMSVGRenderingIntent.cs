@@ -14,13 +14,13 @@ namespace NObjective.Proxies
         /// <summary>
         /// The sole state; equality and both conversions depend only on this handle.
         /// </summary>
-        internal global::NObjective.Runtime.RuntimeObject Handle;
+        internal global::NObjective.RuntimeObject Handle;
         
         public static implicit operator global::System.IntPtr(DOMSVGRenderingIntent value) {
             return ((global::System.IntPtr)(value.Handle));
         }
         
-        public static implicit operator global::NObjective.Runtime.RuntimeObject(DOMSVGRenderingIntent value) {
+        public static implicit operator global::NObjective.RuntimeObject(DOMSVGRenderingIntent value) {
             return value.Handle;
         }
         
@@ -49,19 +49,19 @@ namespace NObjective.Proxies
         /// Wraps the pointer without sending a message. A zero pointer gives a null proxy.
         /// </summary>
         public DOMSVGRenderingIntent(global::System.IntPtr value) {
-            this.Handle = new global::NObjective.Runtime.RuntimeObject(value);
+            this.Handle = new global::NObjective.RuntimeObject(value);
         }
         
         /// <summary>
         /// Returns an uninitialized native object, which still needs an init message before use.
         /// </summary>
         public static DOMSVGRenderingIntent alloc() {
-            return new DOMSVGRenderingIntent(DOMSVGRenderingIntent.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+            return new DOMSVGRenderingIntent(DOMSVGRenderingIntent.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
         /// <summary>
         ///  Cache runtime class handle for DOMSVGRenderingIntent&apos;s ObjectiveC class map entry.
         /// </summary>
-        public static readonly global::NObjective.Runtime.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRenderingIntent;
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGRenderingIntent;
     }
 }

@@ -8,7 +8,7 @@ namespace NObjective.Proxies
 	/// Members of the base are reached by wrapping the same pointer in the base proxy, as the style
 	/// property below does with DOMElement.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(DOMSVGElement))]
+	[global::NObjective.ProxyBaseClass(typeof(DOMSVGElement))]
 	public struct DOMSVGSVGElement : IEquatable<DOMSVGSVGElement>
 	{
 	    /// <summary>

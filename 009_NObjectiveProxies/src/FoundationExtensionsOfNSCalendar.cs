@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NObjective;
-using NObjective.Runtime;
-using NObjective.Live;
-using NObjective.Package;
-using NObjective.Specification;
-using NObjective.TypeUtilities;
 
 namespace NObjective.Proxies {
  public static class FoundationExtensionsOfNSCalendar {

@@ -127,7 +127,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static bool isNSDictionary__(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-      public extern static nint keysSortedByValueUsingSelector_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector selector);
+      public extern static nint keysSortedByValueUsingSelector_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector selector1);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint newWithContentsOf_immutable_(RuntimeClass @class, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject of, char immutable);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

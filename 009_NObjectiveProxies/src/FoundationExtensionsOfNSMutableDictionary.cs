@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using NObjective;
-using NObjective.CodeGenerator;
-using NObjective.Coder;
 
 
 namespace NObjective.Proxies {

@@ -213,7 +213,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr __replacementObjectForPortCoder_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject coder);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setKeys_triggerChangeNotificationsForDependentKey_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSArray keys, global::System.IntPtr triggerChangeNotificationsForDependentKey);
+			public static extern void setKeys_triggerChangeNotificationsForDependentKey_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSArray keys, global::System.IntPtr triggerChangeNotificationsForDependentKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setVersion_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, int version);
@@ -231,7 +231,7 @@ namespace NObjective.Proxies
 			public static extern void addObject_toPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject @object, global::NObjective.RuntimeObject toPropertyWithKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void addObserver_forKeyPath_options_context_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSObject observer, global::System.IntPtr forKeyPath, global::NObjective.NSKeyValueObservingOptions options, global::System.IntPtr context);
+			public static extern void addObserver_forKeyPath_options_context_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSObject observer, global::System.IntPtr forKeyPath, global::NObjective.Proxies.NSKeyValueObservingOptions options, global::System.IntPtr context);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr allPropertyKeys(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
@@ -243,7 +243,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr autorelease(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr awakeAfterUsingCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSCoder coder);
+			public static extern global::System.IntPtr awakeAfterUsingCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSCoder coder);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern uint classCode(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
@@ -279,22 +279,22 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr coerceValueForScriptingProperties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject properties);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr copyScriptingValue_forKey_withProperties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject value, global::System.IntPtr forKey, global::NObjective.NSDictionary withProperties);
+			public static extern global::System.IntPtr copyScriptingValue_forKey_withProperties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject value, global::System.IntPtr forKey, global::NObjective.Proxies.NSDictionary withProperties);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr createKeyValueBindingForKey_typeMask_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject key, uint typeMask);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr dictionaryWithValuesForKeys_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSArray keys);
+			public static extern global::System.IntPtr dictionaryWithValuesForKeys_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSArray keys);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void didChange_valuesAtIndexes_forKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSKeyValueChange change, global::NObjective.NSIndexSet valuesAtIndexes, global::System.IntPtr forKey);
+			public static extern void didChange_valuesAtIndexes_forKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSKeyValueChange change, global::NObjective.Proxies.NSIndexSet valuesAtIndexes, global::System.IntPtr forKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void didChangeValueForKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void didChangeValueForKey_withSetMutation_usingObjects_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key, global::NObjective.NSKeyValueSetMutationKind withSetMutation, global::NObjective.NSSet usingObjects);
+			public static extern void didChangeValueForKey_withSetMutation_usingObjects_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key, global::NObjective.Proxies.NSKeyValueSetMutationKind withSetMutation, global::NObjective.Proxies.NSSet usingObjects);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern bool doesContain_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject contain);
@@ -390,7 +390,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr mutableSetValueForKeyPath_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeClass @class, global::System.IntPtr forValueForKey, global::NObjective.RuntimeObject withContentsValue, global::NObjective.NSDictionary properties);
+			public static extern global::System.IntPtr newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeClass @class, global::System.IntPtr forValueForKey, global::NObjective.RuntimeObject withContentsValue, global::NObjective.Proxies.NSDictionary properties);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr objectSpecifier(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
@@ -399,7 +399,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr observationInfo(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void observeValueForKeyPath_ofObject_change_context_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::NObjective.RuntimeObject ofObject, global::NObjective.NSDictionary change, global::System.IntPtr context);
+			public static extern void observeValueForKeyPath_ofObject_change_context_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::NObjective.RuntimeObject ofObject, global::NObjective.Proxies.NSDictionary change, global::System.IntPtr context);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern char ownsDestinationObjectsForRelationshipKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject key);
@@ -408,16 +408,16 @@ namespace NObjective.Proxies
 			public static extern void performSelector_object_afterDelay_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.RuntimeObject @object, double afterDelay);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void performSelector_onThread_withObject_waitUntilDone_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone);
+			public static extern void performSelector_onThread_withObject_waitUntilDone_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.Proxies.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void performSelector_onThread_withObject_waitUntilDone_modes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.NSArray modes);
+			public static extern void performSelector_onThread_withObject_waitUntilDone_modes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.Proxies.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.Proxies.NSArray modes);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void performSelector_withObject_afterDelay_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.RuntimeObject withObject, double afterDelay);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void performSelector_withObject_afterDelay_inModes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.RuntimeObject withObject, double afterDelay, global::NObjective.NSArray inModes);
+			public static extern void performSelector_withObject_afterDelay_inModes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector selector, global::NObjective.RuntimeObject withObject, double afterDelay, global::NObjective.Proxies.NSArray inModes);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void performSelectorInBackground_withObject_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector background, global::NObjective.RuntimeObject withObject);
@@ -426,7 +426,7 @@ namespace NObjective.Proxies
 			public static extern void performSelectorOnMainThread_withObject_waitUntilDone_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector thread, global::NObjective.RuntimeObject withObject, bool waitUntilDone);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void performSelectorOnMainThread_withObject_waitUntilDone_modes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector thread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.NSArray modes);
+			public static extern void performSelectorOnMainThread_withObject_waitUntilDone_modes_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Selector thread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.Proxies.NSArray modes);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void removeObject_fromBothSidesOfRelationshipWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject @object, global::NObjective.RuntimeObject fromBothSidesOfRelationshipWithKey);
@@ -435,22 +435,22 @@ namespace NObjective.Proxies
 			public static extern void removeObject_fromPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject @object, global::NObjective.RuntimeObject fromPropertyWithKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void removeObserver_forKeyPath_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSObject observer, global::System.IntPtr forKeyPath);
+			public static extern void removeObserver_forKeyPath_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSObject observer, global::System.IntPtr forKeyPath);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void removeValueAtIndex_fromPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, uint index, global::System.IntPtr fromPropertyWithKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr replacementObjectForArchiver_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSArchiver archiver);
+			public static extern global::System.IntPtr replacementObjectForArchiver_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSArchiver archiver);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr replacementObjectForCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSCoder coder);
+			public static extern global::System.IntPtr replacementObjectForCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSCoder coder);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr replacementObjectForKeyedArchiver_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSKeyedArchiver archiver);
+			public static extern global::System.IntPtr replacementObjectForKeyedArchiver_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSKeyedArchiver archiver);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr replacementObjectForPortCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSPortCoder coder);
+			public static extern global::System.IntPtr replacementObjectForPortCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPortCoder coder);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void replaceValueAtIndex_inPropertyWithKey_withValue_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, uint index, global::System.IntPtr inPropertyWithKey, global::NObjective.RuntimeObject withValue);
@@ -459,7 +459,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr scriptingProperties(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr scriptingValueForSpecifier_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSScriptObjectSpecifier specifier);
+			public static extern global::System.IntPtr scriptingValueForSpecifier_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSScriptObjectSpecifier specifier);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setNilValueForKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key);
@@ -468,7 +468,7 @@ namespace NObjective.Proxies
 			public static extern void setObservationInfo_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr info);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setScriptingProperties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSDictionary properties);
+			public static extern void setScriptingProperties_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSDictionary properties);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setValue_forKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject value, global::System.IntPtr forKey);
@@ -480,7 +480,7 @@ namespace NObjective.Proxies
 			public static extern void setValue_forUndefinedKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject value, global::System.IntPtr forUndefinedKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void setValuesForKeysWithDictionary_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSDictionary dictionary);
+			public static extern void setValuesForKeysWithDictionary_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSDictionary dictionary);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr storedValueForKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key);
@@ -498,7 +498,7 @@ namespace NObjective.Proxies
 			public static extern void takeValue_forKeyPath_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject value, global::System.IntPtr forKeyPath);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void takeValuesFromDictionary_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSDictionary dictionary);
+			public static extern void takeValuesFromDictionary_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSDictionary dictionary);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr toManyRelationshipKeys(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
@@ -520,10 +520,10 @@ namespace NObjective.Proxies
 			/// caller's variable.
 			/// </summary>
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern bool validateValue_forKey_error_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr value, global::System.IntPtr forKey, ref global::NObjective.NSError error);
+			public static extern bool validateValue_forKey_error_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr value, global::System.IntPtr forKey, ref global::NObjective.Proxies.NSError error);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern bool validateValue_forKeyPath_error_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr value, global::System.IntPtr forKeyPath, ref global::NObjective.NSError error);
+			public static extern bool validateValue_forKeyPath_error_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr value, global::System.IntPtr forKeyPath, ref global::NObjective.Proxies.NSError error);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr valueAtIndex_inPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, uint index, global::System.IntPtr inPropertyWithKey);
@@ -538,7 +538,7 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr valueForUndefinedKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern global::System.IntPtr valuesForKeys_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSArray keys);
+			public static extern global::System.IntPtr valuesForKeys_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSArray keys);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern global::System.IntPtr valueWithName_inPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr name, global::System.IntPtr inPropertyWithKey);
@@ -547,13 +547,13 @@ namespace NObjective.Proxies
 			public static extern global::System.IntPtr valueWithUniqueID_inPropertyWithKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject id, global::System.IntPtr inPropertyWithKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void willChange_valuesAtIndexes_forKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.NSKeyValueChange change, global::NObjective.NSIndexSet valuesAtIndexes, global::System.IntPtr forKey);
+			public static extern void willChange_valuesAtIndexes_forKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSKeyValueChange change, global::NObjective.Proxies.NSIndexSet valuesAtIndexes, global::System.IntPtr forKey);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void willChangeValueForKey_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key);
 
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public static extern void willChangeValueForKey_withSetMutation_usingObjects_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key, global::NObjective.NSKeyValueSetMutationKind withSetMutation, global::NObjective.NSSet usingObjects);
+			public static extern void willChangeValueForKey_withSetMutation_usingObjects_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr key, global::NObjective.Proxies.NSKeyValueSetMutationKind withSetMutation, global::NObjective.Proxies.NSSet usingObjects);
 
 		}
 
@@ -610,7 +610,7 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		public static global::NObjective.NSArray classFallbacksForKeyedArchiver()
+		public static global::NObjective.Proxies.NSArray classFallbacksForKeyedArchiver()
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.classFallbacksForKeyedArchiver(NSObject.ClassHandle, CachedSelectors.classFallbacksForKeyedArchiver, out ___exceptionValue, 0);
@@ -618,7 +618,7 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 			// The raw handle is wrapped as returned, with no null check. A nil result gives a
 			// wrapper around a zero handle, not a null reference.
-			return new global::NObjective.NSArray(runtimeObject);
+			return new global::NObjective.Proxies.NSArray(runtimeObject);
 		}
 
 		public static global::NObjective.RuntimeClass classForKeyedUnarchiver()
@@ -672,7 +672,7 @@ namespace NObjective.Proxies
 			return runtimeObject;
 		}
 
-		unsafe public static global::NObjective.NSSet keyPathsForValuesAffectingValueForKey_(global::System.String key)
+		unsafe public static global::NObjective.Proxies.NSSet keyPathsForValuesAffectingValueForKey_(global::System.String key)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_key = Runtime.CreateStringProxy(key);
@@ -680,7 +680,7 @@ namespace NObjective.Proxies
 				Runtime.ReleaseNativeObject(__new_key);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSSet(runtimeObject);
+			return new global::NObjective.Proxies.NSSet(runtimeObject);
 		}
 
 		public static void load()
@@ -710,13 +710,13 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static void setKeys_triggerChangeNotificationsForDependentKey_(global::NObjective.NSArray keys, global::System.String triggerChangeNotificationsForDependentKey)
+		unsafe public static void setKeys_triggerChangeNotificationsForDependentKey_(global::NObjective.Proxies.NSArray keys, global::System.String triggerChangeNotificationsForDependentKey)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_triggerChangeNotificationsForDependentKey = Runtime.CreateStringProxy(triggerChangeNotificationsForDependentKey);
 			// The size covers the array reference plus the string proxy, measured as
 			// sizeof(NSArray) + sizeof(IntPtr).
-			NativeMethods.setKeys_triggerChangeNotificationsForDependentKey_(NSObject.ClassHandle, CachedSelectors.setKeys_triggerChangeNotificationsForDependentKey_, out ___exceptionValue, sizeof(global::NObjective.NSArray) + sizeof(global::System.IntPtr), keys, __new_triggerChangeNotificationsForDependentKey);
+			NativeMethods.setKeys_triggerChangeNotificationsForDependentKey_(NSObject.ClassHandle, CachedSelectors.setKeys_triggerChangeNotificationsForDependentKey_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSArray) + sizeof(global::System.IntPtr), keys, __new_triggerChangeNotificationsForDependentKey);
 				Runtime.ReleaseNativeObject(__new_triggerChangeNotificationsForDependentKey);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -767,14 +767,14 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void addObserver_forKeyPath_options_context_(this NSObject ___this, global::NObjective.NSObject observer, global::System.String forKeyPath, global::NObjective.NSKeyValueObservingOptions options, global::System.IntPtr context)
+		unsafe public static void addObserver_forKeyPath_options_context_(this NSObject ___this, global::NObjective.Proxies.NSObject observer, global::System.String forKeyPath, global::NObjective.Proxies.NSKeyValueObservingOptions options, global::System.IntPtr context)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKeyPath = Runtime.CreateStringProxy(forKeyPath);
 			// The literal 4 is the width of the options enum value. The full sum runs observer +
 			// key path proxy + 4 + context pointer. On a 32-bit process that is 4 + 4 + 4 + 4 = 16
 			// bytes.
-			NativeMethods.addObserver_forKeyPath_options_context_((global::NObjective.RuntimeObject)___this, CachedSelectors.addObserver_forKeyPath_options_context_, out ___exceptionValue, sizeof(global::NObjective.NSObject) + sizeof(global::System.IntPtr) + 4 + sizeof(global::System.IntPtr), observer, __new_forKeyPath, options, context);
+			NativeMethods.addObserver_forKeyPath_options_context_((global::NObjective.RuntimeObject)___this, CachedSelectors.addObserver_forKeyPath_options_context_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSObject) + sizeof(global::System.IntPtr) + 4 + sizeof(global::System.IntPtr), observer, __new_forKeyPath, options, context);
 				// The key path proxy is released as soon as the call returns, so the native side
 				// must not depend on keeping that exact proxy object.
 				Runtime.ReleaseNativeObject(__new_forKeyPath);
@@ -791,13 +791,13 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		public static global::NObjective.NSArray attributeKeys(this NSObject ___this)
+		public static global::NObjective.Proxies.NSArray attributeKeys(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.attributeKeys((global::NObjective.RuntimeObject)___this, CachedSelectors.attributeKeys, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSArray(runtimeObject);
+			return new global::NObjective.Proxies.NSArray(runtimeObject);
 		}
 
 		public static global::NObjective.RuntimeObject autorelease(this NSObject ___this)
@@ -809,10 +809,10 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject awakeAfterUsingCoder_(this NSObject ___this, global::NObjective.NSCoder coder)
+		unsafe public static global::NObjective.RuntimeObject awakeAfterUsingCoder_(this NSObject ___this, global::NObjective.Proxies.NSCoder coder)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.awakeAfterUsingCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.awakeAfterUsingCoder_, out ___exceptionValue, sizeof(global::NObjective.NSCoder), coder);
+			global::System.IntPtr runtimeObject = NativeMethods.awakeAfterUsingCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.awakeAfterUsingCoder_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSCoder), coder);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
@@ -827,13 +827,13 @@ namespace NObjective.Proxies
 			return runtimeObject;
 		}
 
-		public static global::NObjective.NSClassDescription classDescription(this NSObject ___this)
+		public static global::NObjective.Proxies.NSClassDescription classDescription(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.classDescription((global::NObjective.RuntimeObject)___this, CachedSelectors.classDescription, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSClassDescription(runtimeObject);
+			return new global::NObjective.Proxies.NSClassDescription(runtimeObject);
 		}
 
 		unsafe public static global::NObjective.RuntimeObject classDescriptionForDestinationKey_(this NSObject ___this, global::NObjective.RuntimeObject key)
@@ -920,11 +920,11 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject copyScriptingValue_forKey_withProperties_(this NSObject ___this, global::NObjective.RuntimeObject value, global::System.String forKey, global::NObjective.NSDictionary withProperties)
+		unsafe public static global::NObjective.RuntimeObject copyScriptingValue_forKey_withProperties_(this NSObject ___this, global::NObjective.RuntimeObject value, global::System.String forKey, global::NObjective.Proxies.NSDictionary withProperties)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKey = Runtime.CreateStringProxy(forKey);
-			global::System.IntPtr runtimeObject = NativeMethods.copyScriptingValue_forKey_withProperties_((global::NObjective.RuntimeObject)___this, CachedSelectors.copyScriptingValue_forKey_withProperties_, out ___exceptionValue, sizeof(global::NObjective.RuntimeObject) + sizeof(global::System.IntPtr) + sizeof(global::NObjective.NSDictionary), value, __new_forKey, withProperties);
+			global::System.IntPtr runtimeObject = NativeMethods.copyScriptingValue_forKey_withProperties_((global::NObjective.RuntimeObject)___this, CachedSelectors.copyScriptingValue_forKey_withProperties_, out ___exceptionValue, sizeof(global::NObjective.RuntimeObject) + sizeof(global::System.IntPtr) + sizeof(global::NObjective.Proxies.NSDictionary), value, __new_forKey, withProperties);
 				Runtime.ReleaseNativeObject(__new_forKey);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -941,22 +941,22 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSDictionary dictionaryWithValuesForKeys_(this NSObject ___this, global::NObjective.NSArray keys)
+		unsafe public static global::NObjective.Proxies.NSDictionary dictionaryWithValuesForKeys_(this NSObject ___this, global::NObjective.Proxies.NSArray keys)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.dictionaryWithValuesForKeys_((global::NObjective.RuntimeObject)___this, CachedSelectors.dictionaryWithValuesForKeys_, out ___exceptionValue, sizeof(global::NObjective.NSArray), keys);
+			global::System.IntPtr runtimeObject = NativeMethods.dictionaryWithValuesForKeys_((global::NObjective.RuntimeObject)___this, CachedSelectors.dictionaryWithValuesForKeys_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSArray), keys);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSDictionary(runtimeObject);
+			return new global::NObjective.Proxies.NSDictionary(runtimeObject);
 		}
 
-		unsafe public static void didChange_valuesAtIndexes_forKey_(this NSObject ___this, global::NObjective.NSKeyValueChange change, global::NObjective.NSIndexSet valuesAtIndexes, global::System.String forKey)
+		unsafe public static void didChange_valuesAtIndexes_forKey_(this NSObject ___this, global::NObjective.Proxies.NSKeyValueChange change, global::NObjective.Proxies.NSIndexSet valuesAtIndexes, global::System.String forKey)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKey = Runtime.CreateStringProxy(forKey);
 			// change is an enum, counted as 4 bytes, and it comes first in the size sum to match
 			// the argument order.
-			NativeMethods.didChange_valuesAtIndexes_forKey_((global::NObjective.RuntimeObject)___this, CachedSelectors.didChange_valuesAtIndexes_forKey_, out ___exceptionValue, 4 + sizeof(global::NObjective.NSIndexSet) + sizeof(global::System.IntPtr), change, valuesAtIndexes, __new_forKey);
+			NativeMethods.didChange_valuesAtIndexes_forKey_((global::NObjective.RuntimeObject)___this, CachedSelectors.didChange_valuesAtIndexes_forKey_, out ___exceptionValue, 4 + sizeof(global::NObjective.Proxies.NSIndexSet) + sizeof(global::System.IntPtr), change, valuesAtIndexes, __new_forKey);
 				Runtime.ReleaseNativeObject(__new_forKey);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -972,13 +972,13 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void didChangeValueForKey_withSetMutation_usingObjects_(this NSObject ___this, global::System.String key, global::NObjective.NSKeyValueSetMutationKind withSetMutation, global::NObjective.NSSet usingObjects)
+		unsafe public static void didChangeValueForKey_withSetMutation_usingObjects_(this NSObject ___this, global::System.String key, global::NObjective.Proxies.NSKeyValueSetMutationKind withSetMutation, global::NObjective.Proxies.NSSet usingObjects)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_key = Runtime.CreateStringProxy(key);
 			// The set mutation kind enum sits between the key proxy and the set, so the 4 bytes
 			// appear in the middle of the sum.
-			NativeMethods.didChangeValueForKey_withSetMutation_usingObjects_((global::NObjective.RuntimeObject)___this, CachedSelectors.didChangeValueForKey_withSetMutation_usingObjects_, out ___exceptionValue, sizeof(global::System.IntPtr) + 4 + sizeof(global::NObjective.NSSet), __new_key, withSetMutation, usingObjects);
+			NativeMethods.didChangeValueForKey_withSetMutation_usingObjects_((global::NObjective.RuntimeObject)___this, CachedSelectors.didChangeValueForKey_withSetMutation_usingObjects_, out ___exceptionValue, sizeof(global::System.IntPtr) + 4 + sizeof(global::NObjective.Proxies.NSSet), __new_key, withSetMutation, usingObjects);
 				Runtime.ReleaseNativeObject(__new_key);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -1237,7 +1237,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSMutableArray mutableArrayValueForKey_(this NSObject ___this, global::System.String key)
+		unsafe public static global::NObjective.Proxies.NSMutableArray mutableArrayValueForKey_(this NSObject ___this, global::System.String key)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_key = Runtime.CreateStringProxy(key);
@@ -1245,10 +1245,10 @@ namespace NObjective.Proxies
 				Runtime.ReleaseNativeObject(__new_key);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSMutableArray(runtimeObject);
+			return new global::NObjective.Proxies.NSMutableArray(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSMutableArray mutableArrayValueForKeyPath_(this NSObject ___this, global::System.String path)
+		unsafe public static global::NObjective.Proxies.NSMutableArray mutableArrayValueForKeyPath_(this NSObject ___this, global::System.String path)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_path = Runtime.CreateStringProxy(path);
@@ -1256,10 +1256,10 @@ namespace NObjective.Proxies
 				Runtime.ReleaseNativeObject(__new_path);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSMutableArray(runtimeObject);
+			return new global::NObjective.Proxies.NSMutableArray(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSMutableSet mutableSetValueForKey_(this NSObject ___this, global::System.String key)
+		unsafe public static global::NObjective.Proxies.NSMutableSet mutableSetValueForKey_(this NSObject ___this, global::System.String key)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_key = Runtime.CreateStringProxy(key);
@@ -1267,10 +1267,10 @@ namespace NObjective.Proxies
 				Runtime.ReleaseNativeObject(__new_key);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSMutableSet(runtimeObject);
+			return new global::NObjective.Proxies.NSMutableSet(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSMutableSet mutableSetValueForKeyPath_(this NSObject ___this, global::System.String path)
+		unsafe public static global::NObjective.Proxies.NSMutableSet mutableSetValueForKeyPath_(this NSObject ___this, global::System.String path)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_path = Runtime.CreateStringProxy(path);
@@ -1278,27 +1278,27 @@ namespace NObjective.Proxies
 				Runtime.ReleaseNativeObject(__new_path);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSMutableSet(runtimeObject);
+			return new global::NObjective.Proxies.NSMutableSet(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_(this NSObject ___this, global::NObjective.RuntimeClass @class, global::System.String forValueForKey, global::NObjective.RuntimeObject withContentsValue, global::NObjective.NSDictionary properties)
+		unsafe public static global::NObjective.RuntimeObject newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_(this NSObject ___this, global::NObjective.RuntimeClass @class, global::System.String forValueForKey, global::NObjective.RuntimeObject withContentsValue, global::NObjective.Proxies.NSDictionary properties)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forValueForKey = Runtime.CreateStringProxy(forValueForKey);
-			global::System.IntPtr runtimeObject = NativeMethods.newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_((global::NObjective.RuntimeObject)___this, CachedSelectors.newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_, out ___exceptionValue, sizeof(global::NObjective.RuntimeClass) + sizeof(global::System.IntPtr) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.NSDictionary), @class, __new_forValueForKey, withContentsValue, properties);
+			global::System.IntPtr runtimeObject = NativeMethods.newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_((global::NObjective.RuntimeObject)___this, CachedSelectors.newScriptingObjectOfClass_forValueForKey_withContentsValue_properties_, out ___exceptionValue, sizeof(global::NObjective.RuntimeClass) + sizeof(global::System.IntPtr) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.Proxies.NSDictionary), @class, __new_forValueForKey, withContentsValue, properties);
 				Runtime.ReleaseNativeObject(__new_forValueForKey);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		public static global::NObjective.NSScriptObjectSpecifier objectSpecifier(this NSObject ___this)
+		public static global::NObjective.Proxies.NSScriptObjectSpecifier objectSpecifier(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.objectSpecifier((global::NObjective.RuntimeObject)___this, CachedSelectors.objectSpecifier, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSScriptObjectSpecifier(runtimeObject);
+			return new global::NObjective.Proxies.NSScriptObjectSpecifier(runtimeObject);
 		}
 
 		public static global::System.IntPtr observationInfo(this NSObject ___this)
@@ -1312,11 +1312,11 @@ namespace NObjective.Proxies
 			return runtimeObject;
 		}
 
-		unsafe public static void observeValueForKeyPath_ofObject_change_context_(this NSObject ___this, global::System.String path, global::NObjective.RuntimeObject ofObject, global::NObjective.NSDictionary change, global::System.IntPtr context)
+		unsafe public static void observeValueForKeyPath_ofObject_change_context_(this NSObject ___this, global::System.String path, global::NObjective.RuntimeObject ofObject, global::NObjective.Proxies.NSDictionary change, global::System.IntPtr context)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_path = Runtime.CreateStringProxy(path);
-			NativeMethods.observeValueForKeyPath_ofObject_change_context_((global::NObjective.RuntimeObject)___this, CachedSelectors.observeValueForKeyPath_ofObject_change_context_, out ___exceptionValue, sizeof(global::System.IntPtr) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.NSDictionary) + sizeof(global::System.IntPtr), __new_path, ofObject, change, context);
+			NativeMethods.observeValueForKeyPath_ofObject_change_context_((global::NObjective.RuntimeObject)___this, CachedSelectors.observeValueForKeyPath_ofObject_change_context_, out ___exceptionValue, sizeof(global::System.IntPtr) + sizeof(global::NObjective.RuntimeObject) + sizeof(global::NObjective.Proxies.NSDictionary) + sizeof(global::System.IntPtr), __new_path, ofObject, change, context);
 				Runtime.ReleaseNativeObject(__new_path);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -1341,22 +1341,22 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void performSelector_onThread_withObject_waitUntilDone_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone)
+		unsafe public static void performSelector_onThread_withObject_waitUntilDone_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.Proxies.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			// The bool waitUntilDone is counted as 1 byte. With 4-byte handles the total is 4 + 4
 			// + 4 + 1 = 13.
-			NativeMethods.performSelector_onThread_withObject_waitUntilDone_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_onThread_withObject_waitUntilDone_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.NSThread) + sizeof(global::NObjective.RuntimeObject) + 1, selector, onThread, withObject, waitUntilDone);
+			NativeMethods.performSelector_onThread_withObject_waitUntilDone_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_onThread_withObject_waitUntilDone_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.Proxies.NSThread) + sizeof(global::NObjective.RuntimeObject) + 1, selector, onThread, withObject, waitUntilDone);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void performSelector_onThread_withObject_waitUntilDone_modes_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.NSArray modes)
+		unsafe public static void performSelector_onThread_withObject_waitUntilDone_modes_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.Proxies.NSThread onThread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.Proxies.NSArray modes)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			// The 1 byte for waitUntilDone comes before the size of the modes array, which keeps
 			// the sum in argument order.
-			NativeMethods.performSelector_onThread_withObject_waitUntilDone_modes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_onThread_withObject_waitUntilDone_modes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.NSThread) + sizeof(global::NObjective.RuntimeObject) + 1 + sizeof(global::NObjective.NSArray), selector, onThread, withObject, waitUntilDone, modes);
+			NativeMethods.performSelector_onThread_withObject_waitUntilDone_modes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_onThread_withObject_waitUntilDone_modes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.Proxies.NSThread) + sizeof(global::NObjective.RuntimeObject) + 1 + sizeof(global::NObjective.Proxies.NSArray), selector, onThread, withObject, waitUntilDone, modes);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
@@ -1369,12 +1369,12 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void performSelector_withObject_afterDelay_inModes_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.RuntimeObject withObject, double afterDelay, global::NObjective.NSArray inModes)
+		unsafe public static void performSelector_withObject_afterDelay_inModes_(this NSObject ___this, global::NObjective.Selector selector, global::NObjective.RuntimeObject withObject, double afterDelay, global::NObjective.Proxies.NSArray inModes)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			// The order here is selector, object, 8 bytes for the delay, then the modes array.
 			// With 4-byte handles that totals 20 bytes.
-			NativeMethods.performSelector_withObject_afterDelay_inModes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_withObject_afterDelay_inModes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.RuntimeObject) + 8 + sizeof(global::NObjective.NSArray), selector, withObject, afterDelay, inModes);
+			NativeMethods.performSelector_withObject_afterDelay_inModes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelector_withObject_afterDelay_inModes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.RuntimeObject) + 8 + sizeof(global::NObjective.Proxies.NSArray), selector, withObject, afterDelay, inModes);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
@@ -1397,10 +1397,10 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void performSelectorOnMainThread_withObject_waitUntilDone_modes_(this NSObject ___this, global::NObjective.Selector thread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.NSArray modes)
+		unsafe public static void performSelectorOnMainThread_withObject_waitUntilDone_modes_(this NSObject ___this, global::NObjective.Selector thread, global::NObjective.RuntimeObject withObject, bool waitUntilDone, global::NObjective.Proxies.NSArray modes)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			NativeMethods.performSelectorOnMainThread_withObject_waitUntilDone_modes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelectorOnMainThread_withObject_waitUntilDone_modes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.RuntimeObject) + 1 + sizeof(global::NObjective.NSArray), thread, withObject, waitUntilDone, modes);
+			NativeMethods.performSelectorOnMainThread_withObject_waitUntilDone_modes_((global::NObjective.RuntimeObject)___this, CachedSelectors.performSelectorOnMainThread_withObject_waitUntilDone_modes_, out ___exceptionValue, sizeof(global::NObjective.Selector) + sizeof(global::NObjective.RuntimeObject) + 1 + sizeof(global::NObjective.Proxies.NSArray), thread, withObject, waitUntilDone, modes);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
@@ -1421,11 +1421,11 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void removeObserver_forKeyPath_(this NSObject ___this, global::NObjective.NSObject observer, global::System.String forKeyPath)
+		unsafe public static void removeObserver_forKeyPath_(this NSObject ___this, global::NObjective.Proxies.NSObject observer, global::System.String forKeyPath)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKeyPath = Runtime.CreateStringProxy(forKeyPath);
-			NativeMethods.removeObserver_forKeyPath_((global::NObjective.RuntimeObject)___this, CachedSelectors.removeObserver_forKeyPath_, out ___exceptionValue, sizeof(global::NObjective.NSObject) + sizeof(global::System.IntPtr), observer, __new_forKeyPath);
+			NativeMethods.removeObserver_forKeyPath_((global::NObjective.RuntimeObject)___this, CachedSelectors.removeObserver_forKeyPath_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSObject) + sizeof(global::System.IntPtr), observer, __new_forKeyPath);
 				Runtime.ReleaseNativeObject(__new_forKeyPath);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -1443,37 +1443,37 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject replacementObjectForArchiver_(this NSObject ___this, global::NObjective.NSArchiver archiver)
+		unsafe public static global::NObjective.RuntimeObject replacementObjectForArchiver_(this NSObject ___this, global::NObjective.Proxies.NSArchiver archiver)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForArchiver_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForArchiver_, out ___exceptionValue, sizeof(global::NObjective.NSArchiver), archiver);
+			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForArchiver_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForArchiver_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSArchiver), archiver);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject replacementObjectForCoder_(this NSObject ___this, global::NObjective.NSCoder coder)
+		unsafe public static global::NObjective.RuntimeObject replacementObjectForCoder_(this NSObject ___this, global::NObjective.Proxies.NSCoder coder)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForCoder_, out ___exceptionValue, sizeof(global::NObjective.NSCoder), coder);
+			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForCoder_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSCoder), coder);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject replacementObjectForKeyedArchiver_(this NSObject ___this, global::NObjective.NSKeyedArchiver archiver)
+		unsafe public static global::NObjective.RuntimeObject replacementObjectForKeyedArchiver_(this NSObject ___this, global::NObjective.Proxies.NSKeyedArchiver archiver)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForKeyedArchiver_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForKeyedArchiver_, out ___exceptionValue, sizeof(global::NObjective.NSKeyedArchiver), archiver);
+			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForKeyedArchiver_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForKeyedArchiver_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSKeyedArchiver), archiver);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject replacementObjectForPortCoder_(this NSObject ___this, global::NObjective.NSPortCoder coder)
+		unsafe public static global::NObjective.RuntimeObject replacementObjectForPortCoder_(this NSObject ___this, global::NObjective.Proxies.NSPortCoder coder)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForPortCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForPortCoder_, out ___exceptionValue, sizeof(global::NObjective.NSPortCoder), coder);
+			global::System.IntPtr runtimeObject = NativeMethods.replacementObjectForPortCoder_((global::NObjective.RuntimeObject)___this, CachedSelectors.replacementObjectForPortCoder_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSPortCoder), coder);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
@@ -1491,19 +1491,19 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		public static global::NObjective.NSDictionary scriptingProperties(this NSObject ___this)
+		public static global::NObjective.Proxies.NSDictionary scriptingProperties(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.scriptingProperties((global::NObjective.RuntimeObject)___this, CachedSelectors.scriptingProperties, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSDictionary(runtimeObject);
+			return new global::NObjective.Proxies.NSDictionary(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.RuntimeObject scriptingValueForSpecifier_(this NSObject ___this, global::NObjective.NSScriptObjectSpecifier specifier)
+		unsafe public static global::NObjective.RuntimeObject scriptingValueForSpecifier_(this NSObject ___this, global::NObjective.Proxies.NSScriptObjectSpecifier specifier)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.scriptingValueForSpecifier_((global::NObjective.RuntimeObject)___this, CachedSelectors.scriptingValueForSpecifier_, out ___exceptionValue, sizeof(global::NObjective.NSScriptObjectSpecifier), specifier);
+			global::System.IntPtr runtimeObject = NativeMethods.scriptingValueForSpecifier_((global::NObjective.RuntimeObject)___this, CachedSelectors.scriptingValueForSpecifier_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSScriptObjectSpecifier), specifier);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 			return new global::NObjective.RuntimeObject(runtimeObject);
@@ -1529,10 +1529,10 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void setScriptingProperties_(this NSObject ___this, global::NObjective.NSDictionary properties)
+		unsafe public static void setScriptingProperties_(this NSObject ___this, global::NObjective.Proxies.NSDictionary properties)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			NativeMethods.setScriptingProperties_((global::NObjective.RuntimeObject)___this, CachedSelectors.setScriptingProperties_, out ___exceptionValue, sizeof(global::NObjective.NSDictionary), properties);
+			NativeMethods.setScriptingProperties_((global::NObjective.RuntimeObject)___this, CachedSelectors.setScriptingProperties_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSDictionary), properties);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
@@ -1567,10 +1567,10 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void setValuesForKeysWithDictionary_(this NSObject ___this, global::NObjective.NSDictionary dictionary)
+		unsafe public static void setValuesForKeysWithDictionary_(this NSObject ___this, global::NObjective.Proxies.NSDictionary dictionary)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			NativeMethods.setValuesForKeysWithDictionary_((global::NObjective.RuntimeObject)___this, CachedSelectors.setValuesForKeysWithDictionary_, out ___exceptionValue, sizeof(global::NObjective.NSDictionary), dictionary);
+			NativeMethods.setValuesForKeysWithDictionary_((global::NObjective.RuntimeObject)___this, CachedSelectors.setValuesForKeysWithDictionary_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSDictionary), dictionary);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
@@ -1624,30 +1624,30 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void takeValuesFromDictionary_(this NSObject ___this, global::NObjective.NSDictionary dictionary)
+		unsafe public static void takeValuesFromDictionary_(this NSObject ___this, global::NObjective.Proxies.NSDictionary dictionary)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			NativeMethods.takeValuesFromDictionary_((global::NObjective.RuntimeObject)___this, CachedSelectors.takeValuesFromDictionary_, out ___exceptionValue, sizeof(global::NObjective.NSDictionary), dictionary);
+			NativeMethods.takeValuesFromDictionary_((global::NObjective.RuntimeObject)___this, CachedSelectors.takeValuesFromDictionary_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSDictionary), dictionary);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		public static global::NObjective.NSArray toManyRelationshipKeys(this NSObject ___this)
+		public static global::NObjective.Proxies.NSArray toManyRelationshipKeys(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.toManyRelationshipKeys((global::NObjective.RuntimeObject)___this, CachedSelectors.toManyRelationshipKeys, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSArray(runtimeObject);
+			return new global::NObjective.Proxies.NSArray(runtimeObject);
 		}
 
-		public static global::NObjective.NSArray toOneRelationshipKeys(this NSObject ___this)
+		public static global::NObjective.Proxies.NSArray toOneRelationshipKeys(this NSObject ___this)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 			global::System.IntPtr runtimeObject = NativeMethods.toOneRelationshipKeys((global::NObjective.RuntimeObject)___this, CachedSelectors.toOneRelationshipKeys, out ___exceptionValue, 0);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSArray(runtimeObject);
+			return new global::NObjective.Proxies.NSArray(runtimeObject);
 		}
 
 		unsafe public static void unableToSetNilForKey_(this NSObject ___this, global::System.String key)
@@ -1680,7 +1680,7 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static bool validateValue_forKey_error_(this NSObject ___this, global::System.IntPtr value, global::System.String forKey, ref global::NObjective.NSError error)
+		unsafe public static bool validateValue_forKey_error_(this NSObject ___this, global::System.IntPtr value, global::System.String forKey, ref global::NObjective.Proxies.NSError error)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKey = Runtime.CreateStringProxy(forKey);
@@ -1693,7 +1693,7 @@ namespace NObjective.Proxies
 			return runtimeObject;
 		}
 
-		unsafe public static bool validateValue_forKeyPath_error_(this NSObject ___this, global::System.IntPtr value, global::System.String forKeyPath, ref global::NObjective.NSError error)
+		unsafe public static bool validateValue_forKeyPath_error_(this NSObject ___this, global::System.IntPtr value, global::System.String forKeyPath, ref global::NObjective.Proxies.NSError error)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKeyPath = Runtime.CreateStringProxy(forKeyPath);
@@ -1751,13 +1751,13 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static global::NObjective.NSDictionary valuesForKeys_(this NSObject ___this, global::NObjective.NSArray keys)
+		unsafe public static global::NObjective.Proxies.NSDictionary valuesForKeys_(this NSObject ___this, global::NObjective.Proxies.NSArray keys)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
-			global::System.IntPtr runtimeObject = NativeMethods.valuesForKeys_((global::NObjective.RuntimeObject)___this, CachedSelectors.valuesForKeys_, out ___exceptionValue, sizeof(global::NObjective.NSArray), keys);
+			global::System.IntPtr runtimeObject = NativeMethods.valuesForKeys_((global::NObjective.RuntimeObject)___this, CachedSelectors.valuesForKeys_, out ___exceptionValue, sizeof(global::NObjective.Proxies.NSArray), keys);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
-			return new global::NObjective.NSDictionary(runtimeObject);
+			return new global::NObjective.Proxies.NSDictionary(runtimeObject);
 		}
 
 		unsafe public static global::NObjective.RuntimeObject valueWithName_inPropertyWithKey_(this NSObject ___this, global::System.String name, global::System.String inPropertyWithKey)
@@ -1788,13 +1788,13 @@ namespace NObjective.Proxies
 			return new global::NObjective.RuntimeObject(runtimeObject);
 		}
 
-		unsafe public static void willChange_valuesAtIndexes_forKey_(this NSObject ___this, global::NObjective.NSKeyValueChange change, global::NObjective.NSIndexSet valuesAtIndexes, global::System.String forKey)
+		unsafe public static void willChange_valuesAtIndexes_forKey_(this NSObject ___this, global::NObjective.Proxies.NSKeyValueChange change, global::NObjective.Proxies.NSIndexSet valuesAtIndexes, global::System.String forKey)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_forKey = Runtime.CreateStringProxy(forKey);
 			// This mirrors didChange_valuesAtIndexes_forKey_: the 4-byte change kind, then the
 			// index set, then the key proxy.
-			NativeMethods.willChange_valuesAtIndexes_forKey_((global::NObjective.RuntimeObject)___this, CachedSelectors.willChange_valuesAtIndexes_forKey_, out ___exceptionValue, 4 + sizeof(global::NObjective.NSIndexSet) + sizeof(global::System.IntPtr), change, valuesAtIndexes, __new_forKey);
+			NativeMethods.willChange_valuesAtIndexes_forKey_((global::NObjective.RuntimeObject)___this, CachedSelectors.willChange_valuesAtIndexes_forKey_, out ___exceptionValue, 4 + sizeof(global::NObjective.Proxies.NSIndexSet) + sizeof(global::System.IntPtr), change, valuesAtIndexes, __new_forKey);
 				Runtime.ReleaseNativeObject(__new_forKey);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);
@@ -1810,13 +1810,13 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create(___exceptionValue);
 		}
 
-		unsafe public static void willChangeValueForKey_withSetMutation_usingObjects_(this NSObject ___this, global::System.String key, global::NObjective.NSKeyValueSetMutationKind withSetMutation, global::NObjective.NSSet usingObjects)
+		unsafe public static void willChangeValueForKey_withSetMutation_usingObjects_(this NSObject ___this, global::System.String key, global::NObjective.Proxies.NSKeyValueSetMutationKind withSetMutation, global::NObjective.Proxies.NSSet usingObjects)
 		{
 			global::NObjective.RuntimeObject ___exceptionValue;
 				global::System.IntPtr __new_key = Runtime.CreateStringProxy(key);
 			// This has the same layout as the didChange set-mutation call: key proxy, 4-byte
 			// mutation kind, then the set.
-			NativeMethods.willChangeValueForKey_withSetMutation_usingObjects_((global::NObjective.RuntimeObject)___this, CachedSelectors.willChangeValueForKey_withSetMutation_usingObjects_, out ___exceptionValue, sizeof(global::System.IntPtr) + 4 + sizeof(global::NObjective.NSSet), __new_key, withSetMutation, usingObjects);
+			NativeMethods.willChangeValueForKey_withSetMutation_usingObjects_((global::NObjective.RuntimeObject)___this, CachedSelectors.willChangeValueForKey_withSetMutation_usingObjects_, out ___exceptionValue, sizeof(global::System.IntPtr) + 4 + sizeof(global::NObjective.Proxies.NSSet), __new_key, withSetMutation, usingObjects);
 				Runtime.ReleaseNativeObject(__new_key);
 			if (___exceptionValue != RuntimeObject.Null)
 				throw RuntimeException.Create(___exceptionValue);

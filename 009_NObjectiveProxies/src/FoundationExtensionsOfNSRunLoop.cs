@@ -8,8 +8,8 @@ using nint=System.IntPtr;
 using Class=System.UIntPtr;
 using BOOL=System.SByte;
 using Method=System.IntPtr;
-using SEL = NObjective.Runtime.Selector;
-using id = NObjective.Runtime.RuntimeObject;
+using SEL = NObjective.Selector;
+using id = NObjective.RuntimeObject;
 
 namespace NObjective.Proxies
 {

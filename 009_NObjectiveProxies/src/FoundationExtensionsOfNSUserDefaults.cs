@@ -1,18 +1,11 @@
 namespace NObjective.Proxies
 {
-using QC=NObjective.Runtime.Interop.Qualified.CoreGraphics;
 using NObjective;
-using NObjective.Proxies.CoreGraphics;
 using System;
-using NObjective.Runtime.Interop.Qualified.Foundation;
-using QF=NObjective.Runtime.Interop.Qualified.Foundation;
-using NObjective.Runtime.Interop.Qualified.CoreGraphics;
-using RuntimeObject=NObjective.Runtime.Interop.RuntimeObject;
-using RuntimeClass=NObjective.Runtime.Interop.RuntimeClass;
-using Selector=NObjective.Runtime.Interop.Selector;
+using RuntimeObject=NObjective.RuntimeObject;
+using RuntimeClass=NObjective.RuntimeClass;
+using Selector=NObjective.Selector;
 using N=NObjective.Proxies;
-using NObjective.Runtime;
-using NObjective.CoreGraphics;
 
 
     ///<summary>Extensions for <see cref="NSUserDefaults"/> from the <see cref="Foundation"/> namespace.</summary>

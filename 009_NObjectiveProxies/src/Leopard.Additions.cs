@@ -10,14 +10,14 @@ namespace NObjective.Proxies {
 		/// Class message sent to NSMutableData.ClassHandle rather than to an instance. The 4 is the
 		/// size of the single uint capacity.
 		/// </summary>
-		public static @RuntimeObject @dataWithCapacity_ (@uint @capacity) {
+		public static @RuntimeObject @dataWithCapacity_ (uint @capacity) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@dataWithCapacity_ (NSMutableData.ClassHandle, CachedSelectors.@dataWithCapacity_, out __occuredException, (int)4, @capacity);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 			return new @RuntimeObject (____result);
 		}
 
-		public static @RuntimeObject @dataWithLength_ (@uint @length) {
+		public static @RuntimeObject @dataWithLength_ (uint @length) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@dataWithLength_ (NSMutableData.ClassHandle, CachedSelectors.@dataWithLength_, out __occuredException, (int)4, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -28,7 +28,7 @@ namespace NObjective.Proxies {
 		/// A raw pointer plus a 4-byte length, so the size is sizeof(nint) + 4: 8 on 32-bit, 12 on
 		/// 64-bit. The bytes must stay valid for the length given for the whole call.
 		/// </summary>
-		public static unsafe void @appendBytes_length_ (this NSMutableData ___this, @nint @bytes, @uint @length) {
+		public static unsafe void @appendBytes_length_ (this NSMutableData ___this, nint @bytes, uint @length) {
 			RuntimeObject __occuredException;
 			NativeMethods.@appendBytes_length_ (___this, CachedSelectors.@appendBytes_length_, out __occuredException, (int)(sizeof(nint) + 4), @bytes, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -52,7 +52,7 @@ namespace NObjective.Proxies {
 			return ____result;
 		}
 
-		public static void @increaseLengthBy_ (this NSMutableData ___this, @uint @by) {
+		public static void @increaseLengthBy_ (this NSMutableData ___this, uint @by) {
 			RuntimeObject __occuredException;
 			NativeMethods.@increaseLengthBy_ (___this, CachedSelectors.@increaseLengthBy_, out __occuredException, (int)4, @by);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -62,14 +62,14 @@ namespace NObjective.Proxies {
 		/// Like any init, the returned object replaces the receiver. Use the returned
 		/// NSMutableData, not the one passed in.
 		/// </summary>
-		public static @NSMutableData @initWithCapacity_ (this NSMutableData ___this, @uint @capacity) {
+		public static @NSMutableData @initWithCapacity_ (this NSMutableData ___this, uint @capacity) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@initWithCapacity_ (___this, CachedSelectors.@initWithCapacity_, out __occuredException, (int)4, @capacity);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 			return new @NSMutableData (____result);
 		}
 
-		public static @NSMutableData @initWithLength_ (this NSMutableData ___this, @uint @length) {
+		public static @NSMutableData @initWithLength_ (this NSMutableData ___this, uint @length) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@initWithLength_ (___this, CachedSelectors.@initWithLength_, out __occuredException, (int)4, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -80,7 +80,7 @@ namespace NObjective.Proxies {
 		/// Returns a raw pointer into the buffer, which is managed natively. It is only valid while
 		/// the object lives and until its length changes.
 		/// </summary>
-		public static @nint @mutableBytes (this NSMutableData ___this) {
+		public static nint @mutableBytes (this NSMutableData ___this) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@mutableBytes (___this, CachedSelectors.@mutableBytes, out __occuredException, (int)0);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -91,7 +91,7 @@ namespace NObjective.Proxies {
 		/// NSRange is passed by value, so its full size counts toward the stack size, followed by
 		/// the pointer.
 		/// </summary>
-		public static unsafe void @replaceBytesInRange_withBytes_ (this NSMutableData ___this, @_NSRange @range, @nint @withBytes) {
+		public static unsafe void @replaceBytesInRange_withBytes_ (this NSMutableData ___this, @_NSRange @range, nint @withBytes) {
 			RuntimeObject __occuredException;
 			NativeMethods.@replaceBytesInRange_withBytes_ (___this, CachedSelectors.@replaceBytesInRange_withBytes_, out __occuredException, (int)(sizeof(_NSRange) + sizeof(nint)), @range, @withBytes);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -100,7 +100,7 @@ namespace NObjective.Proxies {
 		/// <summary>
 		/// The size adds up in argument order: range, then bytes pointer, then the 4-byte length.
 		/// </summary>
-		public static unsafe void @replaceBytesInRange_withBytes_length_ (this NSMutableData ___this, @_NSRange @range, @nint @withBytes, @uint @length) {
+		public static unsafe void @replaceBytesInRange_withBytes_length_ (this NSMutableData ___this, @_NSRange @range, nint @withBytes, uint @length) {
 			RuntimeObject __occuredException;
 			NativeMethods.@replaceBytesInRange_withBytes_length_ (___this, CachedSelectors.@replaceBytesInRange_withBytes_length_, out __occuredException, (int)(sizeof(_NSRange) + sizeof(nint) + 4), @range, @withBytes, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -112,33 +112,33 @@ namespace NObjective.Proxies {
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static unsafe void @serializeAlignedBytes_length_ (this NSMutableData ___this, @nint @bytes, @uint @length) {
+		public static unsafe void @serializeAlignedBytes_length_ (this NSMutableData ___this, nint @bytes, uint @length) {
 			RuntimeObject __occuredException;
 			NativeMethods.@serializeAlignedBytes_length_ (___this, CachedSelectors.@serializeAlignedBytes_length_, out __occuredException, (int)(sizeof(nint) + 4), @bytes, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static void @serializeAlignedBytesLength_ (this NSMutableData ___this, @uint @length) {
+		public static void @serializeAlignedBytesLength_ (this NSMutableData ___this, uint @length) {
 			RuntimeObject __occuredException;
 			NativeMethods.@serializeAlignedBytesLength_ (___this, CachedSelectors.@serializeAlignedBytesLength_, out __occuredException, (int)4, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static unsafe void @serializeDataAt_ofObjCType_context_ (this NSMutableData ___this, @nint @at, @nint @ofObjCType, @RuntimeObject @context) {
+		public static unsafe void @serializeDataAt_ofObjCType_context_ (this NSMutableData ___this, nint @at, nint @ofObjCType, @RuntimeObject @context) {
 			RuntimeObject __occuredException;
 			// Two pointers plus one object pointer. On 32-bit that is 4 + 4 + 4 = 12 bytes.
 			NativeMethods.@serializeDataAt_ofObjCType_context_ (___this, CachedSelectors.@serializeDataAt_ofObjCType_context_, out __occuredException, (int)(sizeof(nint) + sizeof(nint) + sizeof(@RuntimeObject)), @at, @ofObjCType, @context);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static void @serializeInt_ (this NSMutableData ___this, @int @int) {
+		public static void @serializeInt_ (this NSMutableData ___this, int @int) {
 			RuntimeObject __occuredException;
 			// A 4-byte int is the only argument.
 			NativeMethods.@serializeInt_ (___this, CachedSelectors.@serializeInt_, out __occuredException, (int)4, @int);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static void @serializeInt_atIndex_ (this NSMutableData ___this, @int @int, @uint @atIndex) {
+		public static void @serializeInt_atIndex_ (this NSMutableData ___this, int @int, uint @atIndex) {
 			RuntimeObject __occuredException;
 			// A 4-byte int and a 4-byte uint index, so the size is written as the literal 8. It
 			// must be updated if either type changes.
@@ -146,13 +146,13 @@ namespace NObjective.Proxies {
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static unsafe void @serializeInts_count_ (this NSMutableData ___this, @nint @ints, @uint @count) {
+		public static unsafe void @serializeInts_count_ (this NSMutableData ___this, nint @ints, uint @count) {
 			RuntimeObject __occuredException;
 			NativeMethods.@serializeInts_count_ (___this, CachedSelectors.@serializeInts_count_, out __occuredException, (int)(sizeof(nint) + 4), @ints, @count);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static unsafe void @serializeInts_count_atIndex_ (this NSMutableData ___this, @nint @ints, @uint @count, @uint @atIndex) {
+		public static unsafe void @serializeInts_count_atIndex_ (this NSMutableData ___this, nint @ints, uint @count, uint @atIndex) {
 			RuntimeObject __occuredException;
 			// The pointer plus two 4-byte uints: sizeof(nint) + 8.
 			NativeMethods.@serializeInts_count_atIndex_ (___this, CachedSelectors.@serializeInts_count_atIndex_, out __occuredException, (int)(sizeof(nint) + 4 + 4), @ints, @count, @atIndex);
@@ -165,7 +165,7 @@ namespace NObjective.Proxies {
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
 		}
 
-		public static void @setLength_ (this NSMutableData ___this, @uint @length) {
+		public static void @setLength_ (this NSMutableData ___this, uint @length) {
 			RuntimeObject __occuredException;
 			NativeMethods.@setLength_ (___this, CachedSelectors.@setLength_, out __occuredException, (int)4, @length);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -202,47 +202,47 @@ namespace NObjective.Proxies {
 
 		static class NativeMethods {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @appendBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @nint @bytes, @uint @length);
+			public extern static void @appendBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint @bytes, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void @appendData_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @NSData @data);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static @RuntimeClass @classForCoder (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @dataWithCapacity_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @capacity);
+			public extern static nint @dataWithCapacity_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @capacity);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @dataWithLength_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @length);
+			public extern static nint @dataWithLength_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @increaseLengthBy_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @by);
+			public extern static void @increaseLengthBy_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @by);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithCapacity_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @capacity);
+			public extern static nint @initWithCapacity_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @capacity);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @length);
+			public extern static nint @initWithLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint @mutableBytes (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @replaceBytesInRange_withBytes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @_NSRange @range, @nint @withBytes);
+			public extern static void @replaceBytesInRange_withBytes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @_NSRange @range, nint @withBytes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @replaceBytesInRange_withBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @_NSRange @range, @nint @withBytes, @uint @length);
+			public extern static void @replaceBytesInRange_withBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @_NSRange @range, nint @withBytes, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void @resetBytesInRange_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @_NSRange @range);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeAlignedBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @nint @bytes, @uint @length);
+			public extern static void @serializeAlignedBytes_length_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint @bytes, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeAlignedBytesLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @length);
+			public extern static void @serializeAlignedBytesLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @length);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeDataAt_ofObjCType_context_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @nint @at, @nint @ofObjCType, @RuntimeObject @context);
+			public extern static void @serializeDataAt_ofObjCType_context_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint @at, nint @ofObjCType, @RuntimeObject @context);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeInt_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @int @int);
+			public extern static void @serializeInt_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int @int);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeInt_atIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @int @int, @uint @atIndex);
+			public extern static void @serializeInt_atIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int @int, uint @atIndex);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeInts_count_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @nint @ints, @uint @count);
+			public extern static void @serializeInts_count_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint @ints, uint @count);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @serializeInts_count_atIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @nint @ints, @uint @count, @uint @atIndex);
+			public extern static void @serializeInts_count_atIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint @ints, uint @count, uint @atIndex);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void @setData_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @NSData @data);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static void @setLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @uint @length);
+			public extern static void @setLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint @length);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.DOMSVGPathSegList alloc()
 		{
-			return new global::NObjective.Proxies.DOMSVGPathSegList(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.DOMSVGPathSegList(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		/// <summary>
@@ -267,7 +267,7 @@ namespace NObjective.Proxies
 		
 		public static global::NObjective.Proxies.DOMSVGPathSegMovetoAbs alloc()
 		{
-			return new global::NObjective.Proxies.DOMSVGPathSegMovetoAbs(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.DOMSVGPathSegMovetoAbs(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		/// <summary>
@@ -400,7 +400,7 @@ namespace NObjective.Proxies
 		
 		public static global::NObjective.Proxies.DOMSVGPathSegMovetoRel alloc()
 		{
-			return new global::NObjective.Proxies.DOMSVGPathSegMovetoRel(ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.DOMSVGPathSegMovetoRel(ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.WebCoreCachedClasses.DOMSVGPathSegMovetoRel;

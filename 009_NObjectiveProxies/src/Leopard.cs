@@ -4,7 +4,6 @@ using NObjective;
 
 namespace NObjective.Proxies
 {
-	using CoreGraphics;
 
 	/// <summary>
 	/// Value-type proxy for the native NSUIHeartBeat class. It carries no managed state beyond the

@@ -1,19 +1,19 @@
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
     public partial struct NSImageRep : global::System.IEquatable<global::NObjective.Proxies.NSImageRep>
     {
         /// <summary>
         /// Every static wrapper in this struct sends its message to this class handle, so class
         /// methods act on the native class itself and not on an instance.
         /// </summary>
-        public readonly static global::ObjectiveC.RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSImageRep;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSImageRep;
         
         /// <summary>
         /// The only state the struct holds. Copies of the struct share the same native object, and
         /// equality, the operators and the IntPtr conversion all use this field.
         /// </summary>
-        internal global::ObjectiveC.RuntimeObject Handle;
+        internal global::NObjective.RuntimeObject Handle;
         
         /// <summary>
         /// This returns the pointer to the native object of the proxy.
@@ -28,7 +28,7 @@ namespace NObjective.Proxies
         /// <summary>
         /// This returns the proxy itself - useful for using the proxy because that way, the IDE knows that a return value respectively a passed object is the proxy and not the pointer.
         /// </summary>
-        public static implicit operator global::ObjectiveC.RuntimeObject(global::NObjective.Proxies.NSImageRep value)
+        public static implicit operator global::NObjective.RuntimeObject(global::NObjective.Proxies.NSImageRep value)
         {
             return value.Handle;
         }
@@ -78,7 +78,7 @@ namespace NObjective.Proxies
             // The constructor only stores the pointer and never checks it. A zero pointer gives a
             // proxy whose Handle is the null object, and calls made through it go to the native
             // runtime with that null receiver.
-            this.Handle = new global::ObjectiveC.RuntimeObject(value);
+            this.Handle = new global::NObjective.RuntimeObject(value);
         }
         
         /// <summary>
@@ -88,87 +88,87 @@ namespace NObjective.Proxies
         /// </summary>
         internal static class CachedSelectors
         {
-            public readonly static global::ObjectiveC.Selector bitsPerSample = ((global::ObjectiveC.Selector)("bitsPerSample"));
+            public readonly static global::NObjective.Selector bitsPerSample = ((global::NObjective.Selector)("bitsPerSample"));
             
-            public readonly static global::ObjectiveC.Selector canInitWithData_ = ((global::ObjectiveC.Selector)("canInitWithData:"));
+            public readonly static global::NObjective.Selector canInitWithData_ = ((global::NObjective.Selector)("canInitWithData:"));
             
-            public readonly static global::ObjectiveC.Selector canInitWithPasteboard_ = ((global::ObjectiveC.Selector)("canInitWithPasteboard:"));
+            public readonly static global::NObjective.Selector canInitWithPasteboard_ = ((global::NObjective.Selector)("canInitWithPasteboard:"));
             
-            public readonly static global::ObjectiveC.Selector colorSpaceName = ((global::ObjectiveC.Selector)("colorSpaceName"));
+            public readonly static global::NObjective.Selector colorSpaceName = ((global::NObjective.Selector)("colorSpaceName"));
             
-            public readonly static global::ObjectiveC.Selector draw = ((global::ObjectiveC.Selector)("draw"));
+            public readonly static global::NObjective.Selector draw = ((global::NObjective.Selector)("draw"));
             
-            public readonly static global::ObjectiveC.Selector drawAtPoint_ = ((global::ObjectiveC.Selector)("drawAtPoint:"));
+            public readonly static global::NObjective.Selector drawAtPoint_ = ((global::NObjective.Selector)("drawAtPoint:"));
             
-            public readonly static global::ObjectiveC.Selector drawInRect_ = ((global::ObjectiveC.Selector)("drawInRect:"));
+            public readonly static global::NObjective.Selector drawInRect_ = ((global::NObjective.Selector)("drawInRect:"));
             
-            public readonly static global::ObjectiveC.Selector encodeWithCoder_ = ((global::ObjectiveC.Selector)("encodeWithCoder:"));
+            public readonly static global::NObjective.Selector encodeWithCoder_ = ((global::NObjective.Selector)("encodeWithCoder:"));
             
-            public readonly static global::ObjectiveC.Selector hasAlpha = ((global::ObjectiveC.Selector)("hasAlpha"));
+            public readonly static global::NObjective.Selector hasAlpha = ((global::NObjective.Selector)("hasAlpha"));
             
-            public readonly static global::ObjectiveC.Selector imageFileTypes = ((global::ObjectiveC.Selector)("imageFileTypes"));
+            public readonly static global::NObjective.Selector imageFileTypes = ((global::NObjective.Selector)("imageFileTypes"));
             
-            public readonly static global::ObjectiveC.Selector imagePasteboardTypes = ((global::ObjectiveC.Selector)("imagePasteboardTypes"));
+            public readonly static global::NObjective.Selector imagePasteboardTypes = ((global::NObjective.Selector)("imagePasteboardTypes"));
             
-            public readonly static global::ObjectiveC.Selector imageRepClassForData_ = ((global::ObjectiveC.Selector)("imageRepClassForData:"));
+            public readonly static global::NObjective.Selector imageRepClassForData_ = ((global::NObjective.Selector)("imageRepClassForData:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepClassForFileType_ = ((global::ObjectiveC.Selector)("imageRepClassForFileType:"));
+            public readonly static global::NObjective.Selector imageRepClassForFileType_ = ((global::NObjective.Selector)("imageRepClassForFileType:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepClassForPasteboardType_ = ((global::ObjectiveC.Selector)("imageRepClassForPasteboardType:"));
+            public readonly static global::NObjective.Selector imageRepClassForPasteboardType_ = ((global::NObjective.Selector)("imageRepClassForPasteboardType:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepClassForType_ = ((global::ObjectiveC.Selector)("imageRepClassForType:"));
+            public readonly static global::NObjective.Selector imageRepClassForType_ = ((global::NObjective.Selector)("imageRepClassForType:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepsWithContentsOfFile_ = ((global::ObjectiveC.Selector)("imageRepsWithContentsOfFile:"));
+            public readonly static global::NObjective.Selector imageRepsWithContentsOfFile_ = ((global::NObjective.Selector)("imageRepsWithContentsOfFile:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepsWithContentsOfURL_ = ((global::ObjectiveC.Selector)("imageRepsWithContentsOfURL:"));
+            public readonly static global::NObjective.Selector imageRepsWithContentsOfURL_ = ((global::NObjective.Selector)("imageRepsWithContentsOfURL:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepsWithPasteboard_ = ((global::ObjectiveC.Selector)("imageRepsWithPasteboard:"));
+            public readonly static global::NObjective.Selector imageRepsWithPasteboard_ = ((global::NObjective.Selector)("imageRepsWithPasteboard:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepWithContentsOfFile_ = ((global::ObjectiveC.Selector)("imageRepWithContentsOfFile:"));
+            public readonly static global::NObjective.Selector imageRepWithContentsOfFile_ = ((global::NObjective.Selector)("imageRepWithContentsOfFile:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepWithContentsOfURL_ = ((global::ObjectiveC.Selector)("imageRepWithContentsOfURL:"));
+            public readonly static global::NObjective.Selector imageRepWithContentsOfURL_ = ((global::NObjective.Selector)("imageRepWithContentsOfURL:"));
             
-            public readonly static global::ObjectiveC.Selector imageRepWithPasteboard_ = ((global::ObjectiveC.Selector)("imageRepWithPasteboard:"));
+            public readonly static global::NObjective.Selector imageRepWithPasteboard_ = ((global::NObjective.Selector)("imageRepWithPasteboard:"));
             
-            public readonly static global::ObjectiveC.Selector imageTypes = ((global::ObjectiveC.Selector)("imageTypes"));
+            public readonly static global::NObjective.Selector imageTypes = ((global::NObjective.Selector)("imageTypes"));
             
-            public readonly static global::ObjectiveC.Selector imageUnfilteredFileTypes = ((global::ObjectiveC.Selector)("imageUnfilteredFileTypes"));
+            public readonly static global::NObjective.Selector imageUnfilteredFileTypes = ((global::NObjective.Selector)("imageUnfilteredFileTypes"));
             
-            public readonly static global::ObjectiveC.Selector imageUnfilteredPasteboardTypes = ((global::ObjectiveC.Selector)("imageUnfilteredPasteboardTypes"));
+            public readonly static global::NObjective.Selector imageUnfilteredPasteboardTypes = ((global::NObjective.Selector)("imageUnfilteredPasteboardTypes"));
             
-            public readonly static global::ObjectiveC.Selector imageUnfilteredTypes = ((global::ObjectiveC.Selector)("imageUnfilteredTypes"));
+            public readonly static global::NObjective.Selector imageUnfilteredTypes = ((global::NObjective.Selector)("imageUnfilteredTypes"));
             
-            public readonly static global::ObjectiveC.Selector initialize = ((global::ObjectiveC.Selector)("initialize"));
+            public readonly static global::NObjective.Selector initialize = ((global::NObjective.Selector)("initialize"));
             
-            public readonly static global::ObjectiveC.Selector initWithCoder_ = ((global::ObjectiveC.Selector)("initWithCoder:"));
+            public readonly static global::NObjective.Selector initWithCoder_ = ((global::NObjective.Selector)("initWithCoder:"));
             
-            public readonly static global::ObjectiveC.Selector isOpaque = ((global::ObjectiveC.Selector)("isOpaque"));
+            public readonly static global::NObjective.Selector isOpaque = ((global::NObjective.Selector)("isOpaque"));
             
-            public readonly static global::ObjectiveC.Selector pixelsHigh = ((global::ObjectiveC.Selector)("pixelsHigh"));
+            public readonly static global::NObjective.Selector pixelsHigh = ((global::NObjective.Selector)("pixelsHigh"));
             
-            public readonly static global::ObjectiveC.Selector pixelsWide = ((global::ObjectiveC.Selector)("pixelsWide"));
+            public readonly static global::NObjective.Selector pixelsWide = ((global::NObjective.Selector)("pixelsWide"));
             
-            public readonly static global::ObjectiveC.Selector registeredImageRepClasses = ((global::ObjectiveC.Selector)("registeredImageRepClasses"));
+            public readonly static global::NObjective.Selector registeredImageRepClasses = ((global::NObjective.Selector)("registeredImageRepClasses"));
             
-            public readonly static global::ObjectiveC.Selector registerImageRepClass_ = ((global::ObjectiveC.Selector)("registerImageRepClass:"));
+            public readonly static global::NObjective.Selector registerImageRepClass_ = ((global::NObjective.Selector)("registerImageRepClass:"));
             
-            public readonly static global::ObjectiveC.Selector setAlpha_ = ((global::ObjectiveC.Selector)("setAlpha:"));
+            public readonly static global::NObjective.Selector setAlpha_ = ((global::NObjective.Selector)("setAlpha:"));
             
-            public readonly static global::ObjectiveC.Selector setBitsPerSample_ = ((global::ObjectiveC.Selector)("setBitsPerSample:"));
+            public readonly static global::NObjective.Selector setBitsPerSample_ = ((global::NObjective.Selector)("setBitsPerSample:"));
             
-            public readonly static global::ObjectiveC.Selector setColorSpaceName_ = ((global::ObjectiveC.Selector)("setColorSpaceName:"));
+            public readonly static global::NObjective.Selector setColorSpaceName_ = ((global::NObjective.Selector)("setColorSpaceName:"));
             
-            public readonly static global::ObjectiveC.Selector setOpaque_ = ((global::ObjectiveC.Selector)("setOpaque:"));
+            public readonly static global::NObjective.Selector setOpaque_ = ((global::NObjective.Selector)("setOpaque:"));
             
-            public readonly static global::ObjectiveC.Selector setPixelsHigh_ = ((global::ObjectiveC.Selector)("setPixelsHigh:"));
+            public readonly static global::NObjective.Selector setPixelsHigh_ = ((global::NObjective.Selector)("setPixelsHigh:"));
             
-            public readonly static global::ObjectiveC.Selector setPixelsWide_ = ((global::ObjectiveC.Selector)("setPixelsWide:"));
+            public readonly static global::NObjective.Selector setPixelsWide_ = ((global::NObjective.Selector)("setPixelsWide:"));
             
-            public readonly static global::ObjectiveC.Selector setSize_ = ((global::ObjectiveC.Selector)("setSize:"));
+            public readonly static global::NObjective.Selector setSize_ = ((global::NObjective.Selector)("setSize:"));
             
-            public readonly static global::ObjectiveC.Selector size = ((global::ObjectiveC.Selector)("size"));
+            public readonly static global::NObjective.Selector size = ((global::NObjective.Selector)("size"));
             
-            public readonly static global::ObjectiveC.Selector unregisterImageRepClass_ = ((global::ObjectiveC.Selector)("unregisterImageRepClass:"));
+            public readonly static global::NObjective.Selector unregisterImageRepClass_ = ((global::NObjective.Selector)("unregisterImageRepClass:"));
         }
         
         /// <summary>
@@ -184,121 +184,121 @@ namespace NObjective.Proxies
             /// native method returns, or the value will be cut short or misread.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern int bitsPerSample(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern int bitsPerSample(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool canInitWithData_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSData data);
+            public static extern bool canInitWithData_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSData data);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool canInitWithPasteboard_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
+            public static extern bool canInitWithPasteboard_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr colorSpaceName(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr colorSpaceName(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool draw(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern bool draw(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool drawAtPoint_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSPoint point);
+            public static extern bool drawAtPoint_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSPoint point);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool drawInRect_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSRect rect);
+            public static extern bool drawInRect_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSRect rect);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void encodeWithCoder_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSCoder coder);
+            public static extern void encodeWithCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSCoder coder);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool hasAlpha(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern bool hasAlpha(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageFileTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imageFileTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imagePasteboardTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imagePasteboardTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern global::ObjectiveC.RuntimeClass imageRepClassForData_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSData data);
+            public static extern global::NObjective.RuntimeClass imageRepClassForData_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSData data);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern global::ObjectiveC.RuntimeClass imageRepClassForFileType_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
+            public static extern global::NObjective.RuntimeClass imageRepClassForFileType_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern global::ObjectiveC.RuntimeClass imageRepClassForPasteboardType_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
+            public static extern global::NObjective.RuntimeClass imageRepClassForPasteboardType_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern global::ObjectiveC.RuntimeClass imageRepClassForType_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
+            public static extern global::NObjective.RuntimeClass imageRepClassForType_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr type);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepsWithContentsOfFile_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr file);
+            public static extern System.IntPtr imageRepsWithContentsOfFile_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr file);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepsWithContentsOfURL_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSURL url);
+            public static extern System.IntPtr imageRepsWithContentsOfURL_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSURL url);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepsWithPasteboard_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
+            public static extern System.IntPtr imageRepsWithPasteboard_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepWithContentsOfFile_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr file);
+            public static extern System.IntPtr imageRepWithContentsOfFile_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr file);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepWithContentsOfURL_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSURL url);
+            public static extern System.IntPtr imageRepWithContentsOfURL_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSURL url);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageRepWithPasteboard_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
+            public static extern System.IntPtr imageRepWithPasteboard_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies.NSPasteboard pasteboard);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imageTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageUnfilteredFileTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imageUnfilteredFileTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageUnfilteredPasteboardTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imageUnfilteredPasteboardTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr imageUnfilteredTypes(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr imageUnfilteredTypes(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void initialize(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern void initialize(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr initWithCoder_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::ObjectiveC.RuntimeObject coder);
+            public static extern System.IntPtr initWithCoder_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeObject coder);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool isOpaque(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern bool isOpaque(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern int pixelsHigh(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern int pixelsHigh(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern int pixelsWide(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern int pixelsWide(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr registeredImageRepClasses(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern System.IntPtr registeredImageRepClasses(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void registerImageRepClass_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::ObjectiveC.RuntimeClass @class);
+            public static extern void registerImageRepClass_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeClass @class);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setAlpha_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, bool alpha);
+            public static extern void setAlpha_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, bool alpha);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setBitsPerSample_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, int sample);
+            public static extern void setBitsPerSample_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, int sample);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setColorSpaceName_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr name);
+            public static extern void setColorSpaceName_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, System.IntPtr name);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setOpaque_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, bool opaque);
+            public static extern void setOpaque_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, bool opaque);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setPixelsHigh_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, int high);
+            public static extern void setPixelsHigh_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, int high);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setPixelsWide_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, int wide);
+            public static extern void setPixelsWide_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, int wide);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setSize_(global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSSize size);
+            public static extern void setSize_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.Proxies._NSSize size);
             
             /// <summary>
             /// Returns the size through an out buffer rather than as a return value, using the
@@ -307,10 +307,10 @@ namespace NObjective.Proxies
             /// argument order is changed, the native side will write the struct to the wrong place.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_stret_eh2")]
-            public static extern void size(out global::NObjective.Proxies._NSSize ___structAddress, int ___structSize, global::ObjectiveC.RuntimeObject ___object, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern void size(out global::NObjective.Proxies._NSSize ___structAddress, int ___structSize, global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void unregisterImageRepClass_(global::ObjectiveC.RuntimeClass ___class, global::ObjectiveC.Selector ___selector, out global::ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, global::ObjectiveC.RuntimeClass @class);
+            public static extern void unregisterImageRepClass_(global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize, global::NObjective.RuntimeClass @class);
         }
         
         /// <summary>
@@ -321,12 +321,12 @@ namespace NObjective.Proxies
         {
             // Goes through the generic InvokeIntPtr path with the Selectors.alloc selector from
             // the base class, not through the cached selectors and native methods declared here.
-            return new global::NObjective.Proxies.NSImageRep(global::NObjective.Proxies.NSImageRep.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.NSImageRep.Selectors.alloc, new object[0]));
+            return new global::NObjective.Proxies.NSImageRep(global::NObjective.Proxies.NSImageRep.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc, new object[0]));
         }
         
         public static unsafe bool canInitWithData_(global::NObjective.Proxies.NSData data)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The fourth argument is the byte size of the extra arguments passed after the
             // selector, here one NSData proxy. Every wrapper must keep this count in step with the
             // arguments it actually passes, or the native side will read the wrong amount from the
@@ -335,35 +335,35 @@ namespace NObjective.Proxies
             // Any Objective-C exception raised during the call is caught natively and handed back
             // through the out parameter. A handle that is not Null means the call failed, and in
             // that case the result value is never used.
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
                 // Rethrows the native exception as a managed exception created from its handle, so
                 // callers never receive the result of a failed call.
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public static unsafe bool canInitWithPasteboard_(global::NObjective.Proxies.NSPasteboard pasteboard)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.canInitWithPasteboard_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.canInitWithPasteboard_, out ___occuredException, sizeof(global::NObjective.Proxies.NSPasteboard), pasteboard);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public static global::NObjective.Proxies.NSArray imageFileTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The extra-argument size is 0 because this class-level call takes nothing after the
             // selector. Methods with one argument pass the sizeof that argument instead.
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageFileTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageFileTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             // The returned pointer is wrapped without any check. A null result from the native
             // side gives an NSArray proxy around a null handle, not an exception.
@@ -372,121 +372,121 @@ namespace NObjective.Proxies
         
         public static global::NObjective.Proxies.NSArray imagePasteboardTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imagePasteboardTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imagePasteboardTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
-        public static unsafe global::ObjectiveC.RuntimeClass imageRepClassForData_(global::NObjective.Proxies.NSData data)
+        public static unsafe global::NObjective.RuntimeClass imageRepClassForData_(global::NObjective.Proxies.NSData data)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
-            global::ObjectiveC.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForData_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForData_, out ___occuredException, sizeof(global::NObjective.Proxies.NSData), data);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForData_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForData_, out ___occuredException, sizeof(global::NObjective.Proxies.NSData), data);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
-        public static unsafe global::ObjectiveC.RuntimeClass imageRepClassForFileType_(string type)
+        public static unsafe global::NObjective.RuntimeClass imageRepClassForFileType_(string type)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The managed string is turned into a native string object before the call. It is
             // released straight after the native call returns, even when that call reported an
             // exception, so the release has to stay above the exception check. If the release
             // moved below the throw, every failing call would leak the string.
-            System.IntPtr type___ptr = global::ObjectiveC.Runtime.CreateStringProxy(type);
+            System.IntPtr type___ptr = global::NObjective.Runtime.CreateStringProxy(type);
             // The argument here is the native string pointer, so the size passed is sizeof(IntPtr)
             // and not the size of the managed string.
-            global::ObjectiveC.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForFileType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForFileType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
+            global::NObjective.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForFileType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForFileType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
             // The release happens before the exception check, so the native string is freed on
             // both the success and the failure path.
-            global::ObjectiveC.Runtime.ReleaseNativeObject(type___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.Runtime.ReleaseNativeObject(type___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
-        public static unsafe global::ObjectiveC.RuntimeClass imageRepClassForPasteboardType_(string type)
+        public static unsafe global::NObjective.RuntimeClass imageRepClassForPasteboardType_(string type)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
-            System.IntPtr type___ptr = global::ObjectiveC.Runtime.CreateStringProxy(type);
-            global::ObjectiveC.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForPasteboardType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForPasteboardType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
-            global::ObjectiveC.Runtime.ReleaseNativeObject(type___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.RuntimeObject ___occuredException;
+            System.IntPtr type___ptr = global::NObjective.Runtime.CreateStringProxy(type);
+            global::NObjective.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForPasteboardType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForPasteboardType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
+            global::NObjective.Runtime.ReleaseNativeObject(type___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
-        public static unsafe global::ObjectiveC.RuntimeClass imageRepClassForType_(string type)
+        public static unsafe global::NObjective.RuntimeClass imageRepClassForType_(string type)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
-            System.IntPtr type___ptr = global::ObjectiveC.Runtime.CreateStringProxy(type);
-            global::ObjectiveC.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
-            global::ObjectiveC.Runtime.ReleaseNativeObject(type___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.RuntimeObject ___occuredException;
+            System.IntPtr type___ptr = global::NObjective.Runtime.CreateStringProxy(type);
+            global::NObjective.RuntimeClass ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepClassForType_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepClassForType_, out ___occuredException, sizeof(System.IntPtr), type___ptr);
+            global::NObjective.Runtime.ReleaseNativeObject(type___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public static unsafe global::NObjective.Proxies.NSArray imageRepsWithContentsOfFile_(string file)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // Same ownership rule as the other string-taking methods. The string proxy exists only
             // for the length of this one native call and is released before any throw.
-            System.IntPtr file___ptr = global::ObjectiveC.Runtime.CreateStringProxy(file);
+            System.IntPtr file___ptr = global::NObjective.Runtime.CreateStringProxy(file);
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepsWithContentsOfFile_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepsWithContentsOfFile_, out ___occuredException, sizeof(System.IntPtr), file___ptr);
-            global::ObjectiveC.Runtime.ReleaseNativeObject(file___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.Runtime.ReleaseNativeObject(file___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static unsafe global::NObjective.Proxies.NSArray imageRepsWithContentsOfURL_(global::NObjective.Proxies.NSURL url)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepsWithContentsOfURL_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepsWithContentsOfURL_, out ___occuredException, sizeof(global::NObjective.Proxies.NSURL), url);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static unsafe global::NObjective.Proxies.NSArray imageRepsWithPasteboard_(global::NObjective.Proxies.NSPasteboard pasteboard)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepsWithPasteboard_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepsWithPasteboard_, out ___occuredException, sizeof(global::NObjective.Proxies.NSPasteboard), pasteboard);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static unsafe global::NObjective.Proxies.NSImageRep imageRepWithContentsOfFile_(string file)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The native file-path string is created here and released right after the call, on
             // every path, before any exception is rethrown.
-            System.IntPtr file___ptr = global::ObjectiveC.Runtime.CreateStringProxy(file);
+            System.IntPtr file___ptr = global::NObjective.Runtime.CreateStringProxy(file);
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepWithContentsOfFile_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepWithContentsOfFile_, out ___occuredException, sizeof(System.IntPtr), file___ptr);
-            global::ObjectiveC.Runtime.ReleaseNativeObject(file___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.Runtime.ReleaseNativeObject(file___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             // A file that cannot be loaded as an image representation gives a proxy wrapping
             // whatever pointer the native call returned, which may be null. Callers should check
@@ -496,187 +496,187 @@ namespace NObjective.Proxies
         
         public static unsafe global::NObjective.Proxies.NSImageRep imageRepWithContentsOfURL_(global::NObjective.Proxies.NSURL url)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepWithContentsOfURL_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepWithContentsOfURL_, out ___occuredException, sizeof(global::NObjective.Proxies.NSURL), url);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSImageRep(___result);
         }
         
         public static unsafe global::NObjective.Proxies.NSImageRep imageRepWithPasteboard_(global::NObjective.Proxies.NSPasteboard pasteboard)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageRepWithPasteboard_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageRepWithPasteboard_, out ___occuredException, sizeof(global::NObjective.Proxies.NSPasteboard), pasteboard);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSImageRep(___result);
         }
         
         public static global::NObjective.Proxies.NSArray imageTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static global::NObjective.Proxies.NSArray imageUnfilteredFileTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageUnfilteredFileTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageUnfilteredFileTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static global::NObjective.Proxies.NSArray imageUnfilteredPasteboardTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageUnfilteredPasteboardTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageUnfilteredPasteboardTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static global::NObjective.Proxies.NSArray imageUnfilteredTypes()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.imageUnfilteredTypes(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.imageUnfilteredTypes, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
         public static void initialize()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.initialize(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.initialize, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public static global::NObjective.Proxies.NSArray registeredImageRepClasses()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.registeredImageRepClasses(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.registeredImageRepClasses, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSArray(___result);
         }
         
-        public static unsafe void registerImageRepClass_(global::ObjectiveC.RuntimeClass @class)
+        public static unsafe void registerImageRepClass_(global::NObjective.RuntimeClass @class)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
-            global::NObjective.Proxies.NSImageRep.NativeMethods.registerImageRepClass_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.registerImageRepClass_, out ___occuredException, sizeof(global::ObjectiveC.RuntimeClass), @class);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.RuntimeObject ___occuredException;
+            global::NObjective.Proxies.NSImageRep.NativeMethods.registerImageRepClass_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.registerImageRepClass_, out ___occuredException, sizeof(global::NObjective.RuntimeClass), @class);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
-        public static unsafe void unregisterImageRepClass_(global::ObjectiveC.RuntimeClass @class)
+        public static unsafe void unregisterImageRepClass_(global::NObjective.RuntimeClass @class)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // Undoes a registration in the shared registry. Any native exception it raises is
             // rethrown like every other call.
-            global::NObjective.Proxies.NSImageRep.NativeMethods.unregisterImageRepClass_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.unregisterImageRepClass_, out ___occuredException, sizeof(global::ObjectiveC.RuntimeClass), @class);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.Proxies.NSImageRep.NativeMethods.unregisterImageRepClass_(global::NObjective.Proxies.NSImageRep.ClassHandle, global::NObjective.Proxies.NSImageRep.CachedSelectors.unregisterImageRepClass_, out ___occuredException, sizeof(global::NObjective.RuntimeClass), @class);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public int bitsPerSample()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             int ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.bitsPerSample(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.bitsPerSample, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public string colorSpaceName()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.colorSpaceName(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.colorSpaceName, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             // Converts the returned native string into a managed string once the exception check
             // has passed.
-            return global::ObjectiveC.Runtime.UnwrapNSString(___result);
+            return global::NObjective.Runtime.UnwrapNSString(___result);
         }
         
         public bool draw()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.draw(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.draw, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public unsafe bool drawAtPoint_(global::NObjective.Proxies._NSPoint point)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.drawAtPoint_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.drawAtPoint_, out ___occuredException, sizeof(global::NObjective.Proxies._NSPoint), point);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public unsafe bool drawInRect_(global::NObjective.Proxies._NSRect rect)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.drawInRect_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.drawInRect_, out ___occuredException, sizeof(global::NObjective.Proxies._NSRect), rect);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public unsafe void encodeWithCoder_(global::NObjective.Proxies.NSCoder coder)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.encodeWithCoder_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.encodeWithCoder_, out ___occuredException, sizeof(global::NObjective.Proxies.NSCoder), coder);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public bool hasAlpha()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.hasAlpha(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.hasAlpha, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
@@ -686,140 +686,140 @@ namespace NObjective.Proxies
         /// the returned proxy from then on, because the returned handle may differ from the
         /// receiver.
         /// </summary>
-        public unsafe global::NObjective.Proxies.NSImageRep initWithCoder_(global::ObjectiveC.RuntimeObject coder)
+        public unsafe global::NObjective.Proxies.NSImageRep initWithCoder_(global::NObjective.RuntimeObject coder)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
-            System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.initWithCoder_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.initWithCoder_, out ___occuredException, sizeof(global::ObjectiveC.RuntimeObject), coder);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.RuntimeObject ___occuredException;
+            System.IntPtr ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.initWithCoder_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.initWithCoder_, out ___occuredException, sizeof(global::NObjective.RuntimeObject), coder);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return new global::NObjective.Proxies.NSImageRep(___result);
         }
         
         public bool isOpaque()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             bool ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.isOpaque(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.isOpaque, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public int pixelsHigh()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             int ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.pixelsHigh(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.pixelsHigh, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public int pixelsWide()
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             int ___result = global::NObjective.Proxies.NSImageRep.NativeMethods.pixelsWide(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.pixelsWide, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }
         
         public void setAlpha_(bool alpha)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The bool is passed by value, and sizeof(bool) gives the size of that one extra
             // argument.
             global::NObjective.Proxies.NSImageRep.NativeMethods.setAlpha_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setAlpha_, out ___occuredException, sizeof(bool), alpha);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public void setBitsPerSample_(int sample)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.setBitsPerSample_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setBitsPerSample_, out ___occuredException, sizeof(int), sample);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public unsafe void setColorSpaceName_(string name)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The colour-space name is handed over as a native string that is released immediately
             // after the setter returns. The release runs whether or not the setter raised an
             // exception.
-            System.IntPtr name___ptr = global::ObjectiveC.Runtime.CreateStringProxy(name);
+            System.IntPtr name___ptr = global::NObjective.Runtime.CreateStringProxy(name);
             global::NObjective.Proxies.NSImageRep.NativeMethods.setColorSpaceName_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setColorSpaceName_, out ___occuredException, sizeof(System.IntPtr), name___ptr);
-            global::ObjectiveC.Runtime.ReleaseNativeObject(name___ptr);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            global::NObjective.Runtime.ReleaseNativeObject(name___ptr);
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public void setOpaque_(bool opaque)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.setOpaque_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setOpaque_, out ___occuredException, sizeof(bool), opaque);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public void setPixelsHigh_(int high)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.setPixelsHigh_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setPixelsHigh_, out ___occuredException, sizeof(int), high);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public void setPixelsWide_(int wide)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             global::NObjective.Proxies.NSImageRep.NativeMethods.setPixelsWide_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setPixelsWide_, out ___occuredException, sizeof(int), wide);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public unsafe void setSize_(global::NObjective.Proxies._NSSize size)
         {
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The size struct is passed by value after the selector, and its sizeof is the
             // extra-argument byte count.
             global::NObjective.Proxies.NSImageRep.NativeMethods.setSize_(this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.setSize_, out ___occuredException, sizeof(global::NObjective.Proxies._NSSize), size);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
         }
         
         public unsafe global::NObjective.Proxies._NSSize size()
         {
             global::NObjective.Proxies._NSSize ___result;
-            global::ObjectiveC.RuntimeObject ___occuredException;
+            global::NObjective.RuntimeObject ___occuredException;
             // The out buffer and sizeof(_NSSize) are passed ahead of the receiver and selector, to
             // match the stret entry point. The last argument is 0 because size takes no arguments
             // beyond the receiver and selector.
             global::NObjective.Proxies.NSImageRep.NativeMethods.size(out ___result, sizeof(global::NObjective.Proxies._NSSize), this.Handle, global::NObjective.Proxies.NSImageRep.CachedSelectors.size, out ___occuredException, 0);
-            if ((___occuredException != global::ObjectiveC.RuntimeObject.Null))
+            if ((___occuredException != global::NObjective.RuntimeObject.Null))
             {
-                throw global::ObjectiveC.RuntimeException.Create(___occuredException);
+                throw global::NObjective.RuntimeException.Create(___occuredException);
             }
             return ___result;
         }

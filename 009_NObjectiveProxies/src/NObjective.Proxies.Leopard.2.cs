@@ -298,7 +298,7 @@ namespace NObjective.Proxies
 		public void addTextContainer_  (NSTextContainer container)
 		{
 			RuntimeObject exception;
-			NativeMethods.addTextContainer_ (Handle, CachedSelectors.addTextContainer_, out exception, NSTextContainer.Size, container);
+			NativeMethods.addTextContainer_ (Handle, CachedSelectors.addTextContainer_, out exception, RuntimeObject.Size, container);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -354,7 +354,7 @@ namespace NObjective.Proxies
 			RuntimeObject exception;
 			// Stret call. The result buffer and its size come first, ahead of the receiver and
 			// selector. The stack size counts only the range and the container.
-			NativeMethods.boundingRectForGlyphRange_inTextContainer_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundingRectForGlyphRange_inTextContainer_, out exception, _NSRange.Size + NSTextContainer.Size, range, inTextContainer);
+			NativeMethods.boundingRectForGlyphRange_inTextContainer_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundingRectForGlyphRange_inTextContainer_, out exception, _NSRange.Size + RuntimeObject.Size, range, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -367,9 +367,9 @@ namespace NObjective.Proxies
 		{
 			_NSRect __ret;
 			RuntimeObject exception;
-			// NSTextBlock.Size + 4 + IntPtr.Size covers the block proxy, the UInt32 index and the
+			// RuntimeObject.Size + 4 + IntPtr.Size covers the block proxy, the UInt32 index and the
 			// array pointer, in argument order.
-			NativeMethods.boundsRectForTextBlock_atIndex_effectiveRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundsRectForTextBlock_atIndex_effectiveRange_, out exception, NSTextBlock.Size + 4+IntPtr.Size, block, atIndex, effectiveRange);
+			NativeMethods.boundsRectForTextBlock_atIndex_effectiveRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundsRectForTextBlock_atIndex_effectiveRange_, out exception, RuntimeObject.Size + 4+IntPtr.Size, block, atIndex, effectiveRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -378,7 +378,7 @@ namespace NObjective.Proxies
 		{
 			_NSRect __ret;
 			RuntimeObject exception;
-			NativeMethods.boundsRectForTextBlock_glyphRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundsRectForTextBlock_glyphRange_, out exception, NSTextBlock.Size+_NSRange.Size, block, glyphRange);
+			NativeMethods.boundsRectForTextBlock_glyphRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.boundsRectForTextBlock_glyphRange_, out exception, RuntimeObject.Size+_NSRange.Size, block, glyphRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -430,7 +430,7 @@ namespace NObjective.Proxies
 		public Single defaultBaselineOffsetForFont_  (NSFont font)
 		{
 			RuntimeObject exception;
-			Single ___ret = NativeMethods.defaultBaselineOffsetForFont_ (Handle, CachedSelectors.defaultBaselineOffsetForFont_, out exception, NSFont.Size, font);
+			Single ___ret = NativeMethods.defaultBaselineOffsetForFont_ (Handle, CachedSelectors.defaultBaselineOffsetForFont_, out exception, RuntimeObject.Size, font);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -438,7 +438,7 @@ namespace NObjective.Proxies
 		public Single defaultLineHeightForFont_  (NSFont font)
 		{
 			RuntimeObject exception;
-			Single ___ret = NativeMethods.defaultLineHeightForFont_ (Handle, CachedSelectors.defaultLineHeightForFont_, out exception, NSFont.Size, font);
+			Single ___ret = NativeMethods.defaultLineHeightForFont_ (Handle, CachedSelectors.defaultLineHeightForFont_, out exception, RuntimeObject.Size, font);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -505,7 +505,7 @@ namespace NObjective.Proxies
 		public void encodeWithCoder_  (NSCoder coder)
 		{
 			RuntimeObject exception;
-			NativeMethods.encodeWithCoder_ (Handle, CachedSelectors.encodeWithCoder_, out exception, NSCoder.Size, coder);
+			NativeMethods.encodeWithCoder_ (Handle, CachedSelectors.encodeWithCoder_, out exception, RuntimeObject.Size, coder);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -526,7 +526,7 @@ namespace NObjective.Proxies
 		public void ensureLayoutForBoundingRect_inTextContainer_  (_NSRect rect, NSTextContainer inTextContainer)
 		{
 			RuntimeObject exception;
-			NativeMethods.ensureLayoutForBoundingRect_inTextContainer_ (Handle, CachedSelectors.ensureLayoutForBoundingRect_inTextContainer_, out exception, _NSRect.Size + NSTextContainer.Size, rect, inTextContainer);
+			NativeMethods.ensureLayoutForBoundingRect_inTextContainer_ (Handle, CachedSelectors.ensureLayoutForBoundingRect_inTextContainer_, out exception, _NSRect.Size + RuntimeObject.Size, rect, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -547,7 +547,7 @@ namespace NObjective.Proxies
 		public void ensureLayoutForTextContainer_  (NSTextContainer container)
 		{
 			RuntimeObject exception;
-			NativeMethods.ensureLayoutForTextContainer_ (Handle, CachedSelectors.ensureLayoutForTextContainer_, out exception, NSTextContainer.Size, container);
+			NativeMethods.ensureLayoutForTextContainer_ (Handle, CachedSelectors.ensureLayoutForTextContainer_, out exception, RuntimeObject.Size, container);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -616,7 +616,7 @@ namespace NObjective.Proxies
 		public Single fractionOfDistanceThroughGlyphForPoint_inTextContainer_  (_NSPoint point, NSTextContainer inTextContainer)
 		{
 			RuntimeObject exception;
-			Single ___ret = NativeMethods.fractionOfDistanceThroughGlyphForPoint_inTextContainer_ (Handle, CachedSelectors.fractionOfDistanceThroughGlyphForPoint_inTextContainer_, out exception, _NSPoint.Size + NSTextContainer.Size, point, inTextContainer);
+			Single ___ret = NativeMethods.fractionOfDistanceThroughGlyphForPoint_inTextContainer_ (Handle, CachedSelectors.fractionOfDistanceThroughGlyphForPoint_inTextContainer_, out exception, _NSPoint.Size + RuntimeObject.Size, point, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -731,7 +731,7 @@ namespace NObjective.Proxies
 		public UInt32 glyphIndexForPoint_inTextContainer_  (_NSPoint point, NSTextContainer inTextContainer)
 		{
 			RuntimeObject exception;
-			UInt32 ___ret = NativeMethods.glyphIndexForPoint_inTextContainer_ (Handle, CachedSelectors.glyphIndexForPoint_inTextContainer_, out exception, _NSPoint.Size + NSTextContainer.Size, point, inTextContainer);
+			UInt32 ___ret = NativeMethods.glyphIndexForPoint_inTextContainer_ (Handle, CachedSelectors.glyphIndexForPoint_inTextContainer_, out exception, _NSPoint.Size + RuntimeObject.Size, point, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -743,7 +743,7 @@ namespace NObjective.Proxies
 		public UInt32 glyphIndexForPoint_inTextContainer_fractionOfDistanceThroughGlyph_  (_NSPoint point, NSTextContainer inTextContainer, IntPtr fractionOfDistanceThroughGlyph)
 		{
 			RuntimeObject exception;
-			UInt32 ___ret = NativeMethods.glyphIndexForPoint_inTextContainer_fractionOfDistanceThroughGlyph_ (Handle, CachedSelectors.glyphIndexForPoint_inTextContainer_fractionOfDistanceThroughGlyph_, out exception, _NSPoint.Size + NSTextContainer.Size + IntPtr.Size, point, inTextContainer, fractionOfDistanceThroughGlyph);
+			UInt32 ___ret = NativeMethods.glyphIndexForPoint_inTextContainer_fractionOfDistanceThroughGlyph_ (Handle, CachedSelectors.glyphIndexForPoint_inTextContainer_fractionOfDistanceThroughGlyph_, out exception, _NSPoint.Size + RuntimeObject.Size + IntPtr.Size, point, inTextContainer, fractionOfDistanceThroughGlyph);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -752,7 +752,7 @@ namespace NObjective.Proxies
 		{
 			_NSRange __ret;
 			RuntimeObject exception;
-			NativeMethods.glyphRangeForBoundingRect_inTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForBoundingRect_inTextContainer_, out exception, _NSRect.Size + NSTextContainer.Size, rect, inTextContainer);
+			NativeMethods.glyphRangeForBoundingRect_inTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForBoundingRect_inTextContainer_, out exception, _NSRect.Size + RuntimeObject.Size, rect, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -765,7 +765,7 @@ namespace NObjective.Proxies
 		{
 			_NSRange __ret;
 			RuntimeObject exception;
-			NativeMethods.glyphRangeForBoundingRectWithoutAdditionalLayout_inTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForBoundingRectWithoutAdditionalLayout_inTextContainer_, out exception, _NSRect.Size + NSTextContainer.Size, layout, inTextContainer);
+			NativeMethods.glyphRangeForBoundingRectWithoutAdditionalLayout_inTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForBoundingRectWithoutAdditionalLayout_inTextContainer_, out exception, _NSRect.Size + RuntimeObject.Size, layout, inTextContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -783,7 +783,7 @@ namespace NObjective.Proxies
 		{
 			_NSRange __ret;
 			RuntimeObject exception;
-			NativeMethods.glyphRangeForTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForTextContainer_, out exception, NSTextContainer.Size, container);
+			NativeMethods.glyphRangeForTextContainer_ (out __ret, _NSRange.Size, Handle, CachedSelectors.glyphRangeForTextContainer_, out exception, RuntimeObject.Size, container);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -857,7 +857,7 @@ namespace NObjective.Proxies
 		public void insertTextContainer_atIndex_  (NSTextContainer container, UInt32 atIndex)
 		{
 			RuntimeObject exception;
-			NativeMethods.insertTextContainer_atIndex_ (Handle, CachedSelectors.insertTextContainer_atIndex_, out exception, NSTextContainer.Size + 4, container, atIndex);
+			NativeMethods.insertTextContainer_atIndex_ (Handle, CachedSelectors.insertTextContainer_atIndex_, out exception, RuntimeObject.Size + 4, container, atIndex);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -929,7 +929,7 @@ namespace NObjective.Proxies
 		public Boolean layoutManagerOwnsFirstResponderInWindow_  (NSWindow window)
 		{
 			RuntimeObject exception;
-			Boolean ___ret = NativeMethods.layoutManagerOwnsFirstResponderInWindow_ (Handle, CachedSelectors.layoutManagerOwnsFirstResponderInWindow_, out exception, NSWindow.Size, window);
+			Boolean ___ret = NativeMethods.layoutManagerOwnsFirstResponderInWindow_ (Handle, CachedSelectors.layoutManagerOwnsFirstResponderInWindow_, out exception, RuntimeObject.Size, window);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return ___ret;
@@ -946,7 +946,7 @@ namespace NObjective.Proxies
 		{
 			_NSRect __ret;
 			RuntimeObject exception;
-			NativeMethods.layoutRectForTextBlock_atIndex_effectiveRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.layoutRectForTextBlock_atIndex_effectiveRange_, out exception, NSTextBlock.Size + 4+IntPtr.Size, block, atIndex, effectiveRange);
+			NativeMethods.layoutRectForTextBlock_atIndex_effectiveRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.layoutRectForTextBlock_atIndex_effectiveRange_, out exception, RuntimeObject.Size + 4+IntPtr.Size, block, atIndex, effectiveRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -955,7 +955,7 @@ namespace NObjective.Proxies
 		{
 			_NSRect __ret;
 			RuntimeObject exception;
-			NativeMethods.layoutRectForTextBlock_glyphRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.layoutRectForTextBlock_glyphRange_, out exception, NSTextBlock.Size+_NSRange.Size, block, glyphRange);
+			NativeMethods.layoutRectForTextBlock_glyphRange_ (out __ret, _NSRect.Size, Handle, CachedSelectors.layoutRectForTextBlock_glyphRange_, out exception, RuntimeObject.Size+_NSRange.Size, block, glyphRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;
@@ -1064,14 +1064,14 @@ namespace NObjective.Proxies
 		public void replaceTextStorage_  (NSTextStorage storage)
 		{
 			RuntimeObject exception;
-			NativeMethods.replaceTextStorage_ (Handle, CachedSelectors.replaceTextStorage_, out exception, NSTextStorage.Size, storage);
+			NativeMethods.replaceTextStorage_ (Handle, CachedSelectors.replaceTextStorage_, out exception, RuntimeObject.Size, storage);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
 		public NSView rulerAccessoryViewForTextView_paragraphStyle_ruler_enabled_  (NSTextView view, NSParagraphStyle paragraphStyle, NSRulerView ruler, Boolean enabled)
 		{
 			RuntimeObject exception;
-			IntPtr ___ret = NativeMethods.rulerAccessoryViewForTextView_paragraphStyle_ruler_enabled_ (Handle, CachedSelectors.rulerAccessoryViewForTextView_paragraphStyle_ruler_enabled_, out exception, NSTextView.Size + NSParagraphStyle.Size + NSRulerView.Size + 1, view, paragraphStyle, ruler, enabled);
+			IntPtr ___ret = NativeMethods.rulerAccessoryViewForTextView_paragraphStyle_ruler_enabled_ (Handle, CachedSelectors.rulerAccessoryViewForTextView_paragraphStyle_ruler_enabled_, out exception, RuntimeObject.Size + RuntimeObject.Size + RuntimeObject.Size + 1, view, paragraphStyle, ruler, enabled);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return new NSView (___ret);
@@ -1079,7 +1079,7 @@ namespace NObjective.Proxies
 		public NSArray rulerMarkersForTextView_paragraphStyle_ruler_  (NSTextView view, NSParagraphStyle paragraphStyle, NSRulerView ruler)
 		{
 			RuntimeObject exception;
-			IntPtr ___ret = NativeMethods.rulerMarkersForTextView_paragraphStyle_ruler_ (Handle, CachedSelectors.rulerMarkersForTextView_paragraphStyle_ruler_, out exception, NSTextView.Size + NSParagraphStyle.Size + NSRulerView.Size, view, paragraphStyle, ruler);
+			IntPtr ___ret = NativeMethods.rulerMarkersForTextView_paragraphStyle_ruler_ (Handle, CachedSelectors.rulerMarkersForTextView_paragraphStyle_ruler_, out exception, RuntimeObject.Size + RuntimeObject.Size + RuntimeObject.Size, view, paragraphStyle, ruler);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return new NSArray (___ret);
@@ -1111,7 +1111,7 @@ namespace NObjective.Proxies
 		public void setBoundsRect_forTextBlock_glyphRange_  (_NSRect rect, NSTextBlock forTextBlock, _NSRange glyphRange)
 		{
 			RuntimeObject exception;
-			NativeMethods.setBoundsRect_forTextBlock_glyphRange_ (Handle, CachedSelectors.setBoundsRect_forTextBlock_glyphRange_, out exception, _NSRect.Size + NSTextBlock.Size + _NSRange.Size, rect, forTextBlock, glyphRange);
+			NativeMethods.setBoundsRect_forTextBlock_glyphRange_ (Handle, CachedSelectors.setBoundsRect_forTextBlock_glyphRange_, out exception, _NSRect.Size + RuntimeObject.Size + _NSRange.Size, rect, forTextBlock, glyphRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1152,7 +1152,7 @@ namespace NObjective.Proxies
 		public void setExtraLineFragmentRect_usedRect_textContainer_  (_NSRect rect, _NSRect usedRect, NSTextContainer textContainer)
 		{
 			RuntimeObject exception;
-			NativeMethods.setExtraLineFragmentRect_usedRect_textContainer_ (Handle, CachedSelectors.setExtraLineFragmentRect_usedRect_textContainer_, out exception, _NSRect.Size + _NSRect.Size + NSTextContainer.Size, rect, usedRect, textContainer);
+			NativeMethods.setExtraLineFragmentRect_usedRect_textContainer_ (Handle, CachedSelectors.setExtraLineFragmentRect_usedRect_textContainer_, out exception, _NSRect.Size + _NSRect.Size + RuntimeObject.Size, rect, usedRect, textContainer);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1204,7 +1204,7 @@ namespace NObjective.Proxies
 		public void setLayoutRect_forTextBlock_glyphRange_  (_NSRect rect, NSTextBlock forTextBlock, _NSRange glyphRange)
 		{
 			RuntimeObject exception;
-			NativeMethods.setLayoutRect_forTextBlock_glyphRange_ (Handle, CachedSelectors.setLayoutRect_forTextBlock_glyphRange_, out exception, _NSRect.Size + NSTextBlock.Size + _NSRange.Size, rect, forTextBlock, glyphRange);
+			NativeMethods.setLayoutRect_forTextBlock_glyphRange_ (Handle, CachedSelectors.setLayoutRect_forTextBlock_glyphRange_, out exception, _NSRect.Size + RuntimeObject.Size + _NSRange.Size, rect, forTextBlock, glyphRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1269,21 +1269,21 @@ namespace NObjective.Proxies
 		public void setTextContainer_forGlyphRange_  (NSTextContainer container, _NSRange forGlyphRange)
 		{
 			RuntimeObject exception;
-			NativeMethods.setTextContainer_forGlyphRange_ (Handle, CachedSelectors.setTextContainer_forGlyphRange_, out exception, NSTextContainer.Size + _NSRange.Size, container, forGlyphRange);
+			NativeMethods.setTextContainer_forGlyphRange_ (Handle, CachedSelectors.setTextContainer_forGlyphRange_, out exception, RuntimeObject.Size + _NSRange.Size, container, forGlyphRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
 		public void setTextStorage_  (NSTextStorage storage)
 		{
 			RuntimeObject exception;
-			NativeMethods.setTextStorage_ (Handle, CachedSelectors.setTextStorage_, out exception, NSTextStorage.Size, storage);
+			NativeMethods.setTextStorage_ (Handle, CachedSelectors.setTextStorage_, out exception, RuntimeObject.Size, storage);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
 		public void setTypesetter_  (NSTypesetter typesetter)
 		{
 			RuntimeObject exception;
-			NativeMethods.setTypesetter_ (Handle, CachedSelectors.setTypesetter_, out exception, NSTypesetter.Size, typesetter);
+			NativeMethods.setTypesetter_ (Handle, CachedSelectors.setTypesetter_, out exception, RuntimeObject.Size, typesetter);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1311,7 +1311,7 @@ namespace NObjective.Proxies
 		public void showAttachmentCell_inRect_characterIndex_  (NSCell cell, _NSRect inRect, UInt32 characterIndex)
 		{
 			RuntimeObject exception;
-			NativeMethods.showAttachmentCell_inRect_characterIndex_ (Handle, CachedSelectors.showAttachmentCell_inRect_characterIndex_, out exception, NSCell.Size + _NSRect.Size + 4, cell, inRect, characterIndex);
+			NativeMethods.showAttachmentCell_inRect_characterIndex_ (Handle, CachedSelectors.showAttachmentCell_inRect_characterIndex_, out exception, RuntimeObject.Size + _NSRect.Size + 4, cell, inRect, characterIndex);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1322,7 +1322,7 @@ namespace NObjective.Proxies
 		public void showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_  (IntPtr glyphs, UInt32 length, _NSRange glyphRange, _NSPoint atPoint, NSFont font, NSColor color, _NSSize printingAdjustment)
 		{
 			RuntimeObject exception;
-			NativeMethods.showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_ (Handle, CachedSelectors.showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_, out exception, IntPtr.Size + 4 + _NSRange.Size + _NSPoint.Size + NSFont.Size + NSColor.Size + _NSSize.Size, glyphs, length, glyphRange, atPoint, font, color, printingAdjustment);
+			NativeMethods.showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_ (Handle, CachedSelectors.showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_, out exception, IntPtr.Size + 4 + _NSRange.Size + _NSPoint.Size + RuntimeObject.Size + RuntimeObject.Size + _NSSize.Size, glyphs, length, glyphRange, atPoint, font, color, printingAdjustment);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1352,7 +1352,7 @@ namespace NObjective.Proxies
 		public NSFont substituteFontForFont_  (NSFont font)
 		{
 			RuntimeObject exception;
-			IntPtr ___ret = NativeMethods.substituteFontForFont_ (Handle, CachedSelectors.substituteFontForFont_, out exception, NSFont.Size, font);
+			IntPtr ___ret = NativeMethods.substituteFontForFont_ (Handle, CachedSelectors.substituteFontForFont_, out exception, RuntimeObject.Size, font);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return new NSFont (___ret);
@@ -1405,14 +1405,14 @@ namespace NObjective.Proxies
 		public void textContainerChangedGeometry_  (NSTextContainer geometry)
 		{
 			RuntimeObject exception;
-			NativeMethods.textContainerChangedGeometry_ (Handle, CachedSelectors.textContainerChangedGeometry_, out exception, NSTextContainer.Size, geometry);
+			NativeMethods.textContainerChangedGeometry_ (Handle, CachedSelectors.textContainerChangedGeometry_, out exception, RuntimeObject.Size, geometry);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
 		public void textContainerChangedTextView_  (NSTextContainer view)
 		{
 			RuntimeObject exception;
-			NativeMethods.textContainerChangedTextView_ (Handle, CachedSelectors.textContainerChangedTextView_, out exception, NSTextContainer.Size, view);
+			NativeMethods.textContainerChangedTextView_ (Handle, CachedSelectors.textContainerChangedTextView_, out exception, RuntimeObject.Size, view);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1455,7 +1455,7 @@ namespace NObjective.Proxies
 		public void textStorage_edited_range_changeInLength_invalidatedRange_  (NSTextStorage storage, UInt32 edited, _NSRange range, Int32 changeInLength, _NSRange invalidatedRange)
 		{
 			RuntimeObject exception;
-			NativeMethods.textStorage_edited_range_changeInLength_invalidatedRange_ (Handle, CachedSelectors.textStorage_edited_range_changeInLength_invalidatedRange_, out exception, NSTextStorage.Size + 4 + _NSRange.Size + 4 + _NSRange.Size, storage, edited, range, changeInLength, invalidatedRange);
+			NativeMethods.textStorage_edited_range_changeInLength_invalidatedRange_ (Handle, CachedSelectors.textStorage_edited_range_changeInLength_invalidatedRange_, out exception, RuntimeObject.Size + 4 + _NSRange.Size + 4 + _NSRange.Size, storage, edited, range, changeInLength, invalidatedRange);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
@@ -1494,7 +1494,7 @@ namespace NObjective.Proxies
 		{
 			_NSRect __ret;
 			RuntimeObject exception;
-			NativeMethods.usedRectForTextContainer_ (out __ret, _NSRect.Size, Handle, CachedSelectors.usedRectForTextContainer_, out exception, NSTextContainer.Size, container);
+			NativeMethods.usedRectForTextContainer_ (out __ret, _NSRect.Size, Handle, CachedSelectors.usedRectForTextContainer_, out exception, RuntimeObject.Size, container);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 			return __ret;

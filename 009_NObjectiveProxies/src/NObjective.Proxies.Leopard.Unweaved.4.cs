@@ -3,7 +3,7 @@ namespace NObjective.Proxies {
     /// This wraps a native object by holding only its handle. Copies of the struct share the same
     /// native object, and the struct does not retain or release it.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSObject))]
     public struct _NSHTTPBodyStreamWrapper : global::System.IEquatable<_NSHTTPBodyStreamWrapper> {
         
         /// <summary>
@@ -58,7 +58,7 @@ namespace NObjective.Proxies {
         /// <summary>
         /// The handle is read once, when the type is initialized, from the Foundation class cache.
         /// </summary>
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSHTTPBodyStreamWrapper;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSHTTPBodyStreamWrapper;
         
         public void completedSpoolToFile() {
             global::NObjective.RuntimeObject occuredException_;
@@ -175,7 +175,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Equality and the operators compare native pointers.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSObject))]
     public struct _NSIndexPathUniqueTree : global::System.IEquatable<_NSIndexPathUniqueTree> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -214,7 +214,7 @@ namespace NObjective.Proxies {
             return new _NSIndexPathUniqueTree(global::NObjective.Proxies._NSIndexPathUniqueTree.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSIndexPathUniqueTree;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSIndexPathUniqueTree;
         
         /// <summary>
         /// indexes is passed as a raw pointer, together with its element count. The caller keeps
@@ -249,7 +249,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Equality and the operators compare native pointers.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSObject))]
     public struct _NSIndexPathUniqueTreeNode : global::System.IEquatable<_NSIndexPathUniqueTreeNode> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -288,7 +288,7 @@ namespace NObjective.Proxies {
             return new _NSIndexPathUniqueTreeNode(global::NObjective.Proxies._NSIndexPathUniqueTreeNode.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSIndexPathUniqueTreeNode;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSIndexPathUniqueTreeNode;
         
         /// <summary>
         /// This is a static method, so the receiver is the class, not an instance.
@@ -339,7 +339,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Its base attribute names NSEnumerator.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSEnumerator))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSEnumerator))]
     public struct _NSIndexSetEnumerator : global::System.IEquatable<_NSIndexSetEnumerator> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -378,7 +378,7 @@ namespace NObjective.Proxies {
             return new _NSIndexSetEnumerator(global::NObjective.Proxies._NSIndexSetEnumerator.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSIndexSetEnumerator;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSIndexSetEnumerator;
         
         public unsafe global::NObjective.RuntimeObject initWithIndexSet_(global::NObjective.RuntimeObject set) {
             global::NObjective.RuntimeObject occuredException_;
@@ -406,7 +406,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// The base attribute names another proxy in this namespace, not NSObject.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies._NSNegateBooleanTransformer))]
+    [global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies._NSNegateBooleanTransformer))]
     public struct _NSIsNilTransformer : global::System.IEquatable<_NSIsNilTransformer> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -445,7 +445,7 @@ namespace NObjective.Proxies {
             return new _NSIsNilTransformer(global::NObjective.Proxies._NSIsNilTransformer.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSIsNilTransformer;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSIsNilTransformer;
         
         /// <summary>
         /// This sends a class message. The result comes back as the C# char type that the extern
@@ -477,7 +477,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Its base attribute names another proxy.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies._NSNegateBooleanTransformer))]
+    [global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies._NSNegateBooleanTransformer))]
     public struct _NSIsNotNilTransformer : global::System.IEquatable<_NSIsNotNilTransformer> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -516,7 +516,7 @@ namespace NObjective.Proxies {
             return new _NSIsNotNilTransformer(global::NObjective.Proxies._NSIsNotNilTransformer.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSIsNotNilTransformer;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSIsNotNilTransformer;
         
         /// <summary>
         /// This sends a class message, the same as the one in _NSIsNilTransformer, against this
@@ -547,7 +547,7 @@ namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Equality compares native pointers.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSObject))]
     public struct _NSKeyedCoderOldStyleArray : global::System.IEquatable<_NSKeyedCoderOldStyleArray> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -586,7 +586,7 @@ namespace NObjective.Proxies {
             return new _NSKeyedCoderOldStyleArray(global::NObjective.Proxies._NSKeyedCoderOldStyleArray.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSKeyedCoderOldStyleArray;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSKeyedCoderOldStyleArray;
         
         /// <summary>
         /// The stack size uses sizeof(NSCoder), so it depends on the size of that proxy type.
@@ -667,7 +667,7 @@ namespace NObjective.Proxies {
     /// This proxy declares no messages of its own beyond alloc. Its base attribute names another
     /// proxy.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies._NSSharedValueTransformer))]
+    [global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies._NSSharedValueTransformer))]
     public struct _NSKeyedUnarchiveFromDataTransformer : global::System.IEquatable<_NSKeyedUnarchiveFromDataTransformer> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -709,14 +709,14 @@ namespace NObjective.Proxies {
         /// <summary>
         /// The handle is read once, when the type is initialized.
         /// </summary>
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSKeyedUnarchiveFromDataTransformer;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSKeyedUnarchiveFromDataTransformer;
     }
 }
 namespace NObjective.Proxies {
     /// <summary>
     /// This wrapper holds only the handle. Its base attribute names another proxy.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies.NSKeyGetBinding))]
+    [global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies.NSKeyGetBinding))]
     public struct _NSKeyForwardingGetBinding : global::System.IEquatable<_NSKeyForwardingGetBinding> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -755,7 +755,7 @@ namespace NObjective.Proxies {
             return new _NSKeyForwardingGetBinding(global::NObjective.Proxies._NSKeyForwardingGetBinding.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSKeyForwardingGetBinding;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSKeyForwardingGetBinding;
         
         /// <summary>
         /// isStored is passed as a C# char, 2 bytes wide, and the stack size counts it that way.
@@ -788,7 +788,7 @@ namespace NObjective.Proxies {
     /// This is the set-side counterpart of _NSKeyForwardingGetBinding, with the same init
     /// signature.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NObjective.Proxies.NSKeySetBinding))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NObjective.Proxies.NSKeySetBinding))]
     public struct _NSKeyForwardingSetBinding : global::System.IEquatable<_NSKeyForwardingSetBinding> {
         
         internal global::NObjective.RuntimeObject Handle;
@@ -827,7 +827,7 @@ namespace NObjective.Proxies {
             return new _NSKeyForwardingSetBinding(global::NObjective.Proxies._NSKeyForwardingSetBinding.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
         }
         
-        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses._NSKeyForwardingSetBinding;
+        public readonly static global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses._NSKeyForwardingSetBinding;
         
         public unsafe global::NObjective.RuntimeObject initWithKey_isStored_(global::NObjective.RuntimeObject key, char isStored) {
             global::NObjective.RuntimeObject occuredException_;

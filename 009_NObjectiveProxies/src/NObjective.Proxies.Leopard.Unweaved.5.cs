@@ -1,5 +1,4 @@
 namespace NObjective.Proxies {
-    using NObjective.Interfaces;
     
     /// <summary>
     /// Value-type wrapper around one native object handle. Copies share the same native object;

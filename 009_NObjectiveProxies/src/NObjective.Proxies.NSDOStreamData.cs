@@ -2,7 +2,7 @@ using System;
 using NObjective;
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSMutableData))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSMutableData))]
     public partial struct NSDOStreamData : global::System.IEquatable<global::NObjective.Proxies.NSDOStreamData>
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using NObjective;
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSNotificationCenter))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSNotificationCenter))]
     public partial struct NSDistributedNotificationCenter : global::System.IEquatable<global::NObjective.Proxies.NSDistributedNotificationCenter>
     {
         /// <summary>
@@ -149,7 +149,7 @@ namespace NObjective.Proxies
         private static class NativeMethods
         {
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern void addObserver_selector_name_object_suspensionBehavior_(global::NObjective.RuntimeObject @object, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize, global::NObjective.RuntimeObject observer, global::NObjective.Selector selector, global::System.IntPtr name, global::System.IntPtr @object0, global::NObjective.Proxies.NSNotificationSuspensionBehavior suspensionBehavior);
+            public static extern void addObserver_selector_name_object_suspensionBehavior_(global::NObjective.RuntimeObject @object, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize, global::NObjective.RuntimeObject observer, global::NObjective.Selector selector0, global::System.IntPtr name, global::System.IntPtr @object0, global::NObjective.Proxies.NSNotificationSuspensionBehavior suspensionBehavior);
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern global::System.IntPtr notificationCenterForType_(global::NObjective.RuntimeClass @class, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize, global::System.IntPtr type);
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

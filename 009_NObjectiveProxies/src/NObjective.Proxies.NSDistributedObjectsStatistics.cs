@@ -2,7 +2,7 @@ using System;
 using NObjective;
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSDictionary))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSDictionary))]
     public partial struct NSDistributedObjectsStatistics : global::System.IEquatable<global::NObjective.Proxies.NSDistributedObjectsStatistics>
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using NObjective;
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSPredicateOperator))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSPredicateOperator))]
     public partial struct NSEqualityPredicateOperator : global::System.IEquatable<global::NObjective.Proxies.NSEqualityPredicateOperator>
     {
         /// <summary>

@@ -5,7 +5,7 @@ using NObjective;
 #pragma warning disable 649
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSObject))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSObject))]
     public partial struct NSError : global::System.IEquatable<global::NObjective.Proxies.NSError>
     {
         /// <summary>

@@ -5,7 +5,7 @@ using NObjective;
 #pragma warning disable 649
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSScriptCommand))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSScriptCommand))]
     public partial struct NSExistsCommand : global::System.IEquatable<global::NObjective.Proxies.NSExistsCommand>
     {
         /// <summary>

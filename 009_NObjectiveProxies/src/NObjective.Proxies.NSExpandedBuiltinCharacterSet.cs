@@ -5,7 +5,7 @@ using NObjective;
 #pragma warning disable 649
 namespace NObjective.Proxies
 {
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(NSBuiltinCharacterSet))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(NSBuiltinCharacterSet))]
     public partial struct NSExpandedBuiltinCharacterSet : global::System.IEquatable<global::NObjective.Proxies.NSExpandedBuiltinCharacterSet>
     {
         /// <summary>

@@ -41,7 +41,7 @@ namespace NObjective.Proxies
             this.Handle = new global::NObjective.RuntimeObject(value);
         }
         
-        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.NSArray;
+        public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.NSArray;
         
         public static global::NObjective.Proxies.NSArray alloc()
         {

@@ -3,10 +3,8 @@ using System.Runtime.InteropServices;
 using NObjective;
 using NObjective.Proxies;
 namespace NObjective.Proxies {
-	using NSString = String;
 	/// <summary>
-	/// Wrapper for a cache node; inside this file NSString is an alias for System.String, so keys
-	/// are passed as managed strings.
+	/// Wrapper for a cache node; keys are passed as managed strings.
 	/// </summary>
 	[ProxyBaseClassAttribute (typeof (NSObject))]
 	public struct NSAtomicStoreCacheNode : IEquatable<NSAtomicStoreCacheNode> {
@@ -106,7 +104,7 @@ namespace NObjective.Proxies {
 		/// <summary>
 		/// The managed key is turned into a temporary native string for this call only.
 		/// </summary>
-		public unsafe void setValue_forKey_ (RuntimeObject value, NSString forKey) {
+		public unsafe void setValue_forKey_ (RuntimeObject value, string forKey) {
 			RuntimeObject exception;
 			var forKey_ = Runtime.CreateStringProxy (forKey);
 			// Value handle plus key pointer: stackSize is the size of one handle plus one pointer.
@@ -117,7 +115,7 @@ namespace NObjective.Proxies {
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
-		public unsafe RuntimeObject valueForKey_ (NSString key) {
+		public unsafe RuntimeObject valueForKey_ (string key) {
 			RuntimeObject exception;
 			var key_ = Runtime.CreateStringProxy (key);
 			// The key proxy must outlive the native call, so it is released only after the send

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using NObjective;
 using NObjective.Proxies;
 namespace NObjective.Proxies {
-	using NSString = String;
 	/// <summary>
 	/// Wrapper for an attribute description; the string getters give back managed strings converted
 	/// from NSString.
@@ -75,7 +74,7 @@ namespace NObjective.Proxies {
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
-		public unsafe void setAttributeValueClassName_ (NSString name) {
+		public unsafe void setAttributeValueClassName_ (string name) {
 			RuntimeObject exception;
 			// The name is wrapped as a temporary native string that lives only for the duration of
 			// the send.
@@ -96,7 +95,7 @@ namespace NObjective.Proxies {
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
 		}
-		public unsafe void setValueTransformerName_ (NSString name) {
+		public unsafe void setValueTransformerName_ (string name) {
 			RuntimeObject exception;
 			var name_ = Runtime.CreateStringProxy (name);
 			NativeMethods.setValueTransformerName_ (this.Handle, CachedSelectors.setValueTransformerName_, out exception, sizeof (IntPtr), name_);

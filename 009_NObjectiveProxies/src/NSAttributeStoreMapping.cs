@@ -69,7 +69,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.NSAttributeStoreMapping alloc()
 		{
-			return new global::NObjective.Proxies.NSAttributeStoreMapping(global::NObjective.Proxies.NSAttributeStoreMapping.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.NSAttributeStoreMapping(global::NObjective.Proxies.NSAttributeStoreMapping.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		/// <summary>

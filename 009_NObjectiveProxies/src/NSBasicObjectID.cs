@@ -55,7 +55,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.NSBasicObjectID alloc()
 		{
-			return new global::NObjective.Proxies.NSBasicObjectID(global::NObjective.Proxies.NSBasicObjectID.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.NSBasicObjectID(global::NObjective.Proxies.NSBasicObjectID.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreDataCachedClasses.NSBasicObjectID;

@@ -54,7 +54,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.NSBinaryObjectStore alloc()
 		{
-			return new global::NObjective.Proxies.NSBinaryObjectStore(global::NObjective.Proxies.NSBinaryObjectStore.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.NSBinaryObjectStore(global::NObjective.Proxies.NSBinaryObjectStore.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreDataCachedClasses.NSBinaryObjectStore;

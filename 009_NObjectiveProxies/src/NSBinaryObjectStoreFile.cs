@@ -54,7 +54,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.NSBinaryObjectStoreFile alloc()
 		{
-			return new global::NObjective.Proxies.NSBinaryObjectStoreFile(global::NObjective.Proxies.NSBinaryObjectStoreFile.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.NSBinaryObjectStoreFile(global::NObjective.Proxies.NSBinaryObjectStoreFile.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreDataCachedClasses.NSBinaryObjectStoreFile;

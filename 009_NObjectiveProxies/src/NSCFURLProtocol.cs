@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.Runtime;
 /*FRAMEWORK Foundation*/
 namespace NObjective.Proxies
 {

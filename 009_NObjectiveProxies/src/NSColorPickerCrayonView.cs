@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace NObjective.Proxies
 {
-	[global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSView))]
+	[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSView))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1001", Justification="It doesn't have a fin Finalizer because every RuntimeObject has a specialation to release the alloc'ed instance.")]
 	public struct NSColorPickerCrayonView : System.IEquatable<NSColorPickerCrayonView>
 	{

@@ -1,9 +1,5 @@
 using System;
 using NObjective;
-using NObjective.Native;
-using NObjective.Validation;
-using NObjective.Validation.Required;
-using NObjective.Properties;
 
 namespace NObjective.Proxies
 {

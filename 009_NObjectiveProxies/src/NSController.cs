@@ -10,7 +10,6 @@ namespace NObjective.Proxies
     using NSInteger=System.IntPtr;
     using NSUInteger=System.UIntPtr;
     using NObjective;
-    using NObjective.Runtime;
     using Debug=System.Diagnostics.Debug;
 
     [ProxyBaseClass(typeof(NSObject))]

@@ -55,7 +55,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static global::NObjective.Proxies.NSCountRequest alloc()
 		{
-			return new global::NObjective.Proxies.NSCountRequest(global::NObjective.Proxies.NSCountRequest.ClassHandle.InvokeIntPtr(global::NObjective.Proxies.Selectors.alloc));
+			return new global::NObjective.Proxies.NSCountRequest(global::NObjective.Proxies.NSCountRequest.ClassHandle.InvokeIntPtr(global::NObjective.Selectors.alloc));
 		}
 		
 		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreDataCachedClasses.NSCountRequest;

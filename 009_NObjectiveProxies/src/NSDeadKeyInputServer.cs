@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.ObjectiveC;
 using NObjective.Proxies;
 namespace NObjective.Proxies
 {
@@ -11,14 +10,14 @@ namespace NObjective.Proxies
     [ProxyBaseClass(typeof(NSInputServer))]
     public struct NSDeadKeyInputServer : System.IEquatable<NSDeadKeyInputServer>
     {
-        internal NObjective.ObjectiveC.RuntimeObject Handle;
+        internal NObjective.RuntimeObject Handle;
         
         public static implicit operator nint(NSDeadKeyInputServer value)
         {
             return ((nint)(value.Handle));
         }
         
-        public static implicit operator NObjective.ObjectiveC.RuntimeObject(NSDeadKeyInputServer value)
+        public static implicit operator NObjective.RuntimeObject(NSDeadKeyInputServer value)
         {
             return value.Handle;
         }
@@ -47,43 +46,43 @@ namespace NObjective.Proxies
         
         public NSDeadKeyInputServer(nint value)
         {
-            this.Handle = new NObjective.ObjectiveC.RuntimeObject(value);
+            this.Handle = new NObjective.RuntimeObject(value);
         }
         
         public static NSDeadKeyInputServer alloc()
         {
             // Returns an uninitialised instance. An init message must be sent before use.
-            return new NSDeadKeyInputServer(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+            return new NSDeadKeyInputServer(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.ObjectiveC.RuntimeClass ClassHandle = AppKitCachedClasses.NSDeadKeyInputServer;
+        public static readonly NObjective.RuntimeClass ClassHandle = AppKitCachedClasses.NSDeadKeyInputServer;
         
         /// <summary>
         /// Both characters are 16-bit code units. The result is returned untyped and may wrap a nil
         /// pointer.
         /// </summary>
-        public NObjective.ObjectiveC.RuntimeObject findCombinationForLetter_accent_(ushort letter, ushort accent)
+        public NObjective.RuntimeObject findCombinationForLetter_accent_(ushort letter, ushort accent)
         {
-            NObjective.ObjectiveC.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             // Two 2-byte arguments give a stack size of 4. Reordering or retyping the parameters
             // requires the same change in this sum.
             nint result = NObjective.Proxies.NSDeadKeyInputServer.NativeMethods.findCombinationForLetter_accent_(this.Handle, NObjective.Proxies.NSDeadKeyInputServer.CachedSelectors.findCombinationForLetter_accent_, out exception, (sizeof(ushort) + sizeof(ushort)), letter, accent);
-            if ((exception != NObjective.ObjectiveC.RuntimeObject.Null))
+            if ((exception != NObjective.RuntimeObject.Null))
             {
-                throw NObjective.ObjectiveC.RuntimeException.Create(exception);
+                throw NObjective.RuntimeException.Create(exception);
             }
-            return new NObjective.ObjectiveC.RuntimeObject(result);
+            return new NObjective.RuntimeObject(result);
         }
         
         public char validStartCharacter_(ushort character)
         {
-            NObjective.ObjectiveC.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             // A native BOOL comes back as a char, so test it for nonzero rather than comparing
             // with a specific character.
             char result = NObjective.Proxies.NSDeadKeyInputServer.NativeMethods.validStartCharacter_(this.Handle, NObjective.Proxies.NSDeadKeyInputServer.CachedSelectors.validStartCharacter_, out exception, sizeof(ushort), character);
-            if ((exception != NObjective.ObjectiveC.RuntimeObject.Null))
+            if ((exception != NObjective.RuntimeObject.Null))
             {
-                throw NObjective.ObjectiveC.RuntimeException.Create(exception);
+                throw NObjective.RuntimeException.Create(exception);
             }
             return result;
         }
@@ -94,17 +93,17 @@ namespace NObjective.Proxies
             /// Two colons mean two arguments. They must stay in the same order as the letter and
             /// accent parameters.
             /// </summary>
-            public static readonly NObjective.ObjectiveC.Selector findCombinationForLetter_accent_ = ((NObjective.ObjectiveC.Selector)("findCombinationForLetter:accent:"));
-            public static readonly NObjective.ObjectiveC.Selector validStartCharacter_ = ((NObjective.ObjectiveC.Selector)("validStartCharacter:"));
+            public static readonly NObjective.Selector findCombinationForLetter_accent_ = ((NObjective.Selector)("findCombinationForLetter:accent:"));
+            public static readonly NObjective.Selector validStartCharacter_ = ((NObjective.Selector)("validStartCharacter:"));
         }
         
         private static class NativeMethods
         {
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern nint findCombinationForLetter_accent_(NObjective.ObjectiveC.RuntimeObject ___object, NObjective.ObjectiveC.Selector ___selector, out NObjective.ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, ushort letter, ushort accent) ;
+            public static extern nint findCombinationForLetter_accent_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, ushort letter, ushort accent) ;
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern char validStartCharacter_(NObjective.ObjectiveC.RuntimeObject ___object, NObjective.ObjectiveC.Selector ___selector, out NObjective.ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, ushort character) ;
+            public static extern char validStartCharacter_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, ushort character) ;
         }
     }
 }

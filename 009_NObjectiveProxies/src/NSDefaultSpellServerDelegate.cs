@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.ObjectiveC;
 using NObjective.Proxies;
 namespace NObjective.Proxies
 {
@@ -11,14 +10,14 @@ namespace NObjective.Proxies
     [ProxyBaseClass(typeof(NSObject))]
     public struct NSDefaultSpellServerDelegate : System.IEquatable<NSDefaultSpellServerDelegate>
     {
-        internal NObjective.ObjectiveC.RuntimeObject Handle;
+        internal NObjective.RuntimeObject Handle;
         
         public static implicit operator nint(NSDefaultSpellServerDelegate value)
         {
             return ((nint)(value.Handle));
         }
         
-        public static implicit operator NObjective.ObjectiveC.RuntimeObject(NSDefaultSpellServerDelegate value)
+        public static implicit operator NObjective.RuntimeObject(NSDefaultSpellServerDelegate value)
         {
             return value.Handle;
         }
@@ -47,37 +46,37 @@ namespace NObjective.Proxies
         
         public NSDefaultSpellServerDelegate(nint value)
         {
-            this.Handle = new NObjective.ObjectiveC.RuntimeObject(value);
+            this.Handle = new NObjective.RuntimeObject(value);
         }
         
         public static NSDefaultSpellServerDelegate alloc()
         {
             // Returns an uninitialised instance. An init message must be sent before use.
-            return new NSDefaultSpellServerDelegate(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+            return new NSDefaultSpellServerDelegate(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.ObjectiveC.RuntimeClass ClassHandle = AppKitCachedClasses.NSDefaultSpellServerDelegate;
+        public static readonly NObjective.RuntimeClass ClassHandle = AppKitCachedClasses.NSDefaultSpellServerDelegate;
         
         /// <summary>
         /// All three arguments are passed as untyped object pointers in selector order. The
         /// returned guesses are wrapped without a type check and may be a null pointer.
         /// </summary>
-        public NObjective.ObjectiveC.RuntimeObject spellServer_suggestGuessesForWord_inLanguage_(NObjective.ObjectiveC.RuntimeObject server, NObjective.ObjectiveC.RuntimeObject suggestGuessesForWord, NObjective.ObjectiveC.RuntimeObject inLanguage)
+        public NObjective.RuntimeObject spellServer_suggestGuessesForWord_inLanguage_(NObjective.RuntimeObject server, NObjective.RuntimeObject suggestGuessesForWord, NObjective.RuntimeObject inLanguage)
         {
-            NObjective.ObjectiveC.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             unsafe
             {
                 // The stack size is the size of three object handles. Adding or removing an
                 // argument requires updating this sum as well as the native declaration.
-                nint result = NObjective.Proxies.NSDefaultSpellServerDelegate.NativeMethods.spellServer_suggestGuessesForWord_inLanguage_(this.Handle, NObjective.Proxies.NSDefaultSpellServerDelegate.CachedSelectors.spellServer_suggestGuessesForWord_inLanguage_, out exception, ((sizeof(NObjective.ObjectiveC.RuntimeObject) + sizeof(NObjective.ObjectiveC.RuntimeObject)) 
-                                + sizeof(NObjective.ObjectiveC.RuntimeObject)), server, suggestGuessesForWord, inLanguage);
+                nint result = NObjective.Proxies.NSDefaultSpellServerDelegate.NativeMethods.spellServer_suggestGuessesForWord_inLanguage_(this.Handle, NObjective.Proxies.NSDefaultSpellServerDelegate.CachedSelectors.spellServer_suggestGuessesForWord_inLanguage_, out exception, ((sizeof(NObjective.RuntimeObject) + sizeof(NObjective.RuntimeObject)) 
+                                + sizeof(NObjective.RuntimeObject)), server, suggestGuessesForWord, inLanguage);
                 // This check sits inside the unsafe block only because the result variable is
                 // declared there. The behaviour matches the other wrappers.
-                if ((exception != NObjective.ObjectiveC.RuntimeObject.Null))
+                if ((exception != NObjective.RuntimeObject.Null))
                 {
-                    throw NObjective.ObjectiveC.RuntimeException.Create(exception);
+                    throw NObjective.RuntimeException.Create(exception);
                 }
-                return new NObjective.ObjectiveC.RuntimeObject(result);
+                return new NObjective.RuntimeObject(result);
             }
         }
         
@@ -86,13 +85,13 @@ namespace NObjective.Proxies
             /// <summary>
             /// Three colons match the three arguments server, word and language, in that order.
             /// </summary>
-            public static readonly NObjective.ObjectiveC.Selector spellServer_suggestGuessesForWord_inLanguage_ = ((NObjective.ObjectiveC.Selector)("spellServer:suggestGuessesForWord:inLanguage:"));
+            public static readonly NObjective.Selector spellServer_suggestGuessesForWord_inLanguage_ = ((NObjective.Selector)("spellServer:suggestGuessesForWord:inLanguage:"));
         }
         
         private static class NativeMethods
         {
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern nint spellServer_suggestGuessesForWord_inLanguage_(NObjective.ObjectiveC.RuntimeObject ___object, NObjective.ObjectiveC.Selector ___selector, out NObjective.ObjectiveC.RuntimeObject ___occuredException, int ___stackSize, NObjective.ObjectiveC.RuntimeObject server, NObjective.ObjectiveC.RuntimeObject suggestGuessesForWord, NObjective.ObjectiveC.RuntimeObject inLanguage) ;
+            public static extern nint spellServer_suggestGuessesForWord_inLanguage_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.RuntimeObject server, NObjective.RuntimeObject suggestGuessesForWord, NObjective.RuntimeObject inLanguage) ;
         }
     }
 }

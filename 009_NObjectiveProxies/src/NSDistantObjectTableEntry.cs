@@ -1,6 +1,6 @@
 using System;
 using System.Runtime;
-using Selector = System.Runtime.SelectorHandle;
+using Selector = NObjective.Selector;
 
 namespace NObjective.Proxies {
         #pragma warning disable 672

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
-using Selector = System.Runtime.SelectorHandle;
+using Selector = NObjective.Selector;
 
 namespace NObjective.Proxies {
         #pragma warning disable 672

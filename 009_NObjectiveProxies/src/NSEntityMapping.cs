@@ -23,10 +23,10 @@ namespace NObjective.Proxies {
         /// The only field. Equality, hashing by the runtime and the implicit conversions all rest
         /// on it, so adding state here would change what two equal proxies mean.
         /// </summary>
-        internal Runtime.RuntimeObject Handle;
+        internal NObjective.RuntimeObject Handle;
 
         public static implicit operator IntPtr (NSEntityMapping value) { return value.Handle; }
-        public static implicit operator Runtime.RuntimeObject (NSEntityMapping value) { return value.Handle; }
+        public static implicit operator NObjective.RuntimeObject (NSEntityMapping value) { return value.Handle; }
 
         /// <summary>
         /// Boxed comparison. A boxed value of any other type, or null, gives false rather than
@@ -49,7 +49,7 @@ namespace NObjective.Proxies {
         /// <summary>
         /// Wraps an existing pointer as is. A zero pointer gives a proxy whose messages go to nil.
         /// </summary>
-        public NSEntityMapping(IntPtr value) { Handle = new Runtime.RuntimeObject(value); }
+        public NSEntityMapping(IntPtr value) { Handle = new NObjective.RuntimeObject(value); }
 
         /// <summary>
         /// Selectors are registered once per type and reused, so each call skips the string lookup.
@@ -94,86 +94,86 @@ namespace NObjective.Proxies {
         private static class NativeMethods {
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr attributeMappings(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr attributeMappings(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr destinationEntityName(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr destinationEntityName(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr destinationEntityVersionHash(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr destinationEntityVersionHash(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void encodeWithCoder_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSCoder coder);
+            public static extern void encodeWithCoder_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSCoder coder);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr entityMigrationPolicyClassName(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr entityMigrationPolicyClassName(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void initialize(RuntimeClass ___class, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern void initialize(RuntimeClass ___class, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr initWithCoder_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, Runtime.RuntimeObject coder);
+            public static extern IntPtr initWithCoder_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.RuntimeObject coder);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool isEditable(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern bool isEditable(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
             /// The native mapping type comes back as a 32-bit unsigned value and is cast to the
             /// managed enum by the caller, so the enum must keep the same numeric values.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint mappingType(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern uint mappingType(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr name(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr name(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr relationshipMappings(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr relationshipMappings(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setAttributeMappings_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSArray mappings);
+            public static extern void setAttributeMappings_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSArray mappings);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDestinationEntityName_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+            public static extern void setDestinationEntityName_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDestinationEntityVersionHash_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSData hash);
+            public static extern void setDestinationEntityVersionHash_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSData hash);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setEntityMigrationPolicyClassName_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+            public static extern void setEntityMigrationPolicyClassName_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setMappingType_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMappingType type);
+            public static extern void setMappingType_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMappingType type);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setName_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+            public static extern void setName_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setRelationshipMappings_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSArray mappings);
+            public static extern void setRelationshipMappings_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSArray mappings);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setSourceEntityName_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+            public static extern void setSourceEntityName_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setSourceEntityVersionHash_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSData hash);
+            public static extern void setSourceEntityVersionHash_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSData hash);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setSourceExpression_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSExpression expression);
+            public static extern void setSourceExpression_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSExpression expression);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setUserInfo_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSDictionary info);
+            public static extern void setUserInfo_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSDictionary info);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr sourceEntityName(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr sourceEntityName(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr sourceEntityVersionHash(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr sourceEntityVersionHash(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr sourceExpression(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr sourceExpression(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern IntPtr userInfo(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize);
+            public static extern IntPtr userInfo(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
         }
         
         /// <summary>
@@ -189,11 +189,11 @@ namespace NObjective.Proxies {
         /// surfaces as a managed exception.
         /// </summary>
         public static void initialize () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.initialize(ClassHandle, CachedSelectors.initialize, out exception, 0);
             // Every wrapper follows this pattern. A non-null exception object from the native side
             // is rethrown as a managed exception, so native failures never pass silently.
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         /// <summary>
@@ -201,9 +201,9 @@ namespace NObjective.Proxies {
         /// is not checked here.
         /// </summary>
         public NSArray attributeMappings () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.attributeMappings(Handle, CachedSelectors.attributeMappings, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSArray(result);
         }
 
@@ -212,16 +212,16 @@ namespace NObjective.Proxies {
         /// the runtime's unwrap routine.
         /// </summary>
         public string destinationEntityName () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.destinationEntityName(Handle, CachedSelectors.destinationEntityName, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return Runtime.UnwrapNSString(result);
         }
 
         public NSData destinationEntityVersionHash () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.destinationEntityVersionHash(Handle, CachedSelectors.destinationEntityVersionHash, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSData(result);
         }
 
@@ -230,15 +230,15 @@ namespace NObjective.Proxies {
         /// pointer. It must track the real size of every argument that is passed.
         /// </summary>
         public unsafe void encodeWithCoder_ (NSCoder coder) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.encodeWithCoder_(Handle, CachedSelectors.encodeWithCoder_, out exception, sizeof(NSCoder), coder);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public string entityMigrationPolicyClassName () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.entityMigrationPolicyClassName(Handle, CachedSelectors.entityMigrationPolicyClassName, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return Runtime.UnwrapNSString(result);
         }
 
@@ -246,17 +246,17 @@ namespace NObjective.Proxies {
         /// The result is wrapped from the pointer that init returns, not from this proxy's handle,
         /// because an init method may return a different object. Keep using the returned value.
         /// </summary>
-        public unsafe NSEntityMapping initWithCoder_ (Runtime.RuntimeObject coder) {
-            Runtime.RuntimeObject exception;
-            IntPtr result = NSEntityMapping.NativeMethods.initWithCoder_(Handle, CachedSelectors.initWithCoder_, out exception, sizeof(Runtime.RuntimeObject), coder);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+        public unsafe NSEntityMapping initWithCoder_ (NObjective.RuntimeObject coder) {
+            NObjective.RuntimeObject exception;
+            IntPtr result = NSEntityMapping.NativeMethods.initWithCoder_(Handle, CachedSelectors.initWithCoder_, out exception, sizeof(NObjective.RuntimeObject), coder);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSEntityMapping(result);
         }
 
         public bool isEditable () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMapping.NativeMethods.isEditable(Handle, CachedSelectors.isEditable, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -264,23 +264,23 @@ namespace NObjective.Proxies {
         /// The exception is checked before the cast, so a failed send never yields an enum value.
         /// </summary>
         public NSEntityMappingType mappingType () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             uint result = NSEntityMapping.NativeMethods.mappingType(Handle, CachedSelectors.mappingType, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return (NSEntityMappingType)result;
         }
 
         public string name () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.name(Handle, CachedSelectors.name, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return Runtime.UnwrapNSString(result);
         }
 
         public NSArray relationshipMappings () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.relationshipMappings(Handle, CachedSelectors.relationshipMappings, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSArray(result);
         }
 
@@ -289,9 +289,9 @@ namespace NObjective.Proxies {
         /// checked on the managed side.
         /// </summary>
         public unsafe void setAttributeMappings_ (NSArray mappings) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setAttributeMappings_(Handle, CachedSelectors.setAttributeMappings_, out exception, sizeof(NSArray), mappings);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         /// <summary>
@@ -300,33 +300,33 @@ namespace NObjective.Proxies {
         /// two lines would leak the string on every failure.
         /// </summary>
         public unsafe void setDestinationEntityName_ (string name) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr temp_name = Runtime.CreateStringProxy(name);
             NSEntityMapping.NativeMethods.setDestinationEntityName_(Handle, CachedSelectors.setDestinationEntityName_, out exception, sizeof(IntPtr), temp_name);
             Runtime.ReleaseNativeObject(temp_name);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setDestinationEntityVersionHash_ (NSData hash) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setDestinationEntityVersionHash_(Handle, CachedSelectors.setDestinationEntityVersionHash_, out exception, sizeof(NSData), hash);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setEntityMigrationPolicyClassName_ (string name) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr temp_name = Runtime.CreateStringProxy(name);
             NSEntityMapping.NativeMethods.setEntityMigrationPolicyClassName_(Handle, CachedSelectors.setEntityMigrationPolicyClassName_, out exception, sizeof(IntPtr), temp_name);
             Runtime.ReleaseNativeObject(temp_name);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public void setMappingType_ (NSEntityMappingType type) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             // Four bytes because the enum is passed as a 32-bit value, matching the unsigned width
             // read back by mappingType.
             NSEntityMapping.NativeMethods.setMappingType_(Handle, CachedSelectors.setMappingType_, out exception, 4, type);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         /// <summary>
@@ -334,37 +334,37 @@ namespace NObjective.Proxies {
         /// temporary is freed on both the success and the failure path.
         /// </summary>
         public unsafe void setName_ (string name) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr temp_name = Runtime.CreateStringProxy(name);
             NSEntityMapping.NativeMethods.setName_(Handle, CachedSelectors.setName_, out exception, sizeof(IntPtr), temp_name);
             Runtime.ReleaseNativeObject(temp_name);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setRelationshipMappings_ (NSArray mappings) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setRelationshipMappings_(Handle, CachedSelectors.setRelationshipMappings_, out exception, sizeof(NSArray), mappings);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setSourceEntityName_ (string name) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr temp_name = Runtime.CreateStringProxy(name);
             NSEntityMapping.NativeMethods.setSourceEntityName_(Handle, CachedSelectors.setSourceEntityName_, out exception, sizeof(IntPtr), temp_name);
             Runtime.ReleaseNativeObject(temp_name);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setSourceEntityVersionHash_ (NSData hash) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setSourceEntityVersionHash_(Handle, CachedSelectors.setSourceEntityVersionHash_, out exception, sizeof(NSData), hash);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public unsafe void setSourceExpression_ (NSExpression expression) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setSourceExpression_(Handle, CachedSelectors.setSourceExpression_, out exception, sizeof(NSExpression), expression);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         /// <summary>
@@ -372,22 +372,22 @@ namespace NObjective.Proxies {
         /// count.
         /// </summary>
         public unsafe void setUserInfo_ (NSDictionary info) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             NSEntityMapping.NativeMethods.setUserInfo_(Handle, CachedSelectors.setUserInfo_, out exception, sizeof(NSDictionary), info);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
         }
 
         public string sourceEntityName () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.sourceEntityName(Handle, CachedSelectors.sourceEntityName, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return Runtime.UnwrapNSString(result);
         }
 
         public NSData sourceEntityVersionHash () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.sourceEntityVersionHash(Handle, CachedSelectors.sourceEntityVersionHash, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSData(result);
         }
 
@@ -396,16 +396,16 @@ namespace NObjective.Proxies {
         /// set.
         /// </summary>
         public NSExpression sourceExpression () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.sourceExpression(Handle, CachedSelectors.sourceExpression, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSExpression(result);
         }
 
         public NSDictionary userInfo () {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             IntPtr result = NSEntityMapping.NativeMethods.userInfo(Handle, CachedSelectors.userInfo, out exception, 0);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return new NSDictionary(result);
         }
     }

@@ -16,10 +16,10 @@ namespace NObjective.Proxies {
         /// </summary>
         public static readonly RuntimeClass ClassHandle = CoreDataCachedClasses.NSEntityMigrationPolicy;
 
-        internal Runtime.RuntimeObject Handle;
+        internal NObjective.RuntimeObject Handle;
 
         public static implicit operator IntPtr (NSEntityMigrationPolicy value) { return value.Handle; }
-        public static implicit operator Runtime.RuntimeObject (NSEntityMigrationPolicy value) { return value.Handle; }
+        public static implicit operator NObjective.RuntimeObject (NSEntityMigrationPolicy value) { return value.Handle; }
 
         /// <summary>
         /// Returns false for null or for a boxed value of any other type.
@@ -34,7 +34,7 @@ namespace NObjective.Proxies {
         public static bool operator == (NSEntityMigrationPolicy value1, NSEntityMigrationPolicy value2) { return value1.Handle == value2.Handle; }
         public static bool operator != (NSEntityMigrationPolicy value1, NSEntityMigrationPolicy value2) { return value1.Handle != value2.Handle; }
 
-        public NSEntityMigrationPolicy(IntPtr value) { Handle = new Runtime.RuntimeObject(value); }
+        public NSEntityMigrationPolicy(IntPtr value) { Handle = new NObjective.RuntimeObject(value); }
 
         /// <summary>
         /// Full multi-part selector names. Each colon stands for one argument, and the count must
@@ -58,25 +58,25 @@ namespace NObjective.Proxies {
         private static class NativeMethods {
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool beginEntityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool beginEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool createDestinationInstancesForSourceInstance_entityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool createDestinationInstancesForSourceInstance_entityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool createRelationshipsForDestinationInstance_entityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool createRelationshipsForDestinationInstance_entityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool endEntityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool endEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool endInstanceCreationForEntityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool endInstanceCreationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool endRelationshipCreationForEntityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool endRelationshipCreationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool performCustomValidationForEntityMapping_manager_error_(Runtime.RuntimeObject ___object, Selector ___selector, out Runtime.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
+            public static extern bool performCustomValidationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
         }
         
         /// <summary>
@@ -92,11 +92,11 @@ namespace NObjective.Proxies {
         /// means updating this sum.
         /// </summary>
         public unsafe bool beginEntityMapping_manager_error_ (NSEntityMapping mapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             // Both failure channels exist. A false result with an error written back is a normal
             // migration failure, while a native exception is rethrown instead of returning.
             bool result = NSEntityMigrationPolicy.NativeMethods.beginEntityMapping_manager_error_(Handle, CachedSelectors.beginEntityMapping_manager_error_, out exception, sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), mapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -105,9 +105,9 @@ namespace NObjective.Proxies {
         /// four, so with 8-byte pointers it comes to 32.
         /// </summary>
         public unsafe bool createDestinationInstancesForSourceInstance_entityMapping_manager_error_ (NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.createDestinationInstancesForSourceInstance_entityMapping_manager_error_(Handle, CachedSelectors.createDestinationInstancesForSourceInstance_entityMapping_manager_error_, out exception, sizeof(NSManagedObject) + sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), instance, entityMapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -116,9 +116,9 @@ namespace NObjective.Proxies {
         /// instance.
         /// </summary>
         public unsafe bool createRelationshipsForDestinationInstance_entityMapping_manager_error_ (NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.createRelationshipsForDestinationInstance_entityMapping_manager_error_(Handle, CachedSelectors.createRelationshipsForDestinationInstance_entityMapping_manager_error_, out exception, sizeof(NSManagedObject) + sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), instance, entityMapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -127,9 +127,9 @@ namespace NObjective.Proxies {
         /// address.
         /// </summary>
         public unsafe bool endEntityMapping_manager_error_ (NSEntityMapping mapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.endEntityMapping_manager_error_(Handle, CachedSelectors.endEntityMapping_manager_error_, out exception, sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), mapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -138,16 +138,16 @@ namespace NObjective.Proxies {
         /// error slot follow the same convention as the other steps.
         /// </summary>
         public unsafe bool endInstanceCreationForEntityMapping_manager_error_ (NSEntityMapping mapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.endInstanceCreationForEntityMapping_manager_error_(Handle, CachedSelectors.endInstanceCreationForEntityMapping_manager_error_, out exception, sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), mapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
         public unsafe bool endRelationshipCreationForEntityMapping_manager_error_ (NSEntityMapping mapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.endRelationshipCreationForEntityMapping_manager_error_(Handle, CachedSelectors.endRelationshipCreationForEntityMapping_manager_error_, out exception, sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), mapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
 
@@ -156,9 +156,9 @@ namespace NObjective.Proxies {
         /// unchanged unless a native exception takes precedence.
         /// </summary>
         public unsafe bool performCustomValidationForEntityMapping_manager_error_ (NSEntityMapping mapping, NSMigrationManager manager, ref NSError error) {
-            Runtime.RuntimeObject exception;
+            NObjective.RuntimeObject exception;
             bool result = NSEntityMigrationPolicy.NativeMethods.performCustomValidationForEntityMapping_manager_error_(Handle, CachedSelectors.performCustomValidationForEntityMapping_manager_error_, out exception, sizeof(NSEntityMapping) + sizeof(NSMigrationManager) + sizeof(IntPtr), mapping, manager, ref error);
-            if (exception != Runtime.RuntimeObject.Null) throw Runtime.RuntimeException.Create(exception);
+            if (exception != NObjective.RuntimeObject.Null) throw NObjective.RuntimeException.Create(exception);
             return result;
         }
     }

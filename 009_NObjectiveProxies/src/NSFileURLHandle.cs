@@ -1,6 +1,5 @@
 #pragma warning disable 114 //ignore warnings
 using System;
-using System.Runtime.InteropServices.ObjCRuntime;
 using NObjective;
 namespace NObjective.Proxies
 {

@@ -1,7 +1,6 @@
 #pragma warning disable 114 //ignore warnings
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ObjCRuntime;
 using NObjective;
 namespace NObjective.Proxies
 {

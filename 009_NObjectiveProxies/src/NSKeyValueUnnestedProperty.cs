@@ -57,7 +57,7 @@ namespace NObjective.Proxies {
 		/// </summary>
 		public static NSKeyValueUnnestedProperty alloc ()
 		{
-			return new NSKeyValueUnnestedProperty (ClassHandle.InvokeIntPtr (CoreObjective.Selectors.alloc));
+			return new NSKeyValueUnnestedProperty (ClassHandle.InvokeIntPtr (NObjective.Selectors.alloc));
 		}
 		
 		public static readonly RuntimeClass ClassHandle = FoundationCachedClasses.NSKeyValueUnnestedProperty;

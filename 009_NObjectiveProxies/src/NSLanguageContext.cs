@@ -52,7 +52,7 @@ namespace NObjective.Proxies {
 		
 		public static NSLanguageContext alloc ()
 		{
-			return new NSLanguageContext (ClassHandle.InvokeIntPtr (CoreObjective.Selectors.alloc));
+			return new NSLanguageContext (ClassHandle.InvokeIntPtr (NObjective.Selectors.alloc));
 		}
 		
 		#region NObjective.Proxies.NSLanguageContext

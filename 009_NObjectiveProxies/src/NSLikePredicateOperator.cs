@@ -47,7 +47,7 @@ namespace NObjective.Proxies {
 		
 		public static NSLikePredicateOperator alloc ()
 		{
-			return new NSLikePredicateOperator (ClassHandle.InvokeIntPtr (CoreObjective.Selectors.alloc));
+			return new NSLikePredicateOperator (ClassHandle.InvokeIntPtr (NObjective.Selectors.alloc));
 		}
 		
 		public static readonly RuntimeClass ClassHandle = FoundationCachedClasses.NSLikePredicateOperator;

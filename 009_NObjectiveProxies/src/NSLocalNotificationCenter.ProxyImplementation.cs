@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
 	/// equality compares handles only.
 	/// </summary>
-	[ProxyBaseClass(typeof(global::NObjective.NSDistributedNotificationCenter))]
+	[ProxyBaseClass(typeof(global::NObjective.Proxies.NSDistributedNotificationCenter))]
 	public struct _NSLocalNotificationCenter
 		: IEquatable<_NSLocalNotificationCenter>
 	{

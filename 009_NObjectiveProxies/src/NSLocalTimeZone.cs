@@ -52,7 +52,7 @@ namespace NObjective.Proxies {
 		
 		public static NSLocalTimeZone alloc ()
 		{
-			return new NSLocalTimeZone (ClassHandle.InvokeIntPtr (CoreObjective.Selectors.alloc));
+			return new NSLocalTimeZone (ClassHandle.InvokeIntPtr (NObjective.Selectors.alloc));
 		}
 		
 		#region NObjective.Proxies.NSLocalTimeZone

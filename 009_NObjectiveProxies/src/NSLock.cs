@@ -52,7 +52,7 @@ namespace NObjective.Proxies {
 		
 		public static NSLock alloc ()
 		{
-			return new NSLock (ClassHandle.InvokeIntPtr (CoreObjective.Selectors.alloc));
+			return new NSLock (ClassHandle.InvokeIntPtr (NObjective.Selectors.alloc));
 		}
 		
 		#region NObjective.Proxies.NSLock

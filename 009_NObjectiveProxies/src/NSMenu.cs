@@ -826,92 +826,92 @@ namespace NObjective.Proxies
 			/// occuredException instead of unwinding through managed frames.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void addItem_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
+			public static extern void addItem_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr addItemWithTitle_action_keyEquivalent_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title, NObjective.Proxies.Selector action, System.IntPtr keyEquivalent);
+			public static extern System.IntPtr addItemWithTitle_action_keyEquivalent_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title, NObjective.Selector action, System.IntPtr keyEquivalent);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr attachedMenu(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr attachedMenu(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool autoenablesItems(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool autoenablesItems(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void cancelTracking(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern void cancelTracking(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr contextMenuRepresentation(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr contextMenuRepresentation(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr @delegate(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr @delegate(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void encodeWithCoder_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSCoder coder);
+			public static extern void encodeWithCoder_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSCoder coder);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void helpRequested_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEvent requested);
+			public static extern void helpRequested_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEvent requested);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr highlightedItem(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr highlightedItem(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItem_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
+			public static extern int indexOfItem_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItemWithRepresentedObject_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject @object);
+			public static extern int indexOfItemWithRepresentedObject_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject @object);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItemWithSubmenu_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu);
+			public static extern int indexOfItemWithSubmenu_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItemWithTag_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, int tag);
+			public static extern int indexOfItemWithTag_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int tag);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItemWithTarget_andAction_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject target, NObjective.Proxies.Selector andAction);
+			public static extern int indexOfItemWithTarget_andAction_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject target, NObjective.Selector andAction);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int indexOfItemWithTitle_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title);
+			public static extern int indexOfItemWithTitle_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title);
 			
 			/// <summary>
 			/// Class methods take a RuntimeClass receiver where instance methods take a
 			/// RuntimeObject.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void initialize(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern void initialize(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr initWithCoder_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject coder);
+			public static extern System.IntPtr initWithCoder_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject coder);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr initWithTitle_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title);
+			public static extern System.IntPtr initWithTitle_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void insertItem_atIndex_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item, int atIndex);
+			public static extern void insertItem_atIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item, int atIndex);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr insertItemWithTitle_action_keyEquivalent_atIndex_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title, NObjective.Proxies.Selector action, System.IntPtr keyEquivalent, int atIndex);
+			public static extern System.IntPtr insertItemWithTitle_action_keyEquivalent_atIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title, NObjective.Selector action, System.IntPtr keyEquivalent, int atIndex);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool isAttached(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool isAttached(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool isTornOff(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool isTornOff(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr itemArray(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr itemArray(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr itemAtIndex_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, int index);
+			public static extern System.IntPtr itemAtIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int index);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void itemChanged_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem changed);
+			public static extern void itemChanged_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem changed);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr itemWithTag_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, int tag);
+			public static extern System.IntPtr itemWithTag_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int tag);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr itemWithTitle_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title);
+			public static extern System.IntPtr itemWithTitle_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title);
 			
 			/// <summary>
 			/// This is a struct-return entry point. The caller's buffer and its size come before
@@ -919,104 +919,104 @@ namespace NObjective.Proxies
 			/// buffer must stay first.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_stret_eh2")]
-			public static extern void locationForSubmenu_(out NObjective.Proxies._NSPoint structAddress, int structSize, NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu);
+			public static extern void locationForSubmenu_(out NObjective.Proxies._NSPoint structAddress, int structSize, NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu);
 			
 			/// <summary>
 			/// A float result needs the floating-point-return entry point. Binding it to the plain
 			/// entry would read the wrong register.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_fpret_eh2")]
-			public static extern float menuBarHeight(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern float menuBarHeight(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool menuBarVisible(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool menuBarVisible(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool menuChangedMessagesEnabled(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool menuChangedMessagesEnabled(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr menuRepresentation(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr menuRepresentation(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern int numberOfItems(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern int numberOfItems(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void performActionForItemAtIndex_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, int index);
+			public static extern void performActionForItemAtIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int index);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool performKeyEquivalent_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEvent equivalent);
+			public static extern bool performKeyEquivalent_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEvent equivalent);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void popUpContextMenu_withEvent_forView_(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu menu, NObjective.Proxies.NSEvent withEvent, NObjective.Proxies.NSView forView);
+			public static extern void popUpContextMenu_withEvent_forView_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu menu, NObjective.Proxies.NSEvent withEvent, NObjective.Proxies.NSView forView);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void popUpContextMenu_withEvent_forView_withFont_(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu menu, NObjective.Proxies.NSEvent withEvent, NObjective.Proxies.NSView forView, NObjective.Proxies.NSFont withFont);
+			public static extern void popUpContextMenu_withEvent_forView_withFont_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu menu, NObjective.Proxies.NSEvent withEvent, NObjective.Proxies.NSView forView, NObjective.Proxies.NSFont withFont);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void removeItem_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
+			public static extern void removeItem_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenuItem item);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void removeItemAtIndex_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, int index);
+			public static extern void removeItemAtIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int index);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setAutoenablesItems_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, bool items);
+			public static extern void setAutoenablesItems_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, bool items);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setContextMenuRepresentation_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject representation);
+			public static extern void setContextMenuRepresentation_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject representation);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setDelegate_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject @delegate);
+			public static extern void setDelegate_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject @delegate);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setMenuBarVisible_(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, bool visible);
+			public static extern void setMenuBarVisible_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, bool visible);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setMenuChangedMessagesEnabled_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, bool enabled);
+			public static extern void setMenuChangedMessagesEnabled_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, bool enabled);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setMenuRepresentation_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject representation);
+			public static extern void setMenuRepresentation_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject representation);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setMenuZone_(NObjective.Proxies.RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr zone);
+			public static extern void setMenuZone_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr zone);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setShowsStateColumn_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, bool column);
+			public static extern void setShowsStateColumn_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, bool column);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setSubmenu_forItem_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu, NObjective.Proxies.NSMenuItem forItem);
+			public static extern void setSubmenu_forItem_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu submenu, NObjective.Proxies.NSMenuItem forItem);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setSupermenu_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu supermenu);
+			public static extern void setSupermenu_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSMenu supermenu);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setTearOffMenuRepresentation_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject representation);
+			public static extern void setTearOffMenuRepresentation_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject representation);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setTitle_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, System.IntPtr title);
+			public static extern void setTitle_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void setUserInterfaceItemIdentifier_(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject identifier);
+			public static extern void setUserInterfaceItemIdentifier_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject identifier);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern bool showsStateColumn(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern bool showsStateColumn(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void sizeToFit(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern void sizeToFit(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr supermenu(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr supermenu(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr tearOffMenuRepresentation(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr tearOffMenuRepresentation(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr title(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr title(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern void update(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern void update(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-			public static extern System.IntPtr userInterfaceItemIdentifier(NObjective.Proxies.RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+			public static extern System.IntPtr userInterfaceItemIdentifier(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 		}
 		#endregion
 		#region Cached selectors

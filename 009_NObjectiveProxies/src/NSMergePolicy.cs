@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using NObjective;
-using NObjective.PInvoke;
 
 namespace NObjective.Proxies
 {

@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
 	/// equality compares handles only, never contents.
 	/// </summary>
-	[ProxyBaseClass(typeof(global::NObjective.NSArray))]
+	[ProxyBaseClass(typeof(global::NObjective.Proxies.NSArray))]
 	public struct _NSMetadataQueryResultGroupArray
 		: IEquatable<_NSMetadataQueryResultGroupArray>
 	{

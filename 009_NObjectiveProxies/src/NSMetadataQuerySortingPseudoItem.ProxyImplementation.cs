@@ -7,7 +7,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
 	/// equality compares handles only.
 	/// </summary>
-	[ProxyBaseClass(typeof(global::NObjective.NSObject))]
+	[ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct _NSMetadataQuerySortingPseudoItem
 		: IEquatable<_NSMetadataQuerySortingPseudoItem>
 	{

@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.Interop;
 using System.Linq.Expressions;
  
 namespace NObjective.Proxies {

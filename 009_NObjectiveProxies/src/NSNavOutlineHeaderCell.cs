@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NObjective; using NObjective.AppKit;
+using NObjective;
 namespace NObjective.Proxies {
 	/// <summary>
 	/// The attribute records NSTableHeaderCell as the native base class this proxy stands in for.

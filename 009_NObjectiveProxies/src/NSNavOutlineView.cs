@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NObjective; using NObjective.AppKit;
+using NObjective;
 namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy for an NSOutlineView subclass. Equality, conversions and alloc behave as in the other

@@ -1,5 +1,5 @@
 using System;
-using NObjective; using NObjective.AppKit;
+using NObjective;
 namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy with no instance methods of its own beyond allocation, conversions and pointer

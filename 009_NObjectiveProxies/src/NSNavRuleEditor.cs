@@ -1,5 +1,5 @@
 using System;
-using NObjective; using NObjective.AppKit;
+using NObjective;
 namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy for an NSRuleEditor subclass that exposes only allocation, conversions and pointer

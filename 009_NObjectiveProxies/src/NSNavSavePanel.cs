@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using NObjective; using NObjective.AppKit;
+using NObjective;
 namespace NObjective.Proxies {
 	/// <summary>
 	/// Proxy for an NSSavePanel subclass. Every method follows the same pattern: it sends one

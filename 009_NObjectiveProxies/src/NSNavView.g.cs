@@ -40,7 +40,7 @@ namespace NObjective.Proxies {
         public static readonly RuntimeClass ClassHandle = NObjective.Proxies.AppKitCachedClasses.NSNavView;
         
         public static NSNavView alloc() {
-            return new NSNavView(ClassHandle.InvokeIntPtr(NObjective.Proxies.Selectors.alloc));
+            return new NSNavView(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
         public static RuntimeObject navView() {

@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy over one native handle; copies share the same Objective-C object, and
 	/// equality compares handles only.
 	/// </summary>
-	[ProxyBaseClass(typeof(global::NObjective._NSSharedValueTransformer))]
+	[ProxyBaseClass(typeof(global::NObjective.Proxies._NSSharedValueTransformer))]
 	public struct _NSNegateBooleanTransformer
 		: IEquatable<_NSNegateBooleanTransformer>
 	{

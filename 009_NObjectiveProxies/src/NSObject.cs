@@ -153,12 +153,12 @@ namespace NObjective.Proxies
         /// Class-side. The stack size equals the size of the single Protocol argument. The unsafe
         /// context is needed only for sizeof on that struct.
         /// </summary>
-        public static unsafe bool __conformsToProtocol_(NObjective.Protocol protocol)
+        public static unsafe bool __conformsToProtocol_(NObjective.Proxies.Protocol protocol)
         {
             NObjective.RuntimeObject ___occuredException;
             // The stack size must match exactly the arguments passed after it. Adding or removing
             // an argument without updating this sum misaligns what the native side reads.
-            var ___result = NativeMethods.__conformsToProtocol_(ClassHandle, CachedSelectors.__conformsToProtocol_, out ___occuredException, sizeof(NObjective.Protocol), protocol);
+            var ___result = NativeMethods.__conformsToProtocol_(ClassHandle, CachedSelectors.__conformsToProtocol_, out ___occuredException, sizeof(NObjective.Proxies.Protocol), protocol);
             if (___occuredException != NObjective.RuntimeObject.Null)
                 throw NObjective.RuntimeException.Create(___occuredException);
             return ___result;
@@ -558,10 +558,10 @@ namespace NObjective.Proxies
         /// <summary>
         /// Instance-side. The stack size is the size of one Protocol.
         /// </summary>
-        public unsafe bool conformsToProtocol_(NObjective.Protocol protocol)
+        public unsafe bool conformsToProtocol_(NObjective.Proxies.Protocol protocol)
         {
             NObjective.RuntimeObject ___occuredException;
-            var ___result = NativeMethods.conformsToProtocol_(Handle, CachedSelectors.conformsToProtocol_, out ___occuredException, sizeof(NObjective.Protocol), protocol);
+            var ___result = NativeMethods.conformsToProtocol_(Handle, CachedSelectors.conformsToProtocol_, out ___occuredException, sizeof(NObjective.Proxies.Protocol), protocol);
             if (___occuredException != NObjective.RuntimeObject.Null)
                 throw NObjective.RuntimeException.Create(___occuredException);
             return ___result;
@@ -870,7 +870,7 @@ namespace NObjective.Proxies
         /// The class object that every class-side method sends to. It is a static readonly field,
         /// so it is read once when the type initialises and cannot change afterwards.
         /// </summary>
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.CoreFoundationCachedClasses.NSObject;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.CoreFoundationCachedClasses.NSObject;
 
         /// <summary>
         /// Selectors are created once, when this class first initialises, and reused on every call
@@ -882,59 +882,59 @@ namespace NObjective.Proxies
         internal static class CachedSelectors
         {
             /// <summary>
-            /// Names that start with a double underscore are sent as they are written here. The
-            /// class-side methods use them, while the instance-side methods use the names without
-            /// the prefix.
+            /// The class-side methods take the field names that start with a double underscore,
+            /// while the instance-side methods use the names without the prefix; both send the
+            /// plain selector.
             /// </summary>
-            public static readonly NObjective.Selector __class = (NObjective.Selector)"__class";
+            public static readonly NObjective.Selector __class = (NObjective.Selector)"class";
 
-            public static readonly NObjective.Selector __conformsToProtocol_ = (NObjective.Selector)"__conformsToProtocol:";
+            public static readonly NObjective.Selector __conformsToProtocol_ = (NObjective.Selector)"conformsToProtocol:";
 
-            public static readonly NObjective.Selector __copy = (NObjective.Selector)"__copy";
+            public static readonly NObjective.Selector __copy = (NObjective.Selector)"copy";
 
-            public static readonly NObjective.Selector __debugDescription = (NObjective.Selector)"__debugDescription";
+            public static readonly NObjective.Selector __debugDescription = (NObjective.Selector)"debugDescription";
 
-            public static readonly NObjective.Selector __description = (NObjective.Selector)"__description";
+            public static readonly NObjective.Selector __description = (NObjective.Selector)"description";
 
-            public static readonly NObjective.Selector __doesNotRecognizeSelector_ = (NObjective.Selector)"__doesNotRecognizeSelector:";
+            public static readonly NObjective.Selector __doesNotRecognizeSelector_ = (NObjective.Selector)"doesNotRecognizeSelector:";
 
-            public static readonly NObjective.Selector __forwardingTargetForSelector_ = (NObjective.Selector)"__forwardingTargetForSelector:";
+            public static readonly NObjective.Selector __forwardingTargetForSelector_ = (NObjective.Selector)"forwardingTargetForSelector:";
 
-            public static readonly NObjective.Selector __forwardInvocation_ = (NObjective.Selector)"__forwardInvocation:";
+            public static readonly NObjective.Selector __forwardInvocation_ = (NObjective.Selector)"forwardInvocation:";
 
-            public static readonly NObjective.Selector __hash = (NObjective.Selector)"__hash";
+            public static readonly NObjective.Selector __hash = (NObjective.Selector)"hash";
 
-            public static readonly NObjective.Selector __isEqual_ = (NObjective.Selector)"__isEqual:";
+            public static readonly NObjective.Selector __isEqual_ = (NObjective.Selector)"isEqual:";
 
-            public static readonly NObjective.Selector __isFault = (NObjective.Selector)"__isFault";
+            public static readonly NObjective.Selector __isFault = (NObjective.Selector)"isFault";
 
-            public static readonly NObjective.Selector __isKindOfClass_ = (NObjective.Selector)"__isKindOfClass:";
+            public static readonly NObjective.Selector __isKindOfClass_ = (NObjective.Selector)"isKindOfClass:";
 
-            public static readonly NObjective.Selector __isMemberOfClass_ = (NObjective.Selector)"__isMemberOfClass:";
+            public static readonly NObjective.Selector __isMemberOfClass_ = (NObjective.Selector)"isMemberOfClass:";
 
-            public static readonly NObjective.Selector __isProxy = (NObjective.Selector)"__isProxy";
+            public static readonly NObjective.Selector __isProxy = (NObjective.Selector)"isProxy";
 
-            public static readonly NObjective.Selector __methodSignatureForSelector_ = (NObjective.Selector)"__methodSignatureForSelector:";
+            public static readonly NObjective.Selector __methodSignatureForSelector_ = (NObjective.Selector)"methodSignatureForSelector:";
 
-            public static readonly NObjective.Selector __mutableCopy = (NObjective.Selector)"__mutableCopy";
+            public static readonly NObjective.Selector __mutableCopy = (NObjective.Selector)"mutableCopy";
 
-            public static readonly NObjective.Selector __performSelector_ = (NObjective.Selector)"__performSelector:";
+            public static readonly NObjective.Selector __performSelector_ = (NObjective.Selector)"performSelector:";
 
-            public static readonly NObjective.Selector __performSelector_withObject_ = (NObjective.Selector)"__performSelector:withObject:";
+            public static readonly NObjective.Selector __performSelector_withObject_ = (NObjective.Selector)"performSelector:withObject:";
 
-            public static readonly NObjective.Selector __performSelector_withObject_withObject_ = (NObjective.Selector)"__performSelector:withObject:withObject:";
+            public static readonly NObjective.Selector __performSelector_withObject_withObject_ = (NObjective.Selector)"performSelector:withObject:withObject:";
 
-            public static readonly NObjective.Selector __release = (NObjective.Selector)"__release";
+            public static readonly NObjective.Selector __release = (NObjective.Selector)"release";
 
-            public static readonly NObjective.Selector __respondsToSelector_ = (NObjective.Selector)"__respondsToSelector:";
+            public static readonly NObjective.Selector __respondsToSelector_ = (NObjective.Selector)"respondsToSelector:";
 
-            public static readonly NObjective.Selector __retain = (NObjective.Selector)"__retain";
+            public static readonly NObjective.Selector __retain = (NObjective.Selector)"retain";
 
-            public static readonly NObjective.Selector __retainCount = (NObjective.Selector)"__retainCount";
+            public static readonly NObjective.Selector __retainCount = (NObjective.Selector)"retainCount";
 
-            public static readonly NObjective.Selector __self = (NObjective.Selector)"__self";
+            public static readonly NObjective.Selector __self = (NObjective.Selector)"self";
 
-            public static readonly NObjective.Selector __superclass = (NObjective.Selector)"__superclass";
+            public static readonly NObjective.Selector __superclass = (NObjective.Selector)"superclass";
 
             /// <summary>
             /// The static autorelease method sends this unprefixed name to the class object.
@@ -1032,7 +1032,7 @@ namespace NObjective.Proxies
             /// computed its size.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public unsafe static extern bool __conformsToProtocol_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.Protocol protocol);
+            public unsafe static extern bool __conformsToProtocol_(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.Proxies.Protocol protocol);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr __copy(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
@@ -1121,7 +1121,7 @@ namespace NObjective.Proxies
             public static extern NObjective.RuntimeClass @class(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public unsafe static extern bool conformsToProtocol_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.Protocol protocol);
+            public unsafe static extern bool conformsToProtocol_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.Proxies.Protocol protocol);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr copy(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);

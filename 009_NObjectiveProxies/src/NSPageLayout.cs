@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Proxy for a native page-setup object. The struct holds only the native handle, so copies
 	/// share one native object and equality compares handles alone.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
 	public struct NSPageLayout : System.IEquatable<NSPageLayout>
 	{
     

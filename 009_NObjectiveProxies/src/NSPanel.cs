@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Proxy for a native panel. The attribute records NSWindow as the base, but this struct does
 	/// not expose the window members itself.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies.NSWindow))]
+	[global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies.NSWindow))]
 	public struct NSPanel : System.IEquatable<NSPanel>
 	{
     

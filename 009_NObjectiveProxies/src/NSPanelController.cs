@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// Proxy for a native text-entry panel controller. Methods send the message, raise any native
 	/// exception, and wrap the result.
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
 	public struct NSPanelController : System.IEquatable<NSPanelController>
 	{
     

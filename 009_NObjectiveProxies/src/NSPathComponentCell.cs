@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using NObjective.Runtime;
 using NativeInt = System.IntPtr;
 namespace NObjective.Proxies
 {

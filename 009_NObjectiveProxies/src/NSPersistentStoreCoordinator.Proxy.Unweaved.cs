@@ -102,7 +102,7 @@ namespace NObjective.Proxies
 			// type string handle, the URL, then the error slot. On a 64-bit process where
 			// IntPtr.Size is 8, a URL size of 8 gives 8 + 8 + 8 = 24. It must change whenever a
 			// parameter is added, removed or reordered.
-			var __result = NativeMethods.metadataForPersistentStoreOfType_URL_error_ (ClassHandle, CachedSelectors.metadataForPersistentStoreOfType_URL_error_, out a__ocuredException, IntPtr.Size + MarshalingHelpers.SizeOf <NSURL>() + IntPtr.Size, native_type, URL, ref error);
+			var __result = NativeMethods.metadataForPersistentStoreOfType_URL_error_ (ClassHandle, CachedSelectors.metadataForPersistentStoreOfType_URL_error_, out a__ocuredException, IntPtr.Size + Runtime.SizeOf <NSURL>() + IntPtr.Size, native_type, URL, ref error);
 			// The temporary string is released before the exception check, so it is freed even
 			// when the call then throws. Moving this below the throw would leak it on every
 			// failing call.
@@ -116,7 +116,7 @@ namespace NObjective.Proxies
 		 public static NSDictionary metadataForPersistentStoreWithURL_error_ (NSURL url, ref NSError error)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.metadataForPersistentStoreWithURL_error_ (ClassHandle, CachedSelectors.metadataForPersistentStoreWithURL_error_, out a__ocuredException, MarshalingHelpers.SizeOf <NSURL>() + IntPtr.Size, url, ref error);
+			var __result = NativeMethods.metadataForPersistentStoreWithURL_error_ (ClassHandle, CachedSelectors.metadataForPersistentStoreWithURL_error_, out a__ocuredException, Runtime.SizeOf <NSURL>() + IntPtr.Size, url, ref error);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new NSDictionary (__result);
 		 }
@@ -135,7 +135,7 @@ namespace NObjective.Proxies
 			var native_forStoreType = Runtime.CreateStringProxy (forStoreType);
 			// The class argument is sized with SizeOf<RuntimeClass>() rather than IntPtr.Size. The
 			// store-type string adds one pointer, for example 8 + 8 = 16 on 64-bit.
-			NativeMethods.registerStoreClass_forStoreType_ (ClassHandle, CachedSelectors.registerStoreClass_forStoreType_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeClass>() + IntPtr.Size, @class, native_forStoreType);
+			NativeMethods.registerStoreClass_forStoreType_ (ClassHandle, CachedSelectors.registerStoreClass_forStoreType_, out a__ocuredException, Runtime.SizeOf <RuntimeClass>() + IntPtr.Size, @class, native_forStoreType);
 			// Released before the throw so the temporary string does not outlive a failing
 			// registration.
 			Runtime.ReleaseNativeObject (native_forStoreType);
@@ -149,7 +149,7 @@ namespace NObjective.Proxies
 			// The error slot is still counted last even though it is passed by reference, because
 			// only the pointer to it goes on the stack. With 8-byte proxies the total is 8 + 8 + 8
 			// + 8 = 32.
-			var __result = NativeMethods.setMetadata_forPersistentStoreOfType_URL_error_ (ClassHandle, CachedSelectors.setMetadata_forPersistentStoreOfType_URL_error_, out a__ocuredException, MarshalingHelpers.SizeOf <NSDictionary>() + IntPtr.Size + MarshalingHelpers.SizeOf <NSURL>() + IntPtr.Size, metadata, native_forPersistentStoreOfType, URL, ref error);
+			var __result = NativeMethods.setMetadata_forPersistentStoreOfType_URL_error_ (ClassHandle, CachedSelectors.setMetadata_forPersistentStoreOfType_URL_error_, out a__ocuredException, Runtime.SizeOf <NSDictionary>() + IntPtr.Size + Runtime.SizeOf <NSURL>() + IntPtr.Size, metadata, native_forPersistentStoreOfType, URL, ref error);
 			Runtime.ReleaseNativeObject (native_forPersistentStoreOfType);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return __result;
@@ -163,7 +163,7 @@ namespace NObjective.Proxies
 			// Five arguments are counted here: two string handles, the URL, the options dictionary
 			// and the error slot. On 64-bit with 8-byte proxies that is 5 × 8 = 40. A null
 			// configuration string still takes one pointer-sized slot.
-			var __result = NativeMethods.addPersistentStoreWithType_configuration_URL_options_error_ (Handle, CachedSelectors.addPersistentStoreWithType_configuration_URL_options_error_, out a__ocuredException, IntPtr.Size + IntPtr.Size + MarshalingHelpers.SizeOf <NSURL>() + MarshalingHelpers.SizeOf <NSDictionary>() + IntPtr.Size, native_type, native_configuration, URL, options, ref error);
+			var __result = NativeMethods.addPersistentStoreWithType_configuration_URL_options_error_ (Handle, CachedSelectors.addPersistentStoreWithType_configuration_URL_options_error_, out a__ocuredException, IntPtr.Size + IntPtr.Size + Runtime.SizeOf <NSURL>() + Runtime.SizeOf <NSDictionary>() + IntPtr.Size, native_type, native_configuration, URL, options, ref error);
 			// Both temporary strings are released before the throw, in the order they were
 			// created. Each must be released exactly once, whether the call succeeds or fails.
 			Runtime.ReleaseNativeObject (native_type);
@@ -177,21 +177,21 @@ namespace NObjective.Proxies
 		 public void childContext_didForgetObjectsWithObjectIDs_ (RuntimeObject context, RuntimeObject didForgetObjectsWithObjectIDs)
 		 {
 			RuntimeObject a__ocuredException;
-			NativeMethods.childContext_didForgetObjectsWithObjectIDs_ (Handle, CachedSelectors.childContext_didForgetObjectsWithObjectIDs_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), context, didForgetObjectsWithObjectIDs);
+			NativeMethods.childContext_didForgetObjectsWithObjectIDs_ (Handle, CachedSelectors.childContext_didForgetObjectsWithObjectIDs_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), context, didForgetObjectsWithObjectIDs);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 		 }
 
 		 public void childContext_didRememberObjectsWithObjectIDs_ (RuntimeObject context, RuntimeObject didRememberObjectsWithObjectIDs)
 		 {
 			RuntimeObject a__ocuredException;
-			NativeMethods.childContext_didRememberObjectsWithObjectIDs_ (Handle, CachedSelectors.childContext_didRememberObjectsWithObjectIDs_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), context, didRememberObjectsWithObjectIDs);
+			NativeMethods.childContext_didRememberObjectsWithObjectIDs_ (Handle, CachedSelectors.childContext_didRememberObjectsWithObjectIDs_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), context, didRememberObjectsWithObjectIDs);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 		 }
 
 		 public RuntimeObject executeRequest_withContext_ (RuntimeObject request, RuntimeObject withContext)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.executeRequest_withContext_ (Handle, CachedSelectors.executeRequest_withContext_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), request, withContext);
+			var __result = NativeMethods.executeRequest_withContext_ (Handle, CachedSelectors.executeRequest_withContext_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), request, withContext);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new RuntimeObject (__result);
 		 }
@@ -199,7 +199,7 @@ namespace NObjective.Proxies
 		 public NSPersistentStoreCoordinator initWithManagedObjectModel_ (NSManagedObjectModel model)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.initWithManagedObjectModel_ (Handle, CachedSelectors.initWithManagedObjectModel_, out a__ocuredException, MarshalingHelpers.SizeOf <NSManagedObjectModel>(), model);
+			var __result = NativeMethods.initWithManagedObjectModel_ (Handle, CachedSelectors.initWithManagedObjectModel_, out a__ocuredException, Runtime.SizeOf <NSManagedObjectModel>(), model);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			// The initialiser's result is wrapped as a new value. It may be a different handle
 			// from the receiver, so callers should keep the returned value.
@@ -209,7 +209,7 @@ namespace NObjective.Proxies
 		 public nint knownKeyValuesForObjectID_withContext_ (RuntimeObject id, RuntimeObject withContext)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.knownKeyValuesForObjectID_withContext_ (Handle, CachedSelectors.knownKeyValuesForObjectID_withContext_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), id, withContext);
+			var __result = NativeMethods.knownKeyValuesForObjectID_withContext_ (Handle, CachedSelectors.knownKeyValuesForObjectID_withContext_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), id, withContext);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			// The raw integer result is returned as-is, without wrapping it in an object.
 			return __result;
@@ -229,7 +229,7 @@ namespace NObjective.Proxies
 		 public NSManagedObjectID managedObjectIDForURIRepresentation_ (NSURL representation)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.managedObjectIDForURIRepresentation_ (Handle, CachedSelectors.managedObjectIDForURIRepresentation_, out a__ocuredException, MarshalingHelpers.SizeOf <NSURL>(), representation);
+			var __result = NativeMethods.managedObjectIDForURIRepresentation_ (Handle, CachedSelectors.managedObjectIDForURIRepresentation_, out a__ocuredException, Runtime.SizeOf <NSURL>(), representation);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new NSManagedObjectID (__result);
 		 }
@@ -245,7 +245,7 @@ namespace NObjective.Proxies
 		 public NSDictionary metadataForPersistentStore_ (NSPersistentStore store)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.metadataForPersistentStore_ (Handle, CachedSelectors.metadataForPersistentStore_, out a__ocuredException, MarshalingHelpers.SizeOf <NSPersistentStore>(), store);
+			var __result = NativeMethods.metadataForPersistentStore_ (Handle, CachedSelectors.metadataForPersistentStore_, out a__ocuredException, Runtime.SizeOf <NSPersistentStore>(), store);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new NSDictionary (__result);
 		 }
@@ -257,7 +257,7 @@ namespace NObjective.Proxies
 			// The argument order here is store, URL, options, type string, then error. The stack
 			// size must list the same four sizes plus the error slot in that order, or the native
 			// side reads shifted arguments.
-			var __result = NativeMethods.migratePersistentStore_toURL_options_withType_error_ (Handle, CachedSelectors.migratePersistentStore_toURL_options_withType_error_, out a__ocuredException, MarshalingHelpers.SizeOf <NSPersistentStore>() + MarshalingHelpers.SizeOf <NSURL>() + MarshalingHelpers.SizeOf <NSDictionary>() + IntPtr.Size + IntPtr.Size, store, toURL, options, native_withType, ref error);
+			var __result = NativeMethods.migratePersistentStore_toURL_options_withType_error_ (Handle, CachedSelectors.migratePersistentStore_toURL_options_withType_error_, out a__ocuredException, Runtime.SizeOf <NSPersistentStore>() + Runtime.SizeOf <NSURL>() + Runtime.SizeOf <NSDictionary>() + IntPtr.Size + IntPtr.Size, store, toURL, options, native_withType, ref error);
 			// The type string is freed before the exception check, so a failed migration does not
 			// leak it.
 			Runtime.ReleaseNativeObject (native_withType);
@@ -280,7 +280,7 @@ namespace NObjective.Proxies
 		 public NSPersistentStore persistentStoreForURL_ (NSURL url)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.persistentStoreForURL_ (Handle, CachedSelectors.persistentStoreForURL_, out a__ocuredException, MarshalingHelpers.SizeOf <NSURL>(), url);
+			var __result = NativeMethods.persistentStoreForURL_ (Handle, CachedSelectors.persistentStoreForURL_, out a__ocuredException, Runtime.SizeOf <NSURL>(), url);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new NSPersistentStore (__result);
 		 }
@@ -298,7 +298,7 @@ namespace NObjective.Proxies
 			RuntimeObject a__ocuredException;
 			// The bool result reports success, and the error slot is filled only on failure. A
 			// native exception still overrides both by throwing.
-			var __result = NativeMethods.removePersistentStore_error_ (Handle, CachedSelectors.removePersistentStore_error_, out a__ocuredException, MarshalingHelpers.SizeOf <NSPersistentStore>() + IntPtr.Size, store, ref error);
+			var __result = NativeMethods.removePersistentStore_error_ (Handle, CachedSelectors.removePersistentStore_error_, out a__ocuredException, Runtime.SizeOf <NSPersistentStore>() + IntPtr.Size, store, ref error);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return __result;
 		 }
@@ -306,7 +306,7 @@ namespace NObjective.Proxies
 		 public RuntimeObject retainedDataForObjectID_withContext_ (RuntimeObject id, RuntimeObject withContext)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.retainedDataForObjectID_withContext_ (Handle, CachedSelectors.retainedDataForObjectID_withContext_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), id, withContext);
+			var __result = NativeMethods.retainedDataForObjectID_withContext_ (Handle, CachedSelectors.retainedDataForObjectID_withContext_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), id, withContext);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new RuntimeObject (__result);
 		 }
@@ -314,7 +314,7 @@ namespace NObjective.Proxies
 		 public RuntimeObject retainedRelationshipDataWithSourceID_forRelationship_withContext_ (RuntimeObject id, RuntimeObject forRelationship, RuntimeObject withContext)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.retainedRelationshipDataWithSourceID_forRelationship_withContext_ (Handle, CachedSelectors.retainedRelationshipDataWithSourceID_forRelationship_withContext_, out a__ocuredException, MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>() + MarshalingHelpers.SizeOf <RuntimeObject>(), id, forRelationship, withContext);
+			var __result = NativeMethods.retainedRelationshipDataWithSourceID_forRelationship_withContext_ (Handle, CachedSelectors.retainedRelationshipDataWithSourceID_forRelationship_withContext_, out a__ocuredException, Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>() + Runtime.SizeOf <RuntimeObject>(), id, forRelationship, withContext);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new RuntimeObject (__result);
 		 }
@@ -322,7 +322,7 @@ namespace NObjective.Proxies
 		 public void setMetadata_forPersistentStore_ (NSDictionary metadata, NSPersistentStore forPersistentStore)
 		 {
 			RuntimeObject a__ocuredException;
-			NativeMethods.setMetadata_forPersistentStore_ (Handle, CachedSelectors.setMetadata_forPersistentStore_, out a__ocuredException, MarshalingHelpers.SizeOf <NSDictionary>() + MarshalingHelpers.SizeOf <NSPersistentStore>(), metadata, forPersistentStore);
+			NativeMethods.setMetadata_forPersistentStore_ (Handle, CachedSelectors.setMetadata_forPersistentStore_, out a__ocuredException, Runtime.SizeOf <NSDictionary>() + Runtime.SizeOf <NSPersistentStore>(), metadata, forPersistentStore);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 		 }
 
@@ -331,7 +331,7 @@ namespace NObjective.Proxies
 			RuntimeObject a__ocuredException;
 			// The bool result is returned directly, so a false result is not turned into an
 			// exception.
-			var __result = NativeMethods.setURL_forPersistentStore_ (Handle, CachedSelectors.setURL_forPersistentStore_, out a__ocuredException, MarshalingHelpers.SizeOf <NSURL>() + MarshalingHelpers.SizeOf <NSPersistentStore>(), url, forPersistentStore);
+			var __result = NativeMethods.setURL_forPersistentStore_ (Handle, CachedSelectors.setURL_forPersistentStore_, out a__ocuredException, Runtime.SizeOf <NSURL>() + Runtime.SizeOf <NSPersistentStore>(), url, forPersistentStore);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return __result;
 		 }
@@ -356,7 +356,7 @@ namespace NObjective.Proxies
 		 public NSURL URLForPersistentStore_ (NSPersistentStore store)
 		 {
 			RuntimeObject a__ocuredException;
-			var __result = NativeMethods.URLForPersistentStore_ (Handle, CachedSelectors.URLForPersistentStore_, out a__ocuredException, MarshalingHelpers.SizeOf <NSPersistentStore>(), store);
+			var __result = NativeMethods.URLForPersistentStore_ (Handle, CachedSelectors.URLForPersistentStore_, out a__ocuredException, Runtime.SizeOf <NSPersistentStore>(), store);
 			if (a__ocuredException != RuntimeObject.Null) throw RuntimeException.Create (a__ocuredException);
 			return new NSURL (__result);
 		 }

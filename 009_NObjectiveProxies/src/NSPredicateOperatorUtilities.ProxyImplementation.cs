@@ -7,7 +7,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy whose useful members are class methods; they message ClassHandle, so no
 	/// instance is needed to call them.
 	/// </summary>
-	[ProxyBaseClass(typeof(global::NObjective.NSObject))]
+	[ProxyBaseClass(typeof(global::NObjective.Proxies.NSObject))]
 	public struct _NSPredicateOperatorUtilities
 		: IEquatable<_NSPredicateOperatorUtilities>
 	{

@@ -7,7 +7,7 @@ namespace NObjective.Proxies {
   public struct NSPrintInfoAdditionalIVars : global::System.IEquatable<NSPrintInfoAdditionalIVars> {
     internal global::NObjective.RuntimeObject Handle;
     
-    public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.AppKitCachedClasses.NSPrintInfoAdditionalIVars;
+    public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSPrintInfoAdditionalIVars;
     public static implicit operator global::System.IntPtr(NSPrintInfoAdditionalIVars value) {
       return ((global::System.IntPtr)(value.Handle));
     }

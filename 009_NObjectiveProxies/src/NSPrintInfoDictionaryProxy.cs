@@ -7,7 +7,7 @@ namespace NObjective.Proxies {
   public struct NSPrintInfoDictionaryProxy : global::System.IEquatable<NSPrintInfoDictionaryProxy> {
     internal global::NObjective.RuntimeObject Handle;
     
-    public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.AppKitCachedClasses.NSPrintInfoDictionaryProxy;
+    public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSPrintInfoDictionaryProxy;
     public static implicit operator global::System.IntPtr(NSPrintInfoDictionaryProxy value) {
       return ((global::System.IntPtr)(value.Handle));
     }

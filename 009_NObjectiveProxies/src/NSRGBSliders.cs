@@ -3,7 +3,6 @@ using NSUInteger = System.UIntPtr;
 using System.Runtime.InteropServices;
 using System;
 using NObjective;
-using NObjective.RuntimeInternal;
 using Tuple = System.Tuple;
 using Selector = NObjective.Selector;
 using Delegate = System.Delegate;

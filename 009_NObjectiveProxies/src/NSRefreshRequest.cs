@@ -123,16 +123,16 @@ namespace NObjective.Proxies
             /// parameter types differ, and they must match the native method's signature.
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr refreshObjects(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr refreshObjects(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint refreshType(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern uint refreshType(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setRefreshObjects_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject objects);
+            public static extern void setRefreshObjects_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject objects);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setRefreshType_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, uint type);
+            public static extern void setRefreshType_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, uint type);
         }
     }
 }

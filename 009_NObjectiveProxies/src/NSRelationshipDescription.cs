@@ -195,41 +195,41 @@ namespace NObjective.Proxies
             /// after the exception check.
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint deleteRule(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern uint deleteRule(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr destinationEntity(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr destinationEntity(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr inverseRelationship(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr inverseRelationship(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern bool isToMany(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern bool isToMany(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint maxCount(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern uint maxCount(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint minCount(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern uint minCount(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             /// <summary>
             /// The enum is declared as the parameter type, so the marshaller passes it at its
             /// underlying size. This must agree with the stack size of 4 given by the caller.
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDeleteRule_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSDeleteRule rule);
+            public static extern void setDeleteRule_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSDeleteRule rule);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDestinationEntity_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEntityDescription entity);
+            public static extern void setDestinationEntity_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEntityDescription entity);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setInverseRelationship_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSRelationshipDescription relationship);
+            public static extern void setInverseRelationship_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSRelationshipDescription relationship);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setMaxCount_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, uint count);
+            public static extern void setMaxCount_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, uint count);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setMinCount_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, uint count);
+            public static extern void setMinCount_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, uint count);
         }
     }
 }

@@ -196,37 +196,37 @@ namespace NObjective.Proxies
             /// the return and arguments are marshalled.
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr columnDefinitions(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr columnDefinitions(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr constraintDefinitions(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr constraintDefinitions(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr destinationEntityExternalName(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr destinationEntityExternalName(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr foreignKeys(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr foreignKeys(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr joins(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr joins(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern uint joinSemantic(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern uint joinSemantic(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr relationship(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr relationship(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDestinationEntityExternalName_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject name);
+            public static extern void setDestinationEntityExternalName_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject name);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setForeignKeys_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject keys);
+            public static extern void setForeignKeys_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject keys);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setJoins_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject joins);
+            public static extern void setJoins_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject joins);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setJoinSemantic_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, uint semantic);
+            public static extern void setJoinSemantic_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, uint semantic);
         }
     }
 }

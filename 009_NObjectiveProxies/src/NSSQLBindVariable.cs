@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.Framework;
 
 namespace NObjective.Proxies
 {

@@ -1,9 +1,6 @@
 using System;
-using NObjective.Api;
 using NObjective;
 using NObjective.Proxies;
-using NObjective.Native;
-using NObjective.Runtime;
 using System.Runtime.InteropServices;
 
 namespace NObjective.Proxies {

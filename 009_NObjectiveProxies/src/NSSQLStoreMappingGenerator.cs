@@ -4,7 +4,7 @@ namespace NObjective.Proxies {
 	#region Types
 
 	[ProxyBaseClassAttribute (
-		typeof (NObjective.Foundation.NSObject)
+		typeof (NObjective.Proxies.NSObject)
 	)]
 	public partial struct NSSQLStoreMappingGenerator : IEquatable<NSSQLStoreMappingGenerator> {
 		/// <summary>

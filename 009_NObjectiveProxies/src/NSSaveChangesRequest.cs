@@ -168,35 +168,35 @@ namespace NObjective.Proxies
         private static class NativeMethods
         {
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr deletedObjects(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr deletedObjects(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             /// <summary>
             /// Unlike the other declarations, this one takes a RuntimeClass receiver, because
             /// initialize is sent to the class.
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void initialize(NObjective.Proxies.RuntimeClass @class, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern void initialize(NObjective.RuntimeClass @class, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr insertedObjects(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr insertedObjects(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr lockedObjects(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr lockedObjects(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setDeletedObjects_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject objects);
+            public static extern void setDeletedObjects_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject objects);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setInsertedObjects_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject objects);
+            public static extern void setInsertedObjects_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject objects);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setLockedObjects_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject objects);
+            public static extern void setLockedObjects_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject objects);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern void setUpdatedObjects_(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize, NObjective.Proxies.RuntimeObject objects);
+            public static extern void setUpdatedObjects_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject objects);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
-            public static extern System.IntPtr updatedObjects(NObjective.Proxies.RuntimeObject @object, NObjective.Proxies.Selector selector, out NObjective.Proxies.RuntimeObject occuredException, int stackSize);
+            public static extern System.IntPtr updatedObjects(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject occuredException, int stackSize);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using NObjective;
-using NObjective.Marshalling;
 using NObjective.Proxies;
 
 namespace NObjective.Proxies {

@@ -7,7 +7,7 @@ namespace NObjective.Proxies
     using System.Security;
     
     
-    [ProxyBaseClassAttribute(typeof(NObjective.NSObject))]
+    [ProxyBaseClassAttribute(typeof(NObjective.Proxies.NSObject))]
     public struct NSScriptSuiteRegistry : System.IEquatable<NSScriptSuiteRegistry>
     {
         
@@ -153,7 +153,7 @@ namespace NObjective.Proxies
             return new NSScriptSuiteRegistry(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.FoundationCachedClasses.NSScriptSuiteRegistry;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.FoundationCachedClasses.NSScriptSuiteRegistry;
         
         public static void load()
         {

@@ -7,7 +7,7 @@ namespace NObjective.Proxies
     using System.Security;
     
     
-    [ProxyBaseClassAttribute(typeof(NObjective.NSObject))]
+    [ProxyBaseClassAttribute(typeof(NObjective.Proxies.NSObject))]
     public struct NSScriptSynonymDescription : System.IEquatable<NSScriptSynonymDescription>
     {
         
@@ -70,7 +70,7 @@ namespace NObjective.Proxies
             return new NSScriptSynonymDescription(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.FoundationCachedClasses.NSScriptSynonymDescription;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.FoundationCachedClasses.NSScriptSynonymDescription;
         
         public NSScriptSynonymDescription initWithName_appleEventCode_isHidden_appleEventClassCode_(NObjective.RuntimeObject name, uint appleEventCode, char isHidden, uint appleEventClassCode)
         {

@@ -94,7 +94,7 @@ namespace NObjective.Proxies
             return new NSScriptToManyRelationshipDescription(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.FoundationCachedClasses.NSScriptToManyRelationshipDescription;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.FoundationCachedClasses.NSScriptToManyRelationshipDescription;
         
         public static NObjective.RuntimeObject defaultKeyMarker()
         {

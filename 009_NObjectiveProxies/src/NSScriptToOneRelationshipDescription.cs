@@ -70,7 +70,7 @@ namespace NObjective.Proxies
             return new NSScriptToOneRelationshipDescription(ClassHandle.InvokeIntPtr(NObjective.Selectors.alloc));
         }
         
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.FoundationCachedClasses.NSScriptToOneRelationshipDescription;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.FoundationCachedClasses.NSScriptToOneRelationshipDescription;
         
         public bool shouldBecomeAETEPropertyDeclaration()
         {

@@ -2,10 +2,7 @@ using System;
 using System.CodeDom;
 using System.Runtime.InteropServices;
 using NObjective;
-using NObjective.CodeDom;
-using NObjective.Diagnostics;
 using NObjective.Proxies;
-using NObjective.ToolKit;
 
 namespace NObjective.Proxies {
     /// <summary>
@@ -170,12 +167,12 @@ namespace NObjective.Proxies {
         /// The selector is sent to every member; an exception raised by any member surfaces here as
         /// a managed exception.
         /// </summary>
-        public unsafe void makeObjectsPerformSelector_(NObjective.Proxies.Selector selector) { RuntimeObject exception; NativeMethods.makeObjectsPerformSelector_(Handle, CachedSelectors.makeObjectsPerformSelector_, out exception, sizeof(NObjective.Proxies.Selector), selector);
+        public unsafe void makeObjectsPerformSelector_(NObjective.Selector selector) { RuntimeObject exception; NativeMethods.makeObjectsPerformSelector_(Handle, CachedSelectors.makeObjectsPerformSelector_, out exception, sizeof(NObjective.Selector), selector);
             if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception); }
         /// <summary>
         /// Stack size is the selector plus the argument handle passed to each member.
         /// </summary>
-        public unsafe void makeObjectsPerformSelector_withObject_(NObjective.Proxies.Selector selector, RuntimeObject withObject) { RuntimeObject exception; NativeMethods.makeObjectsPerformSelector_withObject_(Handle, CachedSelectors.makeObjectsPerformSelector_withObject_, out exception, sizeof(NObjective.Proxies.Selector) + sizeof(RuntimeObject), selector, withObject);
+        public unsafe void makeObjectsPerformSelector_withObject_(NObjective.Selector selector, RuntimeObject withObject) { RuntimeObject exception; NativeMethods.makeObjectsPerformSelector_withObject_(Handle, CachedSelectors.makeObjectsPerformSelector_withObject_, out exception, sizeof(NObjective.Selector) + sizeof(RuntimeObject), selector, withObject);
             if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception); }
         /// <summary>
         /// The result is wrapped as is; when no equal member exists the handle is null.
@@ -219,36 +216,36 @@ namespace NObjective.Proxies {
         /// selector exactly, with a colon for each argument.
         /// </summary>
         internal static class CachedSelectors {
-            public static readonly NObjective.Proxies.Selector allObjects = ((NObjective.Proxies.Selector)"allObjects");
-            public static readonly NObjective.Proxies.Selector anyObject = ((NObjective.Proxies.Selector)"anyObject");
-            public static readonly NObjective.Proxies.Selector containsObject_ = ((NObjective.Proxies.Selector)"containsObject:");
-            public static readonly NObjective.Proxies.Selector count = ((NObjective.Proxies.Selector)"count");
-            public static readonly NObjective.Proxies.Selector countForObject_ = ((NObjective.Proxies.Selector)"countForObject:");
-            public static readonly NObjective.Proxies.Selector descriptionWithLocale_ = ((NObjective.Proxies.Selector)"descriptionWithLocale:");
-            public static readonly NObjective.Proxies.Selector descriptionWithLocale_indent_ = ((NObjective.Proxies.Selector)"descriptionWithLocale:indent:");
-            public static readonly NObjective.Proxies.Selector getObjects_ = ((NObjective.Proxies.Selector)"getObjects:");
-            public static readonly NObjective.Proxies.Selector initWithArray_ = ((NObjective.Proxies.Selector)"initWithArray:");
-            public static readonly NObjective.Proxies.Selector initWithObjects_ = ((NObjective.Proxies.Selector)"initWithObjects:");
-            public static readonly NObjective.Proxies.Selector initWithObjects_count_ = ((NObjective.Proxies.Selector)"initWithObjects:count:");
-            public static readonly NObjective.Proxies.Selector initWithSet_ = ((NObjective.Proxies.Selector)"initWithSet:");
-            public static readonly NObjective.Proxies.Selector initWithSet_copyItems_ = ((NObjective.Proxies.Selector)"initWithSet:copyItems:");
-            public static readonly NObjective.Proxies.Selector intersectsSet_ = ((NObjective.Proxies.Selector)"intersectsSet:");
-            public static readonly NObjective.Proxies.Selector isEqualToSet_ = ((NObjective.Proxies.Selector)"isEqualToSet:");
-            public static readonly NObjective.Proxies.Selector isSubsetOfSet_ = ((NObjective.Proxies.Selector)"isSubsetOfSet:");
-            public static readonly NObjective.Proxies.Selector makeObjectsPerformSelector_ = ((NObjective.Proxies.Selector)"makeObjectsPerformSelector:");
-            public static readonly NObjective.Proxies.Selector makeObjectsPerformSelector_withObject_ = ((NObjective.Proxies.Selector)"makeObjectsPerformSelector:withObject:");
-            public static readonly NObjective.Proxies.Selector member_ = ((NObjective.Proxies.Selector)"member:");
-            public static readonly NObjective.Proxies.Selector members_notFoundMarker_ = ((NObjective.Proxies.Selector)"members:notFoundMarker:");
-            public static readonly NObjective.Proxies.Selector objectEnumerator = ((NObjective.Proxies.Selector)"objectEnumerator");
-            public static readonly NObjective.Proxies.Selector set = ((NObjective.Proxies.Selector)"set");
-            public static readonly NObjective.Proxies.Selector setByAddingObject_ = ((NObjective.Proxies.Selector)"setByAddingObject:");
-            public static readonly NObjective.Proxies.Selector setByAddingObjectsFromArray_ = ((NObjective.Proxies.Selector)"setByAddingObjectsFromArray:");
-            public static readonly NObjective.Proxies.Selector setByAddingObjectsFromSet_ = ((NObjective.Proxies.Selector)"setByAddingObjectsFromSet:");
-            public static readonly NObjective.Proxies.Selector setWithArray_ = ((NObjective.Proxies.Selector)"setWithArray:");
-            public static readonly NObjective.Proxies.Selector setWithObject_ = ((NObjective.Proxies.Selector)"setWithObject:");
-            public static readonly NObjective.Proxies.Selector setWithObjects_ = ((NObjective.Proxies.Selector)"setWithObjects:");
-            public static readonly NObjective.Proxies.Selector setWithObjects_count_ = ((NObjective.Proxies.Selector)"setWithObjects:count:");
-            public static readonly NObjective.Proxies.Selector setWithSet_ = ((NObjective.Proxies.Selector)"setWithSet:");
+            public static readonly NObjective.Selector allObjects = ((NObjective.Selector)"allObjects");
+            public static readonly NObjective.Selector anyObject = ((NObjective.Selector)"anyObject");
+            public static readonly NObjective.Selector containsObject_ = ((NObjective.Selector)"containsObject:");
+            public static readonly NObjective.Selector count = ((NObjective.Selector)"count");
+            public static readonly NObjective.Selector countForObject_ = ((NObjective.Selector)"countForObject:");
+            public static readonly NObjective.Selector descriptionWithLocale_ = ((NObjective.Selector)"descriptionWithLocale:");
+            public static readonly NObjective.Selector descriptionWithLocale_indent_ = ((NObjective.Selector)"descriptionWithLocale:indent:");
+            public static readonly NObjective.Selector getObjects_ = ((NObjective.Selector)"getObjects:");
+            public static readonly NObjective.Selector initWithArray_ = ((NObjective.Selector)"initWithArray:");
+            public static readonly NObjective.Selector initWithObjects_ = ((NObjective.Selector)"initWithObjects:");
+            public static readonly NObjective.Selector initWithObjects_count_ = ((NObjective.Selector)"initWithObjects:count:");
+            public static readonly NObjective.Selector initWithSet_ = ((NObjective.Selector)"initWithSet:");
+            public static readonly NObjective.Selector initWithSet_copyItems_ = ((NObjective.Selector)"initWithSet:copyItems:");
+            public static readonly NObjective.Selector intersectsSet_ = ((NObjective.Selector)"intersectsSet:");
+            public static readonly NObjective.Selector isEqualToSet_ = ((NObjective.Selector)"isEqualToSet:");
+            public static readonly NObjective.Selector isSubsetOfSet_ = ((NObjective.Selector)"isSubsetOfSet:");
+            public static readonly NObjective.Selector makeObjectsPerformSelector_ = ((NObjective.Selector)"makeObjectsPerformSelector:");
+            public static readonly NObjective.Selector makeObjectsPerformSelector_withObject_ = ((NObjective.Selector)"makeObjectsPerformSelector:withObject:");
+            public static readonly NObjective.Selector member_ = ((NObjective.Selector)"member:");
+            public static readonly NObjective.Selector members_notFoundMarker_ = ((NObjective.Selector)"members:notFoundMarker:");
+            public static readonly NObjective.Selector objectEnumerator = ((NObjective.Selector)"objectEnumerator");
+            public static readonly NObjective.Selector set = ((NObjective.Selector)"set");
+            public static readonly NObjective.Selector setByAddingObject_ = ((NObjective.Selector)"setByAddingObject:");
+            public static readonly NObjective.Selector setByAddingObjectsFromArray_ = ((NObjective.Selector)"setByAddingObjectsFromArray:");
+            public static readonly NObjective.Selector setByAddingObjectsFromSet_ = ((NObjective.Selector)"setByAddingObjectsFromSet:");
+            public static readonly NObjective.Selector setWithArray_ = ((NObjective.Selector)"setWithArray:");
+            public static readonly NObjective.Selector setWithObject_ = ((NObjective.Selector)"setWithObject:");
+            public static readonly NObjective.Selector setWithObjects_ = ((NObjective.Selector)"setWithObjects:");
+            public static readonly NObjective.Selector setWithObjects_count_ = ((NObjective.Selector)"setWithObjects:count:");
+            public static readonly NObjective.Selector setWithSet_ = ((NObjective.Selector)"setWithSet:");
         }
         /// <summary>
         /// All entries bind the same exception-catching send routine under different managed
@@ -258,61 +255,61 @@ namespace NObjective.Proxies {
         /// </summary>
         private static class NativeMethods {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint allObjects(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+            public static extern nint allObjects(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint anyObject(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+            public static extern nint anyObject(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern bool containsObject_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
+            public static extern bool containsObject_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern uint count(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+            public static extern uint count(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern uint countForObject_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
+            public static extern uint countForObject_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint descriptionWithLocale_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject locale);
+            public static extern nint descriptionWithLocale_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject locale);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint descriptionWithLocale_indent_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject locale, uint indent);
+            public static extern nint descriptionWithLocale_indent_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject locale, uint indent);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern void getObjects_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects);
+            public static extern void getObjects_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint initWithArray_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
+            public static extern nint initWithArray_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint initWithObjects_count_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects, uint count);
+            public static extern nint initWithObjects_count_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects, uint count);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint initWithSet_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern nint initWithSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint initWithSet_copyItems_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set, bool copyItems);
+            public static extern nint initWithSet_copyItems_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set, bool copyItems);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern bool intersectsSet_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern bool intersectsSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern bool isEqualToSet_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern bool isEqualToSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern bool isSubsetOfSet_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern bool isSubsetOfSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern void makeObjectsPerformSelector_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NObjective.Proxies.Selector selector);
+            public static extern void makeObjectsPerformSelector_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NObjective.Selector selector);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern void makeObjectsPerformSelector_withObject_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NObjective.Proxies.Selector selector, RuntimeObject withObject);
+            public static extern void makeObjectsPerformSelector_withObject_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NObjective.Selector selector, RuntimeObject withObject);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint member_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject member);
+            public static extern nint member_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject member);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint members_notFoundMarker_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject members, RuntimeObject notFoundMarker);
+            public static extern nint members_notFoundMarker_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject members, RuntimeObject notFoundMarker);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint objectEnumerator(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+            public static extern nint objectEnumerator(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint set(RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+            public static extern nint set(RuntimeClass ___class, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setByAddingObject_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
+            public static extern nint setByAddingObject_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setByAddingObjectsFromArray_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
+            public static extern nint setByAddingObjectsFromArray_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setByAddingObjectsFromSet_(RuntimeObject ___object, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern nint setByAddingObjectsFromSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setWithArray_(RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
+            public static extern nint setWithArray_(RuntimeClass ___class, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setWithObject_(RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
+            public static extern nint setWithObject_(RuntimeClass ___class, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setWithObjects_count_(RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects, uint count);
+            public static extern nint setWithObjects_count_(RuntimeClass ___class, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint objects, uint count);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-            public static extern nint setWithSet_(RuntimeClass ___class, NObjective.Proxies.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
+            public static extern nint setWithSet_(RuntimeClass ___class, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
         }
     }
 }

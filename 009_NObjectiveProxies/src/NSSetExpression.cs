@@ -48,7 +48,7 @@ namespace NObjective.Proxies {
 		{
 			Handle = new global::NObjective.RuntimeObject (value);
 		}
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses.NSSetExpression;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses.NSSetExpression;
 
 		public static NSSetExpression alloc ()
 		{

@@ -44,7 +44,7 @@ namespace NObjective.Proxies {
 		{
 			Handle = new global::NObjective.RuntimeObject (value);
 		}
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses.NSSimpleAttributeDictionary;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses.NSSimpleAttributeDictionary;
 
 		public static NSSimpleAttributeDictionary alloc ()
 		{

@@ -43,7 +43,7 @@ namespace NObjective.Proxies {
 		{
 			Handle = new global::NObjective.RuntimeObject (value);
 		}
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses.NSSimpleAttributeDictionaryEnumerator;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses.NSSimpleAttributeDictionaryEnumerator;
 
 		public static NSSimpleAttributeDictionaryEnumerator alloc ()
 		{

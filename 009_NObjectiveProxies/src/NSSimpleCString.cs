@@ -44,7 +44,7 @@ namespace NObjective.Proxies {
 		{
 			Handle = new global::NObjective.RuntimeObject (value);
 		}
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.FoundationCachedClasses.NSSimpleCString;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.FoundationCachedClasses.NSSimpleCString;
 
 		public static NSSimpleCString alloc ()
 		{

@@ -1,7 +1,7 @@
 namespace NObjective.Proxies {
 	using System;
 	using System.Runtime.InteropServices;
-	using ProxyBaseClassAttribute = Runtime.ProxyBaseClassAttribute;
+	using ProxyBaseClassAttribute = NObjective.ProxyBaseClassAttribute;
 	
 	/// <summary>
 	/// Value-type proxy over a native NSSortedArray. The attribute names NSMutableArray as the

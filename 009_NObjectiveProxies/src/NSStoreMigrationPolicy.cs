@@ -9,7 +9,7 @@ namespace NObjective.Proxies
 	/// <summary>
 	/// Leopard Binding for NSStoreMigrationPolicy from CoreData framework
 	/// </summary>
-	[global::NObjective.Proxies.ProxyBaseClass(typeof(NSObject))]
+	[global::NObjective.ProxyBaseClass(typeof(NSObject))]
 	public struct NSStoreMigrationPolicy : System.IEquatable<NSStoreMigrationPolicy>
 	{
 		/// <summary>

@@ -4,7 +4,7 @@ namespace NObjective.Proxies
 	/// Value-type proxy over one native object reference; copying the struct copies only the
 	/// reference, so two copies always compare equal and address the same native object.
 	/// </summary>
-	[NObjective.Proxies.ProxyBaseClass(typeof(NSViewStateBinder))]
+	[NObjective.ProxyBaseClass(typeof(NSViewStateBinder))]
 	public struct NSTableColumnBinder : global::System.IEquatable<NSTableColumnBinder>
 	{
 		internal NObjective.RuntimeObject Handle;

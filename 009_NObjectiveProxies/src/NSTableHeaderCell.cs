@@ -4,7 +4,7 @@ namespace NObjective.Proxies
 	/// Proxy for a header cell. Every call passes the exception out parameter and throws only after
 	/// the native call has fully returned.
 	/// </summary>
-	[NObjective.Proxies.ProxyBaseClass(typeof(NSTextFieldCell))]
+	[NObjective.ProxyBaseClass(typeof(NSTextFieldCell))]
 	public struct NSTableHeaderCell : global::System.IEquatable<NSTableHeaderCell>
 	{
 		internal NObjective.RuntimeObject Handle;

@@ -4,7 +4,7 @@ namespace NObjective.Proxies
 	/// Proxy for a table header view. Column indexes are plain ints, which leaves room for negative
 	/// native results such as a point that falls on no column.
 	/// </summary>
-	[NObjective.Proxies.ProxyBaseClass(typeof(NSView))]
+	[NObjective.ProxyBaseClass(typeof(NSView))]
 	public struct NSTableHeaderView : global::System.IEquatable<NSTableHeaderView>
 	{
 		internal NObjective.RuntimeObject Handle;

@@ -17,7 +17,7 @@ namespace NObjective.Proxies
         {
             return value.Handle;
         }
-        public override Boolean Equals (Object value)
+        public override Boolean Equals (object value)
         {
             // Only a boxed NSTableViewDynamicToolTipManager matches; other wrappers around the
             // same pointer compare unequal.

@@ -70,7 +70,7 @@ namespace NObjective.Proxies
 			// The struct result is written through the first out parameter, so its size goes ahead
 			// of the receiver. The stack size counts only the four message arguments: two rects,
 			// the container handle and the range.
-			NativeMethods.boundsRectForContentRect_inRect_textContainer_characterRange_(out __result, Marshal<_NSRect>.TypeSize, Handle, CachedSelectors.boundsRectForContentRect_inRect_textContainer_characterRange_, out exception, Marshal<_NSRect>.TypeSize + Marshal<_NSRect>.TypeSize + Marshal<NSTextContainer>.TypeSize + Marshal<_NSRange>.TypeSize, rect, inRect, textContainer, characterRange);
+			NativeMethods.boundsRectForContentRect_inRect_textContainer_characterRange_(out __result, Runtime.SizeOf<_NSRect>(), Handle, CachedSelectors.boundsRectForContentRect_inRect_textContainer_characterRange_, out exception, Runtime.SizeOf<_NSRect>() + Runtime.SizeOf<_NSRect>() + Runtime.SizeOf<NSTextContainer>() + Runtime.SizeOf<_NSRange>(), rect, inRect, textContainer, characterRange);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			return __result;
 		}
@@ -96,13 +96,13 @@ namespace NObjective.Proxies
 			// The stack size is the sum of each argument's marshalled size, in call order. It must
 			// change whenever an argument is added, removed or retyped, or the native side will
 			// copy the wrong number of bytes.
-			NativeMethods.drawBackgroundWithFrame_inView_characterRange_layoutManager_(Handle, CachedSelectors.drawBackgroundWithFrame_inView_characterRange_layoutManager_, out exception, Marshal<_NSRect>.TypeSize + Marshal<NSView>.TypeSize + Marshal<_NSRange>.TypeSize + Marshal<NSLayoutManager>.TypeSize, frame, inView, characterRange, layoutManager);
+			NativeMethods.drawBackgroundWithFrame_inView_characterRange_layoutManager_(Handle, CachedSelectors.drawBackgroundWithFrame_inView_characterRange_layoutManager_, out exception, Runtime.SizeOf<_NSRect>() + Runtime.SizeOf<NSView>() + Runtime.SizeOf<_NSRange>() + Runtime.SizeOf<NSLayoutManager>(), frame, inView, characterRange, layoutManager);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 		}
 		public void encodeWithCoder_ (NSCoder coder)
 		{
 			RuntimeObject exception;
-			NativeMethods.encodeWithCoder_(Handle, CachedSelectors.encodeWithCoder_, out exception, Marshal<NSCoder>.TypeSize, coder);
+			NativeMethods.encodeWithCoder_(Handle, CachedSelectors.encodeWithCoder_, out exception, Runtime.SizeOf<NSCoder>(), coder);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 		}
 		public NSTextBlock initWithCoder_ (RuntimeObject coder)
@@ -110,7 +110,7 @@ namespace NObjective.Proxies
 			RuntimeObject exception;
 			// The result replaces the receiver, so callers should use the returned proxy, not the
 			// one they sent the message to.
-			NSIntPtr __result = NativeMethods.initWithCoder_(Handle, CachedSelectors.initWithCoder_, out exception, Marshal<RuntimeObject>.TypeSize, coder);
+			NSIntPtr __result = NativeMethods.initWithCoder_(Handle, CachedSelectors.initWithCoder_, out exception, Runtime.SizeOf<RuntimeObject>(), coder);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			return new NSTextBlock(__result);
 		}
@@ -120,27 +120,27 @@ namespace NObjective.Proxies
 			RuntimeObject exception;
 			// Same layout as boundsRectForContentRect: result struct first, then four argument
 			// sizes summed. Here the first argument is an _NSPoint rather than a second _NSRect.
-			NativeMethods.rectForLayoutAtPoint_inRect_textContainer_characterRange_(out __result, Marshal<_NSRect>.TypeSize, Handle, CachedSelectors.rectForLayoutAtPoint_inRect_textContainer_characterRange_, out exception, Marshal<_NSPoint>.TypeSize + Marshal<_NSRect>.TypeSize + Marshal<NSTextContainer>.TypeSize + Marshal<_NSRange>.TypeSize, point, inRect, textContainer, characterRange);
+			NativeMethods.rectForLayoutAtPoint_inRect_textContainer_characterRange_(out __result, Runtime.SizeOf<_NSRect>(), Handle, CachedSelectors.rectForLayoutAtPoint_inRect_textContainer_characterRange_, out exception, Runtime.SizeOf<_NSPoint>() + Runtime.SizeOf<_NSRect>() + Runtime.SizeOf<NSTextContainer>() + Runtime.SizeOf<_NSRange>(), point, inRect, textContainer, characterRange);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			return __result;
 		}
 		public void setBackgroundColor_ (NSColor color)
 		{
 			RuntimeObject exception;
-			NativeMethods.setBackgroundColor_(Handle, CachedSelectors.setBackgroundColor_, out exception, Marshal<NSColor>.TypeSize, color);
+			NativeMethods.setBackgroundColor_(Handle, CachedSelectors.setBackgroundColor_, out exception, Runtime.SizeOf<NSColor>(), color);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 		}
 		public void setBorderColor_ (NSColor color)
 		{
 			RuntimeObject exception;
-			NativeMethods.setBorderColor_(Handle, CachedSelectors.setBorderColor_, out exception, Marshal<NSColor>.TypeSize, color);
+			NativeMethods.setBorderColor_(Handle, CachedSelectors.setBorderColor_, out exception, Runtime.SizeOf<NSColor>(), color);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 		}
 		public void setBorderColor_forEdge_ (NSColor color, NSRectEdge forEdge)
 		{
 			RuntimeObject exception;
 			// The edge enum is counted as 4 bytes after the colour handle's marshalled size.
-			NativeMethods.setBorderColor_forEdge_(Handle, CachedSelectors.setBorderColor_forEdge_, out exception, Marshal<NSColor>.TypeSize + 4, color, forEdge);
+			NativeMethods.setBorderColor_forEdge_(Handle, CachedSelectors.setBorderColor_forEdge_, out exception, Runtime.SizeOf<NSColor>() + 4, color, forEdge);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 		}
 		public void setContentWidth_type_ (float width, NSTextBlockValueType type)

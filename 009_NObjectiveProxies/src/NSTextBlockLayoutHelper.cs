@@ -27,7 +27,7 @@ namespace NObjective.Proxies
 			RuntimeObject exception;
 			// The argument types and sizes here must match the native import's parameter list one
 			// for one. A mismatch shifts every later argument.
-			NSIntPtr __result = NativeMethods.initWithTextBlock_charIndex_text_layoutManager_containerWidth_collapseBorders_(Handle, CachedSelectors.initWithTextBlock_charIndex_text_layoutManager_containerWidth_collapseBorders_, out exception, Marshal<RuntimeObject>.TypeSize + 4 + Marshal<RuntimeObject>.TypeSize + Marshal<RuntimeObject>.TypeSize + 4 + 2, block, charIndex, text, layoutManager, containerWidth, collapseBorders);
+			NSIntPtr __result = NativeMethods.initWithTextBlock_charIndex_text_layoutManager_containerWidth_collapseBorders_(Handle, CachedSelectors.initWithTextBlock_charIndex_text_layoutManager_containerWidth_collapseBorders_, out exception, Runtime.SizeOf<RuntimeObject>() + 4 + Runtime.SizeOf<RuntimeObject>() + Runtime.SizeOf<RuntimeObject>() + 4 + 2, block, charIndex, text, layoutManager, containerWidth, collapseBorders);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			// As with other init messages, the returned pointer is the object to keep. It may
 			// differ from the allocated receiver.
@@ -40,7 +40,7 @@ namespace NObjective.Proxies
 		public NSTextBlockLayoutHelper initWithTextTable_charIndex_text_layoutManager_containerWidth_collapseBorders_ (RuntimeObject table, uint charIndex, RuntimeObject text, RuntimeObject layoutManager, float containerWidth, Char collapseBorders)
 		{
 			RuntimeObject exception;
-			NSIntPtr __result = NativeMethods.initWithTextTable_charIndex_text_layoutManager_containerWidth_collapseBorders_(Handle, CachedSelectors.initWithTextTable_charIndex_text_layoutManager_containerWidth_collapseBorders_, out exception, Marshal<RuntimeObject>.TypeSize + 4 + Marshal<RuntimeObject>.TypeSize + Marshal<RuntimeObject>.TypeSize + 4 + 2, table, charIndex, text, layoutManager, containerWidth, collapseBorders);
+			NSIntPtr __result = NativeMethods.initWithTextTable_charIndex_text_layoutManager_containerWidth_collapseBorders_(Handle, CachedSelectors.initWithTextTable_charIndex_text_layoutManager_containerWidth_collapseBorders_, out exception, Runtime.SizeOf<RuntimeObject>() + 4 + Runtime.SizeOf<RuntimeObject>() + Runtime.SizeOf<RuntimeObject>() + 4 + 2, table, charIndex, text, layoutManager, containerWidth, collapseBorders);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			return new NSTextBlockLayoutHelper(__result);
 		}

@@ -42,7 +42,7 @@ namespace NObjective.Proxies
 		{
 			RuntimeObject exception;
 			// The path is a single object handle, so the stack size is its marshalled size alone.
-			NSIntPtr __result = NativeMethods.textColorAtIndexPath_(Handle, CachedSelectors.textColorAtIndexPath_, out exception, Marshal<RuntimeObject>.TypeSize, path);
+			NSIntPtr __result = NativeMethods.textColorAtIndexPath_(Handle, CachedSelectors.textColorAtIndexPath_, out exception, Runtime.SizeOf<RuntimeObject>(), path);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			return new RuntimeObject(__result);
 		}
@@ -51,7 +51,7 @@ namespace NObjective.Proxies
 			RuntimeObject exception;
 			// Two object handles make up the arguments, so the stack size is twice the handle
 			// size.
-			NSIntPtr __result = NativeMethods.updateInvalidatedTextColor_forObject_(Handle, CachedSelectors.updateInvalidatedTextColor_forObject_, out exception, Marshal<RuntimeObject>.TypeSize + Marshal<RuntimeObject>.TypeSize, color, forObject);
+			NSIntPtr __result = NativeMethods.updateInvalidatedTextColor_forObject_(Handle, CachedSelectors.updateInvalidatedTextColor_forObject_, out exception, Runtime.SizeOf<RuntimeObject>() + Runtime.SizeOf<RuntimeObject>(), color, forObject);
 			if (exception != RuntimeObject.Null) throw RuntimeException.Create(exception);
 			// A nil result is wrapped as a null RuntimeObject rather than raising an error.
 			return new RuntimeObject(__result);

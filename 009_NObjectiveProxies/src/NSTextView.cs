@@ -11,12 +11,6 @@ namespace NObjective.Proxies {
         internal RuntimeObject Handle;
 
         /// <summary>
-        /// The Objective-C class object for the text view. All class-level messages (alloc,
-        /// registerForServices, setDefaultMenu_) are sent to it rather than to an instance.
-        /// </summary>
-        public static readonly RuntimeClass ClassHandle;
-
-        /// <summary>
         /// Exposes the raw native pointer for interop calls. The conversion hands out the address
         /// only and takes no ownership or retain of the object.
         /// </summary>

@@ -1,10 +1,7 @@
 using System;
 using System.CodeDom;
 using NObjective;
-using NObjective.CodeDom;
-using NObjective.Diagnostics;
 using NObjective.Proxies;
-using NObjective.ToolKit;
 
 namespace NObjective.Proxies {
     /// <summary>

@@ -38,7 +38,7 @@ namespace NObjective.Proxies {
 		public static NSTokenAttachment alloc () {
 			return new NSTokenAttachment (ClassHandle.InvokeIntPtr (Selectors.alloc));
 		}
-		public static readonly RuntimeClass ClassHandle = global::AppKitCachedClasses.NSTokenAttachment;
+		public static readonly RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSTokenAttachment;
 		internal static class CachedSelectors {
 			public readonly static Selector @delegate = (Selector)"delegate";
 			public readonly static Selector initWithDelegate_ = (Selector)"initWithDelegate:";

@@ -34,7 +34,7 @@ namespace NObjective.Proxies {
 			// initialisation must be sent through the raw handle.
 			return new NSTokenAttachmentCell (ClassHandle.InvokeIntPtr (Selectors.alloc));
 		}
-		public static readonly RuntimeClass ClassHandle = global::AppKitCachedClasses.NSTokenAttachmentCell;
+		public static readonly RuntimeClass ClassHandle = global::NObjective.Proxies.AppKitCachedClasses.NSTokenAttachmentCell;
 		internal static class CachedSelectors {
 			public readonly static Selector pullDownImage = (Selector)"pullDownImage";
 			public readonly static Selector setTextColor_ = (Selector)"setTextColor:";

@@ -2,10 +2,7 @@ using System;
 using System.Runtime;
 using System.Security.Permissions;
 
-using NObjective.Interop.Proxies;
-using NObjective.ObjCRuntime;
 using NObjective.Proxies;
-using NObjective.Runtime;
 
 namespace NObjective.Proxies
 {

@@ -3,10 +3,7 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
-using NObjective.Interop.Proxies;
-using NObjective.ObjCRuntime;
 using NObjective.Proxies;
-using NObjective.Runtime;
 
 namespace NObjective.Proxies
 {

@@ -6,7 +6,7 @@ namespace NObjective.Proxies
 	/// <summary>
 	/// native class of type NSTypesetter
 	/// </summary>
-	[NObjective.Proxies.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
+	[NObjective.ProxyBaseClass(typeof(NObjective.Proxies.NSObject))]
 	public struct NSTypesetter : IEquatable<NSTypesetter>
 	{
 		/// <summary>

@@ -3,7 +3,6 @@ using NObjective;
 
 namespace NObjective.Proxies {
 	// AppKit.NSWindow
-	[ProxyBaseClass(typeof(NSResponder))]
 	public partial struct NSWindow : IEquatable<NSWindow>
 	{
 		#region -=( Cached Selectors )=----------------------------------------

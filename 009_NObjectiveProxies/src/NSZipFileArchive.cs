@@ -100,7 +100,7 @@ namespace NObjective.Proxies {
 		/// sizeof(nint) for the error pointer. On 32-bit that is 4 + 4 + 4 = 12 bytes. The error
 		/// argument is passed on as a raw pointer and never read here.
 		/// </summary>
-		public unsafe @NSZipFileArchive @initWithData_options_error_ (@RuntimeObject @data, @uint @options, @nint @error) {
+		public unsafe @NSZipFileArchive @initWithData_options_error_ (@RuntimeObject @data, uint @options, nint @error) {
 			RuntimeObject __occuredException;
 			// Changing any parameter type here means changing this size sum and the matching
 			// NativeMethods signature together.
@@ -111,7 +111,7 @@ namespace NObjective.Proxies {
 			return new @NSZipFileArchive (____result);
 		}
 
-		public unsafe @NSZipFileArchive @initWithEntryNames_contents_properties_options_ (@RuntimeObject @names, @RuntimeObject @contents, @RuntimeObject @properties, @uint @options) {
+		public unsafe @NSZipFileArchive @initWithEntryNames_contents_properties_options_ (@RuntimeObject @names, @RuntimeObject @contents, @RuntimeObject @properties, uint @options) {
 			RuntimeObject __occuredException;
 			// Three object arguments plus the 4-byte options give 3 * sizeof(RuntimeObject) + 4.
 			var ____result = NativeMethods.@initWithEntryNames_contents_properties_options_ (Handle, CachedSelectors.@initWithEntryNames_contents_properties_options_, out __occuredException, (int)(sizeof(@RuntimeObject) + sizeof(@RuntimeObject) + sizeof(@RuntimeObject) + 4), @names, @contents, @properties, @options);
@@ -119,7 +119,7 @@ namespace NObjective.Proxies {
 			return new @NSZipFileArchive (____result);
 		}
 
-		public unsafe @NSZipFileArchive @initWithEntryNames_dataProvider_options_ (@RuntimeObject @names, @RuntimeObject @dataProvider, @uint @options) {
+		public unsafe @NSZipFileArchive @initWithEntryNames_dataProvider_options_ (@RuntimeObject @names, @RuntimeObject @dataProvider, uint @options) {
 			RuntimeObject __occuredException;
 			// Two object arguments plus the 4-byte options give 2 * sizeof(RuntimeObject) + 4.
 			var ____result = NativeMethods.@initWithEntryNames_dataProvider_options_ (Handle, CachedSelectors.@initWithEntryNames_dataProvider_options_, out __occuredException, (int)(sizeof(@RuntimeObject) + sizeof(@RuntimeObject) + 4), @names, @dataProvider, @options);
@@ -127,7 +127,7 @@ namespace NObjective.Proxies {
 			return new @NSZipFileArchive (____result);
 		}
 
-		public unsafe @NSZipFileArchive @initWithPath_options_error_ (@RuntimeObject @path, @uint @options, @nint @error) {
+		public unsafe @NSZipFileArchive @initWithPath_options_error_ (@RuntimeObject @path, uint @options, nint @error) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@initWithPath_options_error_ (Handle, CachedSelectors.@initWithPath_options_error_, out __occuredException, (int)(sizeof(@RuntimeObject) + 4 + sizeof(nint)), @path, @options, @error);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -167,7 +167,7 @@ namespace NObjective.Proxies {
 		/// The return type is char, as the native side declares it, not bool. Callers must compare
 		/// against zero themselves.
 		/// </summary>
-		public unsafe @char @writeContentsForEntryName_toFile_options_error_ (@RuntimeObject @name, @RuntimeObject @toFile, @uint @options, @nint @error) {
+		public unsafe char @writeContentsForEntryName_toFile_options_error_ (@RuntimeObject @name, @RuntimeObject @toFile, uint @options, nint @error) {
 			RuntimeObject __occuredException;
 			// Two objects, then the 4-byte options, then the error pointer. On 32-bit that is 4 +
 			// 4 + 4 + 4 = 16 bytes.
@@ -176,7 +176,7 @@ namespace NObjective.Proxies {
 			return ____result;
 		}
 
-		public unsafe @char @writeToFile_options_error_ (@RuntimeObject @file, @uint @options, @nint @error) {
+		public unsafe char @writeToFile_options_error_ (@RuntimeObject @file, uint @options, nint @error) {
 			RuntimeObject __occuredException;
 			var ____result = NativeMethods.@writeToFile_options_error_ (Handle, CachedSelectors.@writeToFile_options_error_, out __occuredException, (int)(sizeof(@RuntimeObject) + 4 + sizeof(nint)), @file, @options, @error);
 			if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
@@ -223,13 +223,13 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint @entryNames (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithData_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @data, @uint @options, @nint @error);
+			public extern static nint @initWithData_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @data, uint @options, nint @error);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithEntryNames_contents_properties_options_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @names, @RuntimeObject @contents, @RuntimeObject @properties, @uint @options);
+			public extern static nint @initWithEntryNames_contents_properties_options_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @names, @RuntimeObject @contents, @RuntimeObject @properties, uint @options);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithEntryNames_dataProvider_options_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @names, @RuntimeObject @dataProvider, @uint @options);
+			public extern static nint @initWithEntryNames_dataProvider_options_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @names, @RuntimeObject @dataProvider, uint @options);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static nint @initWithPath_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @path, @uint @options, @nint @error);
+			public extern static nint @initWithPath_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @path, uint @options, nint @error);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void @invalidate (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -239,9 +239,9 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint @streamForEntryName_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @name);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static @char @writeContentsForEntryName_toFile_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @name, @RuntimeObject @toFile, @uint @options, @nint @error);
+			public extern static char @writeContentsForEntryName_toFile_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @name, @RuntimeObject @toFile, uint @options, nint @error);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
-			public extern static @char @writeToFile_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @file, @uint @options, @nint @error);
+			public extern static char @writeToFile_options_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @file, uint @options, nint @error);
 		}
 	}
 }

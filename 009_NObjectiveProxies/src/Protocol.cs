@@ -3,7 +3,7 @@ namespace NObjective.Proxies
 	/// <summary>
 	/// Proxy class for Protocol from libobjc.A.dylib
 	/// </summary>
-	[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.Object))]
+	[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
 	public struct Protocol : global::System.IEquatable<global::NObjective.Proxies.Protocol>
 	{
 		/// <summary>
@@ -103,7 +103,7 @@ namespace NObjective.Proxies
 		/// Evaluated before the class fields below in textual order, so the library is loaded
 		/// before any class name is looked up.
 		/// </summary>
-		internal static int ___lazyLoad = global::Platform.NativeMethods.dlopen ("/usr/lib/libobjc.A.dylib");
+		internal static int ___lazyLoad = global::NObjective.Platform.NativeMethods.dlopen ("/usr/lib/libobjc.A.dylib");
 		/// <summary>
 		/// Each name is resolved once when this static class is first touched and cached for the
 		/// process lifetime.

@@ -10,7 +10,7 @@
     /// <summary>
     /// Proxy structure for class _WebBaseNetscapePluginView_.
     /// </summary>
-    [global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSView))]
+    [global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSView))]
     public struct WebBaseNetscapePluginView : global::System.IEquatable<WebBaseNetscapePluginView> {
         
         /// <summary>

@@ -46,7 +46,7 @@ namespace NObjective.Proxies {
 		/// initWithPath_ is sent to it.
 		/// </summary>
 		public static WebBasePluginPackage alloc () {
-			return new WebBasePluginPackage (ClassHandle.InvokeIntPtr (global::NObjective.Proxies.Selectors.alloc));
+			return new WebBasePluginPackage (ClassHandle.InvokeIntPtr (global::NObjective.Selectors.alloc));
 		}
 		/// <summary>
 		/// Resolved from the shared WebKit class cache when the type is first initialised, so every

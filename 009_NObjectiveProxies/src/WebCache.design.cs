@@ -34,7 +34,7 @@ namespace NObjective.Proxies {
 			Handle = new RuntimeObject (value);
 		}
 		public static WebCache alloc () {
-			return new WebCache (ClassHandle.InvokeIntPtr (global::NObjective.Proxies.Selectors.alloc));
+			return new WebCache (ClassHandle.InvokeIntPtr (global::NObjective.Selectors.alloc));
 		}
 		public static readonly RuntimeClass ClassHandle = global::NObjective.Proxies.WebKitCachedClasses.WebCache;
 		internal static class CachedSelectors {

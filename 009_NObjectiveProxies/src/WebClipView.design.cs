@@ -32,7 +32,7 @@ namespace NObjective.Proxies {
 			Handle = new RuntimeObject (value);
 		}
 		public static WebClipView alloc () {
-			return new WebClipView (ClassHandle.InvokeIntPtr (global::NObjective.Proxies.Selectors.alloc));
+			return new WebClipView (ClassHandle.InvokeIntPtr (global::NObjective.Selectors.alloc));
 		}
 		public static readonly RuntimeClass ClassHandle = global::NObjective.Proxies.WebKitCachedClasses.WebClipView;
 		internal static class CachedSelectors {

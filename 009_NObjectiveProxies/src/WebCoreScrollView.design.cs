@@ -35,7 +35,7 @@ namespace NObjective.Proxies {
 		/// Sends only alloc, so the object stays uninitialised until an init message is sent.
 		/// </summary>
 		public static WebCoreScrollView alloc () {
-			return new WebCoreScrollView (ClassHandle.InvokeIntPtr (global::NObjective.Proxies.Selectors.alloc));
+			return new WebCoreScrollView (ClassHandle.InvokeIntPtr (global::NObjective.Selectors.alloc));
 		}
 		public static readonly RuntimeClass ClassHandle = global::NObjective.Proxies.WebKitCachedClasses.WebCoreScrollView;
 	}

@@ -1,7 +1,5 @@
 namespace NObjective.Proxies {
 	using System;
-	using NObjective.Runtime;
-	using NObjective.Proxies.Attributes;
 	
 	/// <summary>
 	/// Thin value-type proxy over an Objective-C instance of the WebDefaultEditingDelegate class;

@@ -1,7 +1,5 @@
 namespace NObjective.Proxies {
 	using System;
-	using NObjective.Runtime;
-	using NObjective.Proxies.Attributes;
 	
 	/// <summary>
 	/// Value-type proxy over the WebDefaultPolicyDelegate class, with the same pointer-only

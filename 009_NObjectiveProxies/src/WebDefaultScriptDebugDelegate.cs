@@ -149,7 +149,7 @@ namespace NObjective.Proxies
             RuntimeObject ___occuredException;
             // The stack-size argument sums the sizes of the five trailing arguments in call order;
             // if a parameter is added, removed or retyped, this sum must change with it. With a
-            // 64-bit RuntimeObject and 32-bit ints it is 8 + 8 + 4 + 4 + 8 = 36 bytes.
+            // 64-bit RuntimeObject and 32-bit ints it is 8 + 8 + 4 + 4 + 8 = 32 bytes.
             NativeMethods.webView_didEnterCallFrame_sourceId_line_forWebFrame_(Handle, CachedSelectors.webView_didEnterCallFrame_sourceId_line_forWebFrame_, out ___occuredException, sizeof(RuntimeObject) + sizeof(RuntimeObject) + sizeof(Int32) + sizeof(Int32) + sizeof(RuntimeObject), view, didEnterCallFrame, sourceId, line, forWebFrame);
             if (___occuredException != RuntimeObject.Null) throw RuntimeException.Create(___occuredException);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using NObjective;
 
 namespace NObjective.Proxies {
@@ -1123,6 +1124,545 @@ namespace NObjective.Proxies {
 			NativeMethods.insertTabIgnoringFieldEditor_(Handle, CachedSelectors.insertTabIgnoringFieldEditor_, out exception, sizeof (RuntimeObject), editor);
 			if (exception != RuntimeObject.Null)
 				throw RuntimeException.Create (exception);
+		}
+		
+		/// <summary>
+		/// The selectors that the messages of WebView.cs and WebView.2.cs send; each field name is the
+		/// selector with every colon written as an underscore.
+		/// </summary>
+		internal static class CachedSelectors {
+			public static readonly Selector addObserver_forKeyPath_options_context_ = "addObserver:forKeyPath:options:context:";
+			public static readonly Selector aeDescByEvaluatingJavaScriptFromString_ = "aeDescByEvaluatingJavaScriptFromString:";
+			public static readonly Selector alignCenter_ = "alignCenter:";
+			public static readonly Selector alignJustified_ = "alignJustified:";
+			public static readonly Selector alignLeft_ = "alignLeft:";
+			public static readonly Selector alignRight_ = "alignRight:";
+			public static readonly Selector allowsUndo = "allowsUndo";
+			public static readonly Selector alwaysShowHorizontalScroller = "alwaysShowHorizontalScroller";
+			public static readonly Selector alwaysShowVerticalScroller = "alwaysShowVerticalScroller";
+			public static readonly Selector applicationNameForUserAgent = "applicationNameForUserAgent";
+			public static readonly Selector applyStyle_ = "applyStyle:";
+			public static readonly Selector automaticallyNotifiesObserversForKey_ = "automaticallyNotifiesObserversForKey:";
+			public static readonly Selector backForwardList = "backForwardList";
+			public static readonly Selector backgroundColor = "backgroundColor";
+			public static readonly Selector canGoBack = "canGoBack";
+			public static readonly Selector canGoForward = "canGoForward";
+			public static readonly Selector canMakeTextLarger = "canMakeTextLarger";
+			public static readonly Selector canMakeTextSmaller = "canMakeTextSmaller";
+			public static readonly Selector canMakeTextStandardSize = "canMakeTextStandardSize";
+			public static readonly Selector canMarkAllTextMatches = "canMarkAllTextMatches";
+			public static readonly Selector canShowFile_ = "canShowFile:";
+			public static readonly Selector canShowMIMEType_ = "canShowMIMEType:";
+			public static readonly Selector canShowMIMETypeAsHTML_ = "canShowMIMETypeAsHTML:";
+			public static readonly Selector capitalizeWord_ = "capitalizeWord:";
+			public static readonly Selector centerSelectionInVisibleArea_ = "centerSelectionInVisibleArea:";
+			public static readonly Selector changeAttributes_ = "changeAttributes:";
+			public static readonly Selector changeBaseWritingDirection_ = "changeBaseWritingDirection:";
+			public static readonly Selector changeBaseWritingDirectionToLTR_ = "changeBaseWritingDirectionToLTR:";
+			public static readonly Selector changeBaseWritingDirectionToRTL_ = "changeBaseWritingDirectionToRTL:";
+			public static readonly Selector changeColor_ = "changeColor:";
+			public static readonly Selector changeDocumentBackgroundColor_ = "changeDocumentBackgroundColor:";
+			public static readonly Selector changeFont_ = "changeFont:";
+			public static readonly Selector changeSpelling_ = "changeSpelling:";
+			public static readonly Selector checkSpelling_ = "checkSpelling:";
+			public static readonly Selector close = "close";
+			public static readonly Selector complete_ = "complete:";
+			public static readonly Selector computedStyleForElement_pseudoElement_ = "computedStyleForElement:pseudoElement:";
+			public static readonly Selector copy_ = "copy:";
+			public static readonly Selector copyFont_ = "copyFont:";
+			public static readonly Selector customTextEncodingName = "customTextEncodingName";
+			public static readonly Selector customUserAgent = "customUserAgent";
+			public static readonly Selector cut_ = "cut:";
+			public static readonly Selector defersCallbacks = "defersCallbacks";
+			public static readonly Selector delete_ = "delete:";
+			public static readonly Selector deleteBackward_ = "deleteBackward:";
+			public static readonly Selector deleteBackwardByDecomposingPreviousCharacter_ = "deleteBackwardByDecomposingPreviousCharacter:";
+			public static readonly Selector deleteForward_ = "deleteForward:";
+			public static readonly Selector deleteSelection = "deleteSelection";
+			public static readonly Selector deleteToBeginningOfLine_ = "deleteToBeginningOfLine:";
+			public static readonly Selector deleteToBeginningOfParagraph_ = "deleteToBeginningOfParagraph:";
+			public static readonly Selector deleteToEndOfLine_ = "deleteToEndOfLine:";
+			public static readonly Selector deleteToEndOfParagraph_ = "deleteToEndOfParagraph:";
+			public static readonly Selector deleteToMark_ = "deleteToMark:";
+			public static readonly Selector deleteWordBackward_ = "deleteWordBackward:";
+			public static readonly Selector deleteWordForward_ = "deleteWordForward:";
+			public static readonly Selector downloadDelegate = "downloadDelegate";
+			public static readonly Selector drawsBackground = "drawsBackground";
+			public static readonly Selector editableDOMRangeForPoint_ = "editableDOMRangeForPoint:";
+			public static readonly Selector editingDelegate = "editingDelegate";
+			public static readonly Selector elementAtPoint_ = "elementAtPoint:";
+			public static readonly Selector estimatedProgress = "estimatedProgress";
+			public static readonly Selector frameLoadDelegate = "frameLoadDelegate";
+			public static readonly Selector goBack = "goBack";
+			public static readonly Selector goBack_ = "goBack:";
+			public static readonly Selector goForward = "goForward";
+			public static readonly Selector goForward_ = "goForward:";
+			public static readonly Selector goToBackForwardItem_ = "goToBackForwardItem:";
+			public static readonly Selector groupName = "groupName";
+			public static readonly Selector handleAuthenticationForResource_challenge_fromDataSource_ = "handleAuthenticationForResource:challenge:fromDataSource:";
+			public static readonly Selector hostWindow = "hostWindow";
+			public static readonly Selector ignoreSpelling_ = "ignoreSpelling:";
+			public static readonly Selector indent_ = "indent:";
+			public static readonly Selector initWithFrame_frameName_groupName_ = "initWithFrame:frameName:groupName:";
+			public static readonly Selector insertBacktab_ = "insertBacktab:";
+			public static readonly Selector insertLineBreak_ = "insertLineBreak:";
+			public static readonly Selector insertNewline_ = "insertNewline:";
+			public static readonly Selector insertNewlineIgnoringFieldEditor_ = "insertNewlineIgnoringFieldEditor:";
+			public static readonly Selector insertParagraphSeparator_ = "insertParagraphSeparator:";
+			public static readonly Selector insertTab_ = "insertTab:";
+			public static readonly Selector insertTabIgnoringFieldEditor_ = "insertTabIgnoringFieldEditor:";
+			public static readonly Selector MIMETypesShownAsHTML = "MIMETypesShownAsHTML";
+			public static readonly Selector registerURLSchemeAsLocal_ = "registerURLSchemeAsLocal:";
+			public static readonly Selector registerViewClass_representationClass_forMIMEType_ = "registerViewClass:representationClass:forMIMEType:";
+			public static readonly Selector scrollToEndOfDocument_ = "scrollToEndOfDocument:";
+			public static readonly Selector searchFor_direction_caseSensitive_wrap_ = "searchFor:direction:caseSensitive:wrap:";
+			public static readonly Selector searchFor_direction_caseSensitive_wrap_startInSelection_ = "searchFor:direction:caseSensitive:wrap:startInSelection:";
+			public static readonly Selector selectAll_ = "selectAll:";
+			public static readonly Selector selectedDOMRange = "selectedDOMRange";
+			public static readonly Selector selectedFrame = "selectedFrame";
+			public static readonly Selector selectionAffinity = "selectionAffinity";
+			public static readonly Selector selectLine_ = "selectLine:";
+			public static readonly Selector selectParagraph_ = "selectParagraph:";
+			public static readonly Selector selectSentence_ = "selectSentence:";
+			public static readonly Selector selectToMark_ = "selectToMark:";
+			public static readonly Selector selectWord_ = "selectWord:";
+			public static readonly Selector setAllowsUndo_ = "setAllowsUndo:";
+			public static readonly Selector setAlwaysShowHorizontalScroller_ = "setAlwaysShowHorizontalScroller:";
+			public static readonly Selector setAlwaysShowVerticalScroller_ = "setAlwaysShowVerticalScroller:";
+			public static readonly Selector setApplicationNameForUserAgent_ = "setApplicationNameForUserAgent:";
+			public static readonly Selector setBackgroundColor_ = "setBackgroundColor:";
+			public static readonly Selector setContinuousSpellCheckingEnabled_ = "setContinuousSpellCheckingEnabled:";
+			public static readonly Selector setCustomTextEncodingName_ = "setCustomTextEncodingName:";
+			public static readonly Selector setCustomUserAgent_ = "setCustomUserAgent:";
+			public static readonly Selector setDefersCallbacks_ = "setDefersCallbacks:";
+			public static readonly Selector setDownloadDelegate_ = "setDownloadDelegate:";
+			public static readonly Selector setDrawsBackground_ = "setDrawsBackground:";
+			public static readonly Selector setEditable_ = "setEditable:";
+			public static readonly Selector setEditingDelegate_ = "setEditingDelegate:";
+			public static readonly Selector setFrameLoadDelegate_ = "setFrameLoadDelegate:";
+			public static readonly Selector setGrammarCheckingEnabled_ = "setGrammarCheckingEnabled:";
+			public static readonly Selector setGroupName_ = "setGroupName:";
+			public static readonly Selector setHostWindow_ = "setHostWindow:";
+			public static readonly Selector setHoverFeedbackSuspended_ = "setHoverFeedbackSuspended:";
+			public static readonly Selector setMainFrameDocumentReady_ = "setMainFrameDocumentReady:";
+			public static readonly Selector setMainFrameURL_ = "setMainFrameURL:";
+			public static readonly Selector setMaintainsBackForwardList_ = "setMaintainsBackForwardList:";
+			public static readonly Selector setMark_ = "setMark:";
+			public static readonly Selector setMediaStyle_ = "setMediaStyle:";
+			public static readonly Selector setMIMETypesShownAsHTML_ = "setMIMETypesShownAsHTML:";
+			public static readonly Selector setObservationInfo_ = "setObservationInfo:";
+			public static readonly Selector setPolicyDelegate_ = "setPolicyDelegate:";
+			public static readonly Selector setPreferences_ = "setPreferences:";
+			public static readonly Selector setPreferencesIdentifier_ = "setPreferencesIdentifier:";
+			public static readonly Selector setProhibitsMainFrameScrolling_ = "setProhibitsMainFrameScrolling:";
+			public static readonly Selector setResourceLoadDelegate_ = "setResourceLoadDelegate:";
+			public static readonly Selector setScriptDebugDelegate_ = "setScriptDebugDelegate:";
+			public static readonly Selector setSelectedDOMRange_affinity_ = "setSelectedDOMRange:affinity:";
+			public static readonly Selector setShouldCloseWithWindow_ = "setShouldCloseWithWindow:";
+			public static readonly Selector setSmartInsertDeleteEnabled_ = "setSmartInsertDeleteEnabled:";
+			public static readonly Selector setTabKeyCyclesThroughElements_ = "setTabKeyCyclesThroughElements:";
+			public static readonly Selector setTextSizeMultiplier_ = "setTextSizeMultiplier:";
+			public static readonly Selector setTypingStyle_ = "setTypingStyle:";
+			public static readonly Selector setUIDelegate_ = "setUIDelegate:";
+			public static readonly Selector setUsesPageCache_ = "setUsesPageCache:";
+			public static readonly Selector shouldClose = "shouldClose";
+			public static readonly Selector shouldCloseWithWindow = "shouldCloseWithWindow";
+			public static readonly Selector showGuessPanel_ = "showGuessPanel:";
+			public static readonly Selector smartInsertDeleteEnabled = "smartInsertDeleteEnabled";
+			public static readonly Selector spellCheckerDocumentTag = "spellCheckerDocumentTag";
+			public static readonly Selector startSpeaking_ = "startSpeaking:";
+			public static readonly Selector stopLoading_ = "stopLoading:";
+			public static readonly Selector stopSpeaking_ = "stopSpeaking:";
+			public static readonly Selector stringByEvaluatingJavaScriptFromString_ = "stringByEvaluatingJavaScriptFromString:";
+			public static readonly Selector styleDeclarationWithText_ = "styleDeclarationWithText:";
+			public static readonly Selector subscript_ = "subscript:";
+			public static readonly Selector suggestedFileExtensionForMIMEType_ = "suggestedFileExtensionForMIMEType:";
+			public static readonly Selector superscript_ = "superscript:";
+			public static readonly Selector supportsTextEncoding = "supportsTextEncoding";
+			public static readonly Selector swapWithMark_ = "swapWithMark:";
+			public static readonly Selector tabKeyCyclesThroughElements = "tabKeyCyclesThroughElements";
+			public static readonly Selector takeFindStringFromSelection_ = "takeFindStringFromSelection:";
+			public static readonly Selector takeStringURLFrom_ = "takeStringURLFrom:";
+			public static readonly Selector textSizeMultiplier = "textSizeMultiplier";
+			public static readonly Selector toggleBaseWritingDirection_ = "toggleBaseWritingDirection:";
+			public static readonly Selector toggleContinuousSpellChecking_ = "toggleContinuousSpellChecking:";
+			public static readonly Selector toggleGrammarChecking_ = "toggleGrammarChecking:";
+			public static readonly Selector toggleSmartInsertDelete_ = "toggleSmartInsertDelete:";
+			public static readonly Selector transpose_ = "transpose:";
+			public static readonly Selector typingStyle = "typingStyle";
+			public static readonly Selector UIDelegate = "UIDelegate";
+			public static readonly Selector underline_ = "underline:";
+			public static readonly Selector unmarkAllTextMatches = "unmarkAllTextMatches";
+			public static readonly Selector unscript_ = "unscript:";
+			public static readonly Selector uppercaseWord_ = "uppercaseWord:";
+			public static readonly Selector URLFromPasteboard_ = "URLFromPasteboard:";
+			public static readonly Selector URLTitleFromPasteboard_ = "URLTitleFromPasteboard:";
+			public static readonly Selector userAgentForURL_ = "userAgentForURL:";
+			public static readonly Selector usesPageCache = "usesPageCache";
+			public static readonly Selector validateUserInterfaceItem_ = "validateUserInterfaceItem:";
+			public static readonly Selector validateUserInterfaceItemWithoutDelegate_ = "validateUserInterfaceItemWithoutDelegate:";
+			public static readonly Selector windowScriptObject = "windowScriptObject";
+			public static readonly Selector writeElement_withPasteboardTypes_toPasteboard_ = "writeElement:withPasteboardTypes:toPasteboard:";
+			public static readonly Selector writeSelectionWithPasteboardTypes_toPasteboard_ = "writeSelectionWithPasteboardTypes:toPasteboard:";
+			public static readonly Selector yank_ = "yank:";
+			public static readonly Selector yankAndSelect_ = "yankAndSelect:";
+		}
+		
+		/// <summary>
+		/// One DllImport of the bridge for each message that WebView.cs and WebView.2.cs send; the
+		/// declared return and argument types decide how each result and argument is marshalled.
+		/// </summary>
+		private static class NativeMethods {
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void addObserver_forKeyPath_options_context_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject observer, RuntimeObject forKeyPath, uint options, IntPtr context);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr aeDescByEvaluatingJavaScriptFromString_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @string);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void alignCenter_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject center);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void alignJustified_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject justified);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void alignLeft_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject left);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void alignRight_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject right);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char allowsUndo(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char alwaysShowHorizontalScroller(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char alwaysShowVerticalScroller(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr applicationNameForUserAgent(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void applyStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMCSSStyleDeclaration style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char automaticallyNotifiesObserversForKey_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject key);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backForwardList(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr backgroundColor(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canGoBack(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canGoForward(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canMakeTextLarger(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canMakeTextSmaller(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canMakeTextStandardSize(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char canMarkAllTextMatches(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char canShowFile_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject file);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canShowMIMEType_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr type);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool canShowMIMETypeAsHTML_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr html);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void capitalizeWord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject word);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void centerSelectionInVisibleArea_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject area);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeAttributes_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject attributes);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeBaseWritingDirection_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject direction);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeBaseWritingDirectionToLTR_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject ltr);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeBaseWritingDirectionToRTL_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject rtl);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeDocumentBackgroundColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeFont_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject font);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void changeSpelling_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject spelling);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void checkSpelling_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject spelling);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void close(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void complete_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject complete);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr computedStyleForElement_pseudoElement_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMElement element, IntPtr pseudoElement);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void copy_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject copy);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void copyFont_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject font);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr customTextEncodingName(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr customUserAgent(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void cut_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject cut);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char defersCallbacks(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void delete_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject delete);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteBackward_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject backward);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteBackwardByDecomposingPreviousCharacter_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject character);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteForward_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject forward);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteSelection(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteToBeginningOfLine_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject line);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteToBeginningOfParagraph_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject paragraph);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteToEndOfLine_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject line);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteToEndOfParagraph_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject paragraph);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteToMark_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject mark);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteWordBackward_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject backward);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void deleteWordForward_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject forward);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr downloadDelegate(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool drawsBackground(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr editableDOMRangeForPoint_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSPoint point);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr editingDelegate(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr elementAtPoint_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSPoint point);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
+			public static extern double estimatedProgress(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr frameLoadDelegate(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool goBack(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void goBack_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject back);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool goForward(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void goForward_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject forward);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool goToBackForwardItem_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, WebHistoryItem item);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr groupName(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void handleAuthenticationForResource_challenge_fromDataSource_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject resource, RuntimeObject challenge, RuntimeObject fromDataSource);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr hostWindow(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void ignoreSpelling_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject spelling);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void indent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject indent);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr initWithFrame_frameName_groupName_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRect frame, IntPtr frameName, IntPtr groupName);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertBacktab_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject backtab);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertLineBreak_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @break);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertNewline_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject newline);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertNewlineIgnoringFieldEditor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject editor);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertParagraphSeparator_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject separator);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertTab_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject tab);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void insertTabIgnoringFieldEditor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject editor);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr MIMETypesShownAsHTML(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void registerURLSchemeAsLocal_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr local);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void registerViewClass_representationClass_forMIMEType_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeClass @class, RuntimeClass representationClass, IntPtr forMIMEType);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void scrollToEndOfDocument_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject document);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool searchFor_direction_caseSensitive_wrap_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr @for, bool direction, bool caseSensitive, bool wrap);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char searchFor_direction_caseSensitive_wrap_startInSelection_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @for, char direction, char caseSensitive, char wrap, char startInSelection);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectAll_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject all);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr selectedDOMRange(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr selectedFrame(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern NSSelectionAffinity selectionAffinity(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectLine_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject line);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectParagraph_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject paragraph);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectSentence_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject sentence);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectToMark_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject mark);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void selectWord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject word);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setAllowsUndo_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char undo);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setAlwaysShowHorizontalScroller_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char scroller);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setAlwaysShowVerticalScroller_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char scroller);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setApplicationNameForUserAgent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr agent);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setBackgroundColor_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject color);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setContinuousSpellCheckingEnabled_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool enabled);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCustomTextEncodingName_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setCustomUserAgent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr agent);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setDefersCallbacks_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char callbacks);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setDownloadDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setDrawsBackground_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool background);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setEditable_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool editable);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setEditingDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setFrameLoadDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setGrammarCheckingEnabled_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char enabled);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setGroupName_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr name);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setHostWindow_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSWindow window);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setHoverFeedbackSuspended_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char suspended);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMainFrameDocumentReady_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char ready);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMainFrameURL_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr url);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMaintainsBackForwardList_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool list);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMark_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject mark);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMediaStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setMIMETypesShownAsHTML_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray html);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setObservationInfo_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr info);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPolicyDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPreferences_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, WebPreferences preferences);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setPreferencesIdentifier_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr identifier);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setProhibitsMainFrameScrolling_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char scrolling);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setResourceLoadDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setScriptDebugDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSelectedDOMRange_affinity_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMRange range, NSSelectionAffinity affinity);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setShouldCloseWithWindow_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool window);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setSmartInsertDeleteEnabled_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool enabled);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTabKeyCyclesThroughElements_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char elements);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTextSizeMultiplier_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, float multiplier);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setTypingStyle_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMCSSStyleDeclaration style);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setUIDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void setUsesPageCache_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char cache);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool shouldClose(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool shouldCloseWithWindow(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void showGuessPanel_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject panel);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool smartInsertDeleteEnabled(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern int spellCheckerDocumentTag(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void startSpeaking_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject speaking);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void stopLoading_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject loading);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void stopSpeaking_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject speaking);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr stringByEvaluatingJavaScriptFromString_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr @string);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr styleDeclarationWithText_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr text);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void subscript_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject subscript);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr suggestedFileExtensionForMIMEType_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject type);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void superscript_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject superscript);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern bool supportsTextEncoding(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void swapWithMark_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject mark);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char tabKeyCyclesThroughElements(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void takeFindStringFromSelection_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject selection);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void takeStringURLFrom_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject from);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
+			public static extern float textSizeMultiplier(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void toggleBaseWritingDirection_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject direction);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void toggleContinuousSpellChecking_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject checking);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void toggleGrammarChecking_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject checking);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void toggleSmartInsertDelete_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject delete);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void transpose_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject transpose);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr typingStyle(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr UIDelegate(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void underline_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject underline);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void unmarkAllTextMatches(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void unscript_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject unscript);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void uppercaseWord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject word);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr URLFromPasteboard_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSPasteboard pasteboard);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr URLTitleFromPasteboard_(RuntimeClass ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSPasteboard pasteboard);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr userAgentForURL_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char usesPageCache(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char validateUserInterfaceItem_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject item);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern char validateUserInterfaceItemWithoutDelegate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern IntPtr windowScriptObject(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void writeElement_withPasteboardTypes_toPasteboard_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSDictionary element, NSArray withPasteboardTypes, NSPasteboard toPasteboard);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void writeSelectionWithPasteboardTypes_toPasteboard_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray types, NSPasteboard toPasteboard);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void yank_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject yank);
+			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			public static extern void yankAndSelect_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject select);
 		}
 	}
 }

@@ -1,8 +1,6 @@
 namespace NObjective.Proxies {
     using System;
     using System.Runtime.InteropServices;
-    using Drawing;
-    using Modules;
     [ProxyBaseClass(typeof(NSObject))]
     public struct _NSBindingInfo : IEquatable<_NSBindingInfo> {
         internal RuntimeObject Handle;

@@ -1,7 +1,5 @@
 namespace NObjective.Proxies {
     using System;
-    using Drawing;
-    using Modules;
     /// <summary>
     /// Value-type wrapper with no messages of its own beyond alloc. Equality and conversions go
     /// only by the native handle.

@@ -1,8 +1,6 @@
 namespace NObjective.Proxies {
     using System;
     using System.Runtime.InteropServices;
-    using Drawing;
-    using Modules;
     /// <summary>
     /// Wrapper for one native helper, exposing alloc and a single setter. Two wrappers are equal
     /// when they hold the same handle.

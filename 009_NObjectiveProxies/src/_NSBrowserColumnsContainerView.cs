@@ -1,7 +1,5 @@
 namespace NObjective.Proxies {
     using System;
-    using Drawing;
-    using Modules;
     /// <summary>
     /// Declared with NSView as its proxy base, unlike the others, which use NSObject. Equality
     /// compares handles only.

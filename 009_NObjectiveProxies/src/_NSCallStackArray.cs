@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NObjective;
-using NObjective.Runtime;
 
 namespace NObjective.Proxies
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 
 using NObjective;
-using NObjective.Components;
 
 namespace NObjective.Proxies
 {
@@ -15,7 +14,7 @@ namespace NObjective.Proxies
 	{
         #region class handle
 
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.AppKitCachedClasses._NSContextHelpBorderView;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.AppKitCachedClasses._NSContextHelpBorderView;
         
         #endregion
 

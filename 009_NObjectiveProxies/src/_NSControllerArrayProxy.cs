@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using NObjective;
-using NObjective.Components;
 
 namespace NObjective.Proxies
 {
@@ -19,7 +18,7 @@ namespace NObjective.Proxies
         /// <summary>
         /// Resolved once per process from the cached AppKit class table.
         /// </summary>
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.AppKitCachedClasses._NSControllerArrayProxy;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.AppKitCachedClasses._NSControllerArrayProxy;
         
         #endregion
 

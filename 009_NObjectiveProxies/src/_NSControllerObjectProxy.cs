@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using NObjective;
-using NObjective.Components;
 
 namespace NObjective.Proxies
 {
@@ -15,7 +14,7 @@ namespace NObjective.Proxies
 	{
         #region class handle
 
-        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.AppKitCachedClasses._NSControllerObjectProxy;
+        public static readonly NObjective.RuntimeClass ClassHandle = NObjective.Proxies.AppKitCachedClasses._NSControllerObjectProxy;
         
         #endregion
 

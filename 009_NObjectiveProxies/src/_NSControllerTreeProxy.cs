@@ -11,7 +11,7 @@ namespace NObjective.Proxies {
 	/// object, and no retain or release is done here, so the wrapper does not own what it points
 	/// to.
 	/// </summary>
-	[ProxyBaseClassAttribute (typeof (NObjective.NSObject))]
+	[ProxyBaseClassAttribute (typeof (NObjective.Proxies.NSObject))]
 	public struct _NSControllerTreeProxy : IEquatable <_NSControllerTreeProxy> {
 		/// <summary>
 		/// The only state. Equality, the conversions and every message send go through this

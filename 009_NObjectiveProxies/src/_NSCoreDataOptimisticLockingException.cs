@@ -1,5 +1,4 @@
 using System;
-using NObjective.CodeGeneration;
 
 namespace NObjective.Proxies
 {

@@ -10,7 +10,7 @@ namespace NObjective.Proxies {
 	/// A wrapper for the object that holds the useCoreUI flag and also acts as a key-value
 	/// observer.
 	/// </summary>
-	[ProxyBaseClassAttribute (typeof (NObjective.NSObject))]
+	[ProxyBaseClassAttribute (typeof (NObjective.Proxies.NSObject))]
 	public struct _NSCoreUIDecisionObject : IEquatable <_NSCoreUIDecisionObject> {
 		internal RuntimeObject Handle; 
 

@@ -9,7 +9,7 @@ namespace NObjective.Proxies {
 	/// <summary>
 	/// A wrapper with NSView as its base class. It declares no messages of its own besides alloc.
 	/// </summary>
-	[ProxyBaseClassAttribute (typeof (NObjective.NSView))]
+	[ProxyBaseClassAttribute (typeof (NObjective.Proxies.NSView))]
 	public struct _NSCornerView : IEquatable <_NSCornerView> {
 		internal RuntimeObject Handle; 
 

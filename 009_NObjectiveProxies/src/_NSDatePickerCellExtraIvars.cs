@@ -10,7 +10,7 @@ namespace NObjective.Proxies {
 	/// A wrapper for extra per-cell state of a date-picker cell: the month navigation button cells,
 	/// the displayed month, and the disabled text color.
 	/// </summary>
-	[ProxyBaseClassAttribute (typeof (NObjective.NSObject))]
+	[ProxyBaseClassAttribute (typeof (NObjective.Proxies.NSObject))]
 	public struct _NSDatePickerCellExtraIvars : IEquatable <_NSDatePickerCellExtraIvars> {
 		internal RuntimeObject Handle; 
 

@@ -9,7 +9,7 @@ namespace NObjective.Proxies {
 	/// <summary>
 	/// A wrapper for a single subfield of a date-picker cell.
 	/// </summary>
-	[ProxyBaseClassAttribute (typeof (NObjective.NSObject))]
+	[ProxyBaseClassAttribute (typeof (NObjective.Proxies.NSObject))]
 	public struct _NSDatePickerCellSubfield : IEquatable <_NSDatePickerCellSubfield> {
 		internal RuntimeObject Handle; 
 

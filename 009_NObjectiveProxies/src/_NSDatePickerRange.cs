@@ -3,7 +3,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
 /// Value-type wrapper over a single native object handle; copying the struct copies only the
 /// handle, so all copies address the same native object.
 /// </summary>
-[global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
+[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
 public struct _NSDatePickerRange : IEquatable<_NSDatePickerRange> {
     /// <summary>
     /// Equality and both implicit conversions go through this handle alone, so two wrappers are
@@ -44,7 +44,7 @@ public static readonly RuntimeClass ClassHandle = AppKitCachedClasses._NSDatePic
 /// Returns the wrapper around the result of alloc with no init sent; one of the init methods below
 /// must be called on it before other use.
 /// </summary>
-public static /*RPL*/ _NSDatePickerRange alloc(){ return new   _NSDatePickerRange((nint) ClassHandle.InvokeIntPtr( global::NObjective.Proxies.Selectors.alloc)); }
+public static /*RPL*/ _NSDatePickerRange alloc(){ return new   _NSDatePickerRange((nint) ClassHandle.InvokeIntPtr( global::NObjective.Selectors.alloc)); }
 
 /// <summary>
 /// The stack size passed is the byte total of the arguments after the selector: two pointers, so 16

@@ -3,7 +3,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
 /// Wrapper whose proxy base is _NSValueBinderPlugin; equality and conversions compare only the
 /// wrapped handle.
 /// </summary>
-[global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies._NSValueBinderPlugin))]
+[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies._NSValueBinderPlugin))]
 public struct _NSDateValueBinderPlugin : IEquatable<_NSDateValueBinderPlugin> {
     internal RuntimeObject Handle;
 
@@ -37,7 +37,7 @@ public static readonly RuntimeClass ClassHandle = AppKitCachedClasses._NSDateVal
 /// <summary>
 /// The object comes back allocated but not initialized.
 /// </summary>
-public static /*RPL*/ _NSDateValueBinderPlugin alloc(){ return new   _NSDateValueBinderPlugin((nint) ClassHandle.InvokeIntPtr( global::NObjective.Proxies.Selectors.alloc)); }
+public static /*RPL*/ _NSDateValueBinderPlugin alloc(){ return new   _NSDateValueBinderPlugin((nint) ClassHandle.InvokeIntPtr( global::NObjective.Selectors.alloc)); }
 
 public RuntimeObject editingColorAdjustableObject_ (RuntimeObject @object){
     RuntimeObject occuredException;

@@ -3,7 +3,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
 /// Wrapper whose proxy base is _NSBinderPlugin; two wrappers are equal only when they hold the same
 /// native handle.
 /// </summary>
-[global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies._NSBinderPlugin))]
+[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies._NSBinderPlugin))]
 public struct _NSDisplayFontBinderPlugin : IEquatable<_NSDisplayFontBinderPlugin> {
     internal RuntimeObject Handle;
 
@@ -37,7 +37,7 @@ public static readonly RuntimeClass ClassHandle = AppKitCachedClasses._NSDisplay
 /// <summary>
 /// Sends alloc to the class only; no init follows.
 /// </summary>
-public static /*RPL*/ _NSDisplayFontBinderPlugin alloc(){ return new   _NSDisplayFontBinderPlugin((nint) ClassHandle.InvokeIntPtr( global::NObjective.Proxies.Selectors.alloc)); }
+public static /*RPL*/ _NSDisplayFontBinderPlugin alloc(){ return new   _NSDisplayFontBinderPlugin((nint) ClassHandle.InvokeIntPtr( global::NObjective.Selectors.alloc)); }
 
 public RuntimeObject fontInvalidationCapableObjectForObject_ (RuntimeObject @object){
     RuntimeObject occuredException;

@@ -2,7 +2,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
 /// <summary>
 /// Wrapper with NSObject as proxy base; equality and conversions use the handle alone.
 /// </summary>
-[global::NObjective.Proxies.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
+[global::NObjective.ProxyBaseClassAttribute(typeof(global::NObjective.Proxies.NSObject))]
 public struct _NSDisplayOperation : IEquatable<_NSDisplayOperation> {
     internal RuntimeObject Handle;
 
@@ -36,7 +36,7 @@ public static readonly RuntimeClass ClassHandle = AppKitCachedClasses._NSDisplay
 /// <summary>
 /// Allocated only; pair it with initWithWindow_windowRegion_ and keep the object that call returns.
 /// </summary>
-public static /*RPL*/ _NSDisplayOperation alloc(){ return new   _NSDisplayOperation((nint) ClassHandle.InvokeIntPtr( global::NObjective.Proxies.Selectors.alloc)); }
+public static /*RPL*/ _NSDisplayOperation alloc(){ return new   _NSDisplayOperation((nint) ClassHandle.InvokeIntPtr( global::NObjective.Selectors.alloc)); }
 
 public RuntimeObject initWithWindow_windowRegion_ (RuntimeObject window, RuntimeObject windowRegion){
     RuntimeObject occuredException;

@@ -4,7 +4,6 @@ namespace NObjective.Proxies
 	using System.Runtime.InteropServices;
 
 	using NObjective;
-	using NObjective.Annotations.Proxies;
 
 
 	/// <summary>

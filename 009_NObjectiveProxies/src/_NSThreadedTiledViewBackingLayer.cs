@@ -3,7 +3,6 @@ namespace NObjective.Proxies
 	using System;
 
 	using NObjective;
-	using NObjective.Annotations.Proxies;
 
 
 	/// <summary>

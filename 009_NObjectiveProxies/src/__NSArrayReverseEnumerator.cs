@@ -110,7 +110,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSArrayReverseEnumerator;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSArrayReverseEnumerator;
 		internal static class CachedSelectors
 		{
 			/// <summary>

@@ -89,6 +89,6 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSCFArray;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSCFArray;
 	}
 }

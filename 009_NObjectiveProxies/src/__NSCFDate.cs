@@ -106,7 +106,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSCFDate;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSCFDate;
 		internal static class CachedSelectors
 		{
 			/// <summary>

@@ -88,6 +88,6 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSDictionaryObjectEnumerator;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSDictionaryObjectEnumerator;
 	}
 }

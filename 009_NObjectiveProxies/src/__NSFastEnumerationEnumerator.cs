@@ -105,7 +105,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSFastEnumerationEnumerator;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSFastEnumerationEnumerator;
 		internal static class CachedSelectors
 		{
 			/// <summary>

@@ -105,7 +105,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Class Handle
 		/// </summary>
-		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.CoreFoundationCachedClasses.__NSOrderedSetReverseEnumerator;
+		public static readonly global::NObjective.RuntimeClass ClassHandle = global::NObjective.Proxies.CoreFoundationCachedClasses.__NSOrderedSetReverseEnumerator;
 		internal static class CachedSelectors
 		{
 			/// <summary>

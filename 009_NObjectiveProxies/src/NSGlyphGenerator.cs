@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace NObjective.Proxies {
+	/// <summary>
+	/// Value-type proxy over one native NSGlyphGenerator handle; copies share the native object and compare
+	/// by handle. It holds only the messages that the other proxies send to it.
+	/// </summary>
+	[ProxyBaseClass(typeof(NSObject))]
+	public struct NSGlyphGenerator : IEquatable<NSGlyphGenerator> {
+		internal RuntimeObject Handle;
+		
+		/// <summary>
+		/// The marshalled size of the proxy (one handle), used in the argument-size sums.
+		/// </summary>
+		public static readonly int Size = RuntimeObject.Size;
+		
+		public static implicit operator IntPtr(NSGlyphGenerator value) {
+			return (IntPtr)value.Handle;
+		}
+		
+		public static implicit operator RuntimeObject(NSGlyphGenerator value) {
+			return value.Handle;
+		}
+		
+		public override bool Equals(object value) {
+			var proxy = value as NSGlyphGenerator?;
+			return proxy != null && this.Handle == proxy.Value.Handle;
+		}
+		
+		public bool Equals(NSGlyphGenerator value) {
+			return this.Handle == value.Handle;
+		}
+		
+		public override int GetHashCode() {
+			return this.Handle.GetHashCode();
+		}
+		
+		public static bool operator ==(NSGlyphGenerator value1, NSGlyphGenerator value2) {
+			return value1.Handle == value2.Handle;
+		}
+		
+		public static bool operator !=(NSGlyphGenerator value1, NSGlyphGenerator value2) {
+			return value1.Handle != value2.Handle;
+		}
+		
+		public NSGlyphGenerator(IntPtr value) {
+			this.Handle = new RuntimeObject(value);
+		}
+	}
+}

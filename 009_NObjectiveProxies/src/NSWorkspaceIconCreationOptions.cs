@@ -1,0 +1,12 @@
+using System;
+
+namespace NObjective.Proxies {
+	/// <summary>
+	/// The native NSWorkspaceIconCreationOptions, an NSUInteger bit mask: 4 bytes on the 32-bit ABI
+	/// these proxies were made for. It crosses P/Invoke by value and counts 4 in the argument-size
+	/// sums, so it stays a uint.
+	/// </summary>
+	[Flags]
+	public enum NSWorkspaceIconCreationOptions : uint {
+	}
+}
