@@ -20,7 +20,7 @@ namespace NObjective.Proxies
 		/// Accepts only a boxed NSBundle; any other type, including a RuntimeObject with the same
 		/// pointer, compares unequal because the "as NSBundle?" conversion yields null.
 		/// </summary>
-		public override Boolean Equals (object value) { NSBundle? n = value as NSBundle?; return ((n != null) && (this.Handle == ((NSBundle)(n.Value)).Handle)); }
+		public override Boolean Equals (Object value) { NSBundle? n = value as NSBundle?; return ((n != null) && (this.Handle == ((NSBundle)(n.Value)).Handle)); }
 		public Boolean Equals (NSBundle value) { return (this.Handle == value.Handle); }
 		/// <summary>
 		/// Compares handles only, so the default zero-handle value equals any other proxy built

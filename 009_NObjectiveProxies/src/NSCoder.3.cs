@@ -296,7 +296,7 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create (occuredException);
 		}
 		
-		public void decodeValuesOfObjCTypes_ (IntPtr types, params object[] variableArguments)
+		public void decodeValuesOfObjCTypes_ (IntPtr types, params Object[] variableArguments)
 		{
 			// No native exception check here; whatever InvokeVoidFast does on failure is what the
 			// caller sees.
@@ -560,7 +560,7 @@ namespace NObjective.Proxies
 				throw RuntimeException.Create (occuredException);
 		}
 		
-		public void encodeValuesOfObjCTypes_ (IntPtr types, params object[] variableArguments)
+		public void encodeValuesOfObjCTypes_ (IntPtr types, params Object[] variableArguments)
 		{
 			// Same variadic path and encoding as decodeValuesOfObjCTypes_, with types as the fixed
 			// argument.

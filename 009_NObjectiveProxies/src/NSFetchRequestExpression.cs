@@ -21,7 +21,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Boxed values of any other type, or null, give false rather than throwing.
 		/// </summary>
-		public override bool Equals(object value) { var other = value as NSFetchRequestExpression?; return other.HasValue && Handle == other.Value.Handle; }
+		public override bool Equals(Object value) { var other = value as NSFetchRequestExpression?; return other.HasValue && Handle == other.Value.Handle; }
 		public bool Equals(NSFetchRequestExpression value) { return Handle == value.Handle; }
 		public static bool operator==(NSFetchRequestExpression value1, NSFetchRequestExpression value2) { return value1.Handle == value2.Handle; }
 		public static bool operator!=(NSFetchRequestExpression value1, NSFetchRequestExpression value2) { return value1.Handle != value2.Handle; }

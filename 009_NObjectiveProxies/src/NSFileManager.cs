@@ -27,7 +27,7 @@ namespace NObjective.Proxies {
             return value.Handle;
         }
         
-        public override Boolean Equals(object value) {
+        public override Boolean Equals(Object value) {
             // Any argument that is not a boxed NSFileManager gives a null Nullable, so the result
             // is false and no cast exception is raised. Equality is by native handle only.
             Nullable<NSFileManager> proxyValue = value as Nullable<NSFileManager>;

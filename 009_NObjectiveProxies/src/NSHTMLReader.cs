@@ -25,7 +25,7 @@ namespace NObjective.Proxies
 			return value.Handle;
 		}
 
-		public override bool Equals(object value)
+		public override bool Equals(Object value)
 		{
 			// Boxing through a nullable lets a null or foreign-typed argument come back as no
 			// value, so Equals returns false instead of throwing.

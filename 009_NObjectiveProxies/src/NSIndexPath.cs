@@ -31,7 +31,7 @@ public struct NSIndexPath : IEquatable<NSIndexPath>
 	}
 
 	/// <summary>　Determines whether the specified object is equal to the current object.</summary>
-    public override bool Equals(object value)
+    public override bool Equals(Object value)
 	{
 		var obj = value as NSIndexPath?;
 		// Boxed NSIndexSet or any other struct yields null here and so compares unequal. Equal

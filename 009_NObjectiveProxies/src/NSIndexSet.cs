@@ -30,7 +30,7 @@ public struct NSIndexSet : IEquatable<NSIndexSet>
 	}
 
 	/// <summary>　Determines whether the specified object is equal to the current object.</summary>
-    public override bool Equals(object value)
+    public override bool Equals(Object value)
 	{
 		var obj = value as NSIndexSet?;
 		// Only a boxed NSIndexSet can match. Any other type, including a boxed NSIndexPath with

@@ -18,7 +18,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static implicit operator nint(NSJoin value) { return (nint)value.Handle; }
 		public static implicit operator RuntimeObject(NSJoin value) { return value.Handle; }
-		public override bool Equals(object value) { var other = value as NSJoin?; return other.HasValue && Handle == other.Value.Handle; }
+		public override bool Equals(Object value) { var other = value as NSJoin?; return other.HasValue && Handle == other.Value.Handle; }
 		public bool Equals(NSJoin value) { return Handle == value.Handle; }
 		public static bool operator==(NSJoin value1, NSJoin value2) { return value1.Handle == value2.Handle; }
 		public static bool operator!=(NSJoin value1, NSJoin value2) { return value1.Handle != value2.Handle; }

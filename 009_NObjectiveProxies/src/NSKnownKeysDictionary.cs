@@ -18,7 +18,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static implicit operator nint(NSKnownKeysDictionary value) { return (nint)value.Handle; }
 		public static implicit operator RuntimeObject(NSKnownKeysDictionary value) { return value.Handle; }
-		public override bool Equals(object value) { var other = value as NSKnownKeysDictionary?; return other.HasValue && Handle == other.Value.Handle; }
+		public override bool Equals(Object value) { var other = value as NSKnownKeysDictionary?; return other.HasValue && Handle == other.Value.Handle; }
 		public bool Equals(NSKnownKeysDictionary value) { return Handle == value.Handle; }
 		public static bool operator==(NSKnownKeysDictionary value1, NSKnownKeysDictionary value2) { return value1.Handle == value2.Handle; }
 		public static bool operator!=(NSKnownKeysDictionary value1, NSKnownKeysDictionary value2) { return value1.Handle != value2.Handle; }

@@ -18,7 +18,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static implicit operator nint(NSKnownKeysDictionary1 value) { return (nint)value.Handle; }
 		public static implicit operator RuntimeObject(NSKnownKeysDictionary1 value) { return value.Handle; }
-		public override bool Equals(object value) { var other = value as NSKnownKeysDictionary1?; return other.HasValue && Handle == other.Value.Handle; }
+		public override bool Equals(Object value) { var other = value as NSKnownKeysDictionary1?; return other.HasValue && Handle == other.Value.Handle; }
 		public bool Equals(NSKnownKeysDictionary1 value) { return Handle == value.Handle; }
 		public static bool operator==(NSKnownKeysDictionary1 value1, NSKnownKeysDictionary1 value2) { return value1.Handle == value2.Handle; }
 		public static bool operator!=(NSKnownKeysDictionary1 value1, NSKnownKeysDictionary1 value2) { return value1.Handle != value2.Handle; }

@@ -18,7 +18,7 @@ namespace NObjective.Proxies
 		/// </summary>
 		public static implicit operator nint(NSKnownKeysMappingStrategy value) { return (nint)value.Handle; }
 		public static implicit operator RuntimeObject(NSKnownKeysMappingStrategy value) { return value.Handle; }
-		public override bool Equals(object value) { var other = value as NSKnownKeysMappingStrategy?; return other.HasValue && Handle == other.Value.Handle; }
+		public override bool Equals(Object value) { var other = value as NSKnownKeysMappingStrategy?; return other.HasValue && Handle == other.Value.Handle; }
 		public bool Equals(NSKnownKeysMappingStrategy value) { return Handle == value.Handle; }
 		public static bool operator==(NSKnownKeysMappingStrategy value1, NSKnownKeysMappingStrategy value2) { return value1.Handle == value2.Handle; }
 		public static bool operator!=(NSKnownKeysMappingStrategy value1, NSKnownKeysMappingStrategy value2) { return value1.Handle != value2.Handle; }

@@ -38,7 +38,7 @@ namespace NObjective.Proxies
 		/// Equality is identity of the native handle, not comparison of formatting values. Two
 		/// distinct styles with identical settings are not equal.
 		/// </summary>
-		public override Boolean Equals (object value)
+		public override Boolean Equals (Object value)
 		{
 			// The as-cast to Nullable gives no value for null or for any boxed object of another
 			// type, so those compare unequal rather than throwing.
@@ -74,7 +74,7 @@ namespace NObjective.Proxies
 		{
 			// The returned object is only allocated, not initialized. It must be followed by an
 			// init message such as initWithCoder_ before use.
-			return new NSParagraphStyle (ClassHandle.InvokeIntPtr (Selectors.alloc, new object[0]));
+			return new NSParagraphStyle (ClassHandle.InvokeIntPtr (Selectors.alloc, new Object[0]));
 		}
 
 		public static NSParagraphStyle defaultParagraphStyle ()
@@ -454,7 +454,7 @@ namespace NObjective.Proxies
 		/// <summary>
 		/// Null or a different boxed type yields false here, as in NSParagraphStyle.
 		/// </summary>
-		public override Boolean Equals (object value)
+		public override Boolean Equals (Object value)
 		{
 			Nullable<NSParagraphStyleExtraData> nullable = value as Nullable<NSParagraphStyleExtraData>;
 			return nullable.HasValue && Handle == nullable.Value.Handle;
@@ -484,7 +484,7 @@ namespace NObjective.Proxies
 		{
 			// As with NSParagraphStyle.alloc, the object is uninitialized and the call skips the
 			// exception check done by the NativeMethods wrappers.
-			return new NSParagraphStyleExtraData (ClassHandle.InvokeIntPtr (Selectors.alloc, new object[0]));
+			return new NSParagraphStyleExtraData (ClassHandle.InvokeIntPtr (Selectors.alloc, new Object[0]));
 		}
 
 	}

@@ -17,7 +17,7 @@ namespace NObjective.Proxies
 		public static implicit operator nint(NSPortNameServer value) { return value.Handle; }
 		public static implicit operator RuntimeObject(NSPortNameServer value) { return value.Handle; }
 		
-		public override bool Equals(object value) { var x = value as Nullable<NSPortNameServer>; return x.HasValue && Handle == x.Value.Handle; }
+		public override bool Equals(Object value) { var x = value as Nullable<NSPortNameServer>; return x.HasValue && Handle == x.Value.Handle; }
 		public bool Equals(NSPortNameServer value) { return Handle == value.Handle; }
 		public static bool operator == (NSPortNameServer value1, NSPortNameServer value2) { return value1.Handle == value2.Handle; }
 		public static bool operator != (NSPortNameServer value1, NSPortNameServer value2) { return value1.Handle != value2.Handle; }

@@ -17,7 +17,7 @@ namespace NObjective.Proxies
 		public static implicit operator nint(NSPositionalSpecifier value) { return value.Handle; }
 		public static implicit operator RuntimeObject(NSPositionalSpecifier value) { return value.Handle; }
 		
-		public override bool Equals(object value) { var x = value as Nullable<NSPositionalSpecifier>; return x.HasValue && Handle == x.Value.Handle; }
+		public override bool Equals(Object value) { var x = value as Nullable<NSPositionalSpecifier>; return x.HasValue && Handle == x.Value.Handle; }
 		public bool Equals(NSPositionalSpecifier value) { return Handle == value.Handle; }
 		public static bool operator == (NSPositionalSpecifier value1, NSPositionalSpecifier value2) { return value1.Handle == value2.Handle; }
 		public static bool operator != (NSPositionalSpecifier value1, NSPositionalSpecifier value2) { return value1.Handle != value2.Handle; }

@@ -17,7 +17,7 @@ namespace NObjective.Proxies
 		public static implicit operator nint(NSPositionalSpecifierMoreIVars value) { return value.Handle; }
 		public static implicit operator RuntimeObject(NSPositionalSpecifierMoreIVars value) { return value.Handle; }
 		
-		public override bool Equals(object value) { var x = value as Nullable<NSPositionalSpecifierMoreIVars>; return x.HasValue && Handle == x.Value.Handle; }
+		public override bool Equals(Object value) { var x = value as Nullable<NSPositionalSpecifierMoreIVars>; return x.HasValue && Handle == x.Value.Handle; }
 		public bool Equals(NSPositionalSpecifierMoreIVars value) { return Handle == value.Handle; }
 		public static bool operator == (NSPositionalSpecifierMoreIVars value1, NSPositionalSpecifierMoreIVars value2) { return value1.Handle == value2.Handle; }
 		public static bool operator != (NSPositionalSpecifierMoreIVars value1, NSPositionalSpecifierMoreIVars value2) { return value1.Handle != value2.Handle; }

@@ -28,7 +28,7 @@ namespace NObjective.Proxies
         }
 
         // Equality methods.
-        public override bool Equals(object value)
+        public override bool Equals(Object value)
         {
             // The nullable "as" yields null for a boxed value of any other type, so comparing
             // against a different proxy struct is always false, even when it holds the same

@@ -22,7 +22,7 @@ namespace NObjective.Proxies
         }
 
         // Equality methods.
-        public override bool Equals(object value)
+        public override bool Equals(Object value)
         {
             // A boxed value of another type, or null, gives false.
             var typedValue = value as NSRTFReaderTableState?;

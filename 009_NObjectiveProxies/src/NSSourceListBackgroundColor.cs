@@ -17,7 +17,7 @@ namespace NObjective.Proxies {
         /// <summary>
         /// Boxed values of any other type, and null, compare unequal rather than throwing.
         /// </summary>
-        public override Boolean Equals(object value) {
+        public override Boolean Equals(Object value) {
             NSSourceListBackgroundColor? v = value as NSSourceListBackgroundColor?;
             return (v == null) ? false : Handle == v.Value.Handle;
         }

@@ -14,7 +14,7 @@ namespace NObjective.Proxies {
         public static implicit operator IntPtr(NSSourceListCell value) { return (IntPtr)value.Handle; }
         public static implicit operator RuntimeObject(NSSourceListCell value) { return value.Handle; }
         
-        public override Boolean Equals(object value) {
+        public override Boolean Equals(Object value) {
             NSSourceListCell? v = value as NSSourceListCell?;
             return (v == null) ? false : Handle == v.Value.Handle;
         }

@@ -14,7 +14,7 @@ namespace NObjective.Proxies {
         public static implicit operator IntPtr(NSSpeechRecognizer value) { return (IntPtr)value.Handle; }
         public static implicit operator RuntimeObject(NSSpeechRecognizer value) { return value.Handle; }
         
-        public override Boolean Equals(object value) {
+        public override Boolean Equals(Object value) {
             NSSpeechRecognizer? v = value as NSSpeechRecognizer?;
             return (v == null) ? false : Handle == v.Value.Handle;
         }

@@ -14,7 +14,7 @@ namespace NObjective.Proxies {
         public static implicit operator IntPtr(NSSpeechRecognizerVars value) { return (IntPtr)value.Handle; }
         public static implicit operator RuntimeObject(NSSpeechRecognizerVars value) { return value.Handle; }
         
-        public override Boolean Equals(object value) {
+        public override Boolean Equals(Object value) {
             NSSpeechRecognizerVars? v = value as NSSpeechRecognizerVars?;
             return (v == null) ? false : Handle == v.Value.Handle;
         }

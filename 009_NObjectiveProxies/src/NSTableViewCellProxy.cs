@@ -22,7 +22,7 @@ namespace NObjective.Proxies
         {
             return value.Handle;
         }
-        public override Boolean Equals (object value)
+        public override Boolean Equals (Object value)
         {
             // The nullable "as" unboxes only a boxed NSTableViewCellProxy; any other type,
             // including a different proxy wrapping the same pointer, yields null and compares

@@ -18,7 +18,7 @@ namespace NObjective.Proxies
         {
             return value.Handle;
         }
-        public override Boolean Equals (object value)
+        public override Boolean Equals (Object value)
         {
             Nullable<NSTableViewChildCellProxy> value2 = value as Nullable<NSTableViewChildCellProxy>;
             return value2 != null && Handle == value2.Value.Handle;

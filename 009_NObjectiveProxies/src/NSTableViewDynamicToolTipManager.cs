@@ -17,7 +17,7 @@ namespace NObjective.Proxies
         {
             return value.Handle;
         }
-        public override Boolean Equals (object value)
+        public override Boolean Equals (Object value)
         {
             // Only a boxed NSTableViewDynamicToolTipManager matches; other wrappers around the
             // same pointer compare unequal.

@@ -47,7 +47,7 @@ namespace NObjective.Proxies {
         /// Only a boxed NSTabletEvent can compare equal. Null or any other type gives false,
         /// including a bare RuntimeObject with the same handle.
         /// </summary>
-        public override bool Equals(object value) => value is NSTabletEvent?Handle==((NSTabletEvent)value).Handle:false;
+        public override bool Equals(Object value) => value is NSTabletEvent?Handle==((NSTabletEvent)value).Handle:false;
         public bool Equals(NSTabletEvent value) => Handle == value.Handle;
         public ushort buttons() {
             RuntimeObject occuredException;

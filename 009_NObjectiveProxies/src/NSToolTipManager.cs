@@ -39,7 +39,7 @@ namespace NObjective.Proxies
 		///<summary>
 		///Overrides object.Equals
 		///</summary>
-		public override bool Equals (object value) {
+		public override bool Equals (Object value) {
 			// 'as' to a Nullable of this struct yields no value for null or for any other type. So
 			// boxed proxies of other classes never compare equal, even when they wrap the same
 			// handle.

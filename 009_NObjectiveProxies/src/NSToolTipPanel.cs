@@ -37,7 +37,7 @@ namespace NObjective.Proxies
 		///<summary>
 		///Overrides object.Equals
 		///</summary>
-		public override bool Equals (object value) {
+		public override bool Equals (Object value) {
 			// Non-proxy or null arguments yield false instead of throwing.
 			Nullable<NSToolTipPanel> other = value as Nullable<NSToolTipPanel>;
 			return other.HasValue && Handle == other.Value.Handle;

@@ -37,7 +37,7 @@ namespace NObjective.Proxies
 		///<summary>
 		///Overrides object.Equals
 		///</summary>
-		public override bool Equals (object value) {
+		public override bool Equals (Object value) {
 			// Anything that is not this proxy type, including null, compares unequal.
 			Nullable<NSToolTipStringDrawingLayoutManager> other = value as Nullable<NSToolTipStringDrawingLayoutManager>;
 			return other.HasValue && Handle == other.Value.Handle;

@@ -27,7 +27,7 @@ namespace NObjective.Proxies
 		/// Any boxed value that is not an NSToolbar fails the nullable cast and gives false, so a
 		/// RuntimeObject with the same handle is not equal through this overload.
 		/// </summary>
-		public override bool Equals (object value)
+		public override bool Equals (Object value)
 		 { 
 		   // The `as` cast to a nullable struct turns a null or foreign object into an empty
 		   // nullable instead of throwing. HasValue then guards the handle read.
