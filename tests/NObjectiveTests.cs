@@ -59,6 +59,14 @@ namespace Tests
         }
 
         [Fact]
+        public void ScriptSuiteRegistry_SendsItsProxyArgument()
+        {
+            var registry = new NSScriptSuiteRegistry(NSObject.alloc().init());
+            var e = Assert.Throws<RuntimeException>(() => registry.loadSuitesFromBundle_(new NSBundle(NSObject.alloc().init())));
+            Assert.Contains("loadSuitesFromBundle:", e.Reason);
+        }
+
+        [Fact]
         public void NativeException_SurfacesThroughTheVariableArgumentsSend()
         {
             var str = NSString.stringWithString_("text");

@@ -19,7 +19,7 @@ namespace NObjective.Proxies
             
             [System.Runtime.InteropServices.DllImportAttribute(@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SysInt)]
-            public static extern System.IntPtr initWithName_appleEventCode_isHidden_appleEventClassCode_([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SysInt)] NObjective.RuntimeObject ___object, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SysInt)] NObjective.Selector ___selector, [System.Runtime.InteropServices.OutAttribute()] out NObjective.RuntimeObject ___occuredException, int ___stackSize, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SysInt)] NObjective.RuntimeObject name, uint appleEventCode, char isHidden, uint appleEventClassCode);
+            public static extern System.IntPtr initWithName_appleEventCode_isHidden_appleEventClassCode_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, [System.Runtime.InteropServices.OutAttribute()] out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.RuntimeObject name, uint appleEventCode, char isHidden, uint appleEventClassCode);
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("NObjective.Generator", "0.9.5.14588")]
