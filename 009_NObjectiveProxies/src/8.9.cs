@@ -311,9 +311,11 @@ namespace NObjective.Proxies
 			/// The native result is marshalled straight into a managed bool.
 			/// </summary>
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isBeginMark(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isEndMark(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
