@@ -203,6 +203,7 @@ namespace NObjective.Proxies {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint initWithRole_parent_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject role, RuntimeObject parent);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isFocused(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void setIsFocused_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, char focused);
