@@ -157,8 +157,10 @@ namespace NObjective.Proxies {
         /// </summary>
         static class NativeMethods {
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isAvaliable_(NObjective.RuntimeObject @object, NObjective.Selector @selector, out NObjective.RuntimeObject @occuredException, System.Int32 stackSize, NObjective.RuntimeObject avaliable);
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isHandleAvailable_(NObjective.RuntimeObject @object, NObjective.Selector @selector, out NObjective.RuntimeObject @occuredException, System.Int32 stackSize, NObjective.RuntimeObject available);
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern System.IntPtr sharedBuddyStatus(NObjective.RuntimeClass @class, NObjective.Selector @selector, out NObjective.RuntimeObject @occuredException, System.Int32 stackSize);
