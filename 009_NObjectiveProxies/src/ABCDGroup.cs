@@ -99,10 +99,11 @@ namespace NObjective.Proxies {
             public static extern nint distributionListConfigWithProperty_person_inGroup_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject property, RuntimeObject person, RuntimeObject inGroup);
             
             /// <summary>
-            /// Declared with a managed bool return, so the one-byte native result goes through the
-            /// default bool marshalling.
+            /// Declared with a managed bool return, marshalled as a single byte to match the one-byte
+            /// native result.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isGroup_parentOfRecord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject group, RuntimeObject parentOfRecord);
             
             /// <summary>
