@@ -704,6 +704,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void invalidateCachedPropertyValuesWithKey_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject key);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isCustomProperty_returnType_customProperty_addressBook_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject property, IntPtr returnType, IntPtr customProperty, RuntimeObject addressBook);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr keyForProperty_entityName_entityKey_ (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject property, IntPtr entityName, IntPtr entityKey);
