@@ -321,8 +321,8 @@ namespace NObjective.Proxies
 		}
 
 		/// <summary>
-		/// The only extern here declared as returning bool. It relies on the default bool
-		/// marshaling of the native return, unlike the Char-returning calls.
+		/// The only extern here declared as returning bool. Its native return is marshaled as a
+		/// one-byte boolean, unlike the Char-returning calls.
 		/// </summary>
 		public bool shouldSaveCurrentSearch()
 		{
@@ -482,6 +482,7 @@ namespace NObjective.Proxies
 			/// System.Char. Keep this in step with shouldSaveCurrentSearch if the type changes.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldSaveCurrentSearch(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
