@@ -499,8 +499,10 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr groupsUsedInDefinition (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isSimpleSearch (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool matchesRecord_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABRecord record);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern char nts_MatchesRecord_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject record);
