@@ -216,6 +216,7 @@ namespace NObjective.Proxies
       /// </summary>
       private static class NativeMethods {
          [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+         [return: MarshalAs (UnmanagedType.I1)]
          public static extern bool isModified (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
          [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
          public static extern char nts_IsModified (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
