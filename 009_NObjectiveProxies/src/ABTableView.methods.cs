@@ -246,8 +246,10 @@ namespace NObjective.Proxies
 			/// Marshalled as bool while the getters above use char for the same native flag type.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isRowSelected_subRow_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int selected, int subRow);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldEditOnSingleClick_inRow_tableColumn_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject click, int inRow, RuntimeObject tableColumn);
 		}
 	}
