@@ -653,6 +653,7 @@ namespace NObjective.Proxies
 			[System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint shadowImageAroundPath_(RuntimeObject @object, Selector @selector, out RuntimeObject @___occuredException, int @___stackSize, RuntimeObject path);
 			[System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool shouldStartEditingOnDoubleClick_key_(RuntimeObject @object, Selector @selector, out RuntimeObject @___occuredException, int @___stackSize, RuntimeObject click, nint key);
 			[System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint uiController(RuntimeObject @object, Selector @selector, out RuntimeObject @___occuredException, int @___stackSize);
