@@ -128,8 +128,10 @@ namespace NObjective.Proxies
 			/// the native method's return type.
 			/// </summary>
 			[DllImport("NObjective.dylib",  EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern  System.Boolean isMobileHomeUser (global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib",  EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern  System.Boolean isPortableUser (global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 		}
 		#endregion
