@@ -219,6 +219,7 @@ namespace NObjective.Proxies
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static void setScrollView_ (RuntimeObject @object, Selector selector, out RuntimeObject __occuredException, int stackSize, NSScrollView view);
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool trackMarker_withMouseEvent_ (RuntimeObject @object, Selector selector, out RuntimeObject __occuredException, int stackSize, NSRulerMarker marker, NSEvent withMouseEvent);
 	}
 
