@@ -280,7 +280,7 @@ namespace NObjective.Proxies
         {
             
                 RuntimeObject __occurredException;
-                // The result is marshalled as a managed bool by the default interop rules, unlike
+                // The result is marshalled from a one-byte native value to a managed bool, unlike
                 // the char-typed getters in this class.
                 bool __result = NativeMethods.isCanonical((RuntimeObject)___this,  CachedSelectors.isCanonical, out __occurredException, 0) ;
                 if (__occurredException != RuntimeObject.Null) throw RuntimeException.Create( __occurredException);
@@ -401,6 +401,7 @@ namespace NObjective.Proxies
             public static extern float hyphenationFactor(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isCanonical(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
