@@ -43,15 +43,18 @@ namespace NObjective.Proxies {
 			/// separately through the out parameter.
 			/// </summary>
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool parseContentsOfURL_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject url);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool parseData_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject data);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
 			public static extern System.IntPtr parser(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool parseString_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @string);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
