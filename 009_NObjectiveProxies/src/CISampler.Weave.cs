@@ -167,9 +167,9 @@ namespace NObjective.Proxies
 		public RuntimeObject initWithImage_keysAndValues_ (CIImage image, RuntimeObject keysAndValues)
 		{
 			// This shares the encoding of the class-side variadic method, since both take two
-			// object arguments and return an object. No variable arguments are passed, so the
-			// native side gets keysAndValues as its only extra value.
-			var result = Handle.InvokeObjectFast (CachedSelectors.initWithImage_keysAndValues_, CachedEncodings.__19F8A84A, image, keysAndValues);
+			// object arguments and return an object. No other variable arguments are passed, so
+			// keysAndValues is followed only by a terminating nil.
+			var result = Handle.InvokeObjectFast (CachedSelectors.initWithImage_keysAndValues_, CachedEncodings.__19F8A84A, image, keysAndValues, RuntimeObject.Null);
 			return result;
 		}
 		
