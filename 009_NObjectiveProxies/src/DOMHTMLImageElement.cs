@@ -144,7 +144,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr border(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			/// <summary>
 			/// This entry is declared with a char return and isMap with a bool return. A managed
-			/// char is 2 bytes and bool marshals as 4, so a change to either declaration changes
+			/// char is 2 bytes and isMap's bool is marshalled as 1, so a change to either declaration changes
 			/// how many bytes are read back.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -154,6 +154,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern int hspace(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isMap(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr longDesc(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
