@@ -121,6 +121,7 @@ namespace NObjective.Proxies {
             public static extern char ctrlKey(RuntimeObject object_, Selector selector_, out RuntimeObject occuredException, int stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool getModifierState_(RuntimeObject object_, Selector selector_, out RuntimeObject occuredException, int stackSize, IntPtr state);
 
             /// <summary>
