@@ -136,6 +136,7 @@ namespace NObjective.Proxies {
             /// does the conversion.
             /// </summary>
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs (UnmanagedType.I1)]
             public static extern bool isPointInRange_offset_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject range, int offset);
 
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
