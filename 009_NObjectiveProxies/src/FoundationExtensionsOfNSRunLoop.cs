@@ -714,6 +714,7 @@ namespace NObjective.Proxies
 			/// declare char.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool runMode_beforeDate_(RuntimeObject ___object, Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize, nint mode, NSDate beforeDate);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
