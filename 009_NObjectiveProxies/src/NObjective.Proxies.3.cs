@@ -342,9 +342,10 @@ namespace NObjective.Proxies {
       [DllImport(IMPLIB_NAME, EntryPoint = "objc_msgSend_eh2")]
       public static extern nint initWithXMLString_(RuntimeObject ___object, Selector ___selector, [global::System.Runtime.InteropServices.Out] out RuntimeObject ___occuredException, int ___stackSize, nint @string);
       /// <summary>
-      /// The bool return relies on the default marshalling of the native return register.
+      /// The bool return is marshalled from the single low byte of the native return register.
       /// </summary>
       [DllImport(IMPLIB_NAME, EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public static extern bool isExternal(RuntimeObject ___object, Selector ___selector, [global::System.Runtime.InteropServices.Out] out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport(IMPLIB_NAME, EntryPoint = "objc_msgSend_eh2")]
       public static extern nint notationName(RuntimeObject ___object, Selector ___selector, [global::System.Runtime.InteropServices.Out] out RuntimeObject ___occuredException, int ___stackSize);
