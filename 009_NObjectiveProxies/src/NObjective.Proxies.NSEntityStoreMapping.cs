@@ -298,6 +298,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint initWithEntity_(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject entity);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isSingleTableEntity(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint primaryKeyColumnDefinitions(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
