@@ -65,8 +65,8 @@ namespace NObjective.Proxies
         public bool isNegation()
         {
             global::NObjective.RuntimeObject occuredException;
-            // The bool result is read through the default marshalling of the import, without an I1
-            // attribute.
+            // The bool result is read as a single byte through the I1 return attribute of the
+            // import.
             bool result = NativeMethods.isNegation(this.Handle, CachedSelectors.isNegation, out occuredException, 0);
             if (occuredException != global::NObjective.RuntimeObject.Null) throw RuntimeException.Create(occuredException);
             return result;
@@ -89,6 +89,7 @@ namespace NObjective.Proxies
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern global::System.IntPtr initWithOperatorType_modifier_negate_(global::NObjective.RuntimeObject @object, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize, uint type, uint modifier, char negate);
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isNegation(global::NObjective.RuntimeObject @object, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize);
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void setNegation_(global::NObjective.RuntimeObject @object, global::NObjective.Selector @selector, out global::NObjective.RuntimeObject @occuredException, int @stackSize, char negation);
