@@ -162,6 +162,7 @@ namespace NObjective.Proxies {
 			public extern static IntPtr accessibilityMarkerTypeDescriptionAttribute(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize);
 
 			[DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean isEnabled(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize);
 
 			[DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
