@@ -177,6 +177,7 @@ namespace NObjective.Proxies
             /// The return value is marshalled as a managed bool.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool archiveRootObject_toFile_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object, nint toFile);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public extern static nint classNameEncodedForTrueClassName_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint name);
