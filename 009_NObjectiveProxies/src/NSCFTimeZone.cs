@@ -124,6 +124,7 @@ namespace NObjective.Proxies
             public static extern nint initWithName_data_(RuntimeObject self, Selector op, out RuntimeObject ex, int argSize, RuntimeObject name, RuntimeObject data);
 
                 [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+                [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isDaylightSavingTimeForDate_(RuntimeObject self, Selector op, out RuntimeObject ex, int argSize, RuntimeObject date);
 
                 /// <summary>
