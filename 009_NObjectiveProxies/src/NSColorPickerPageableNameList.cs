@@ -182,6 +182,7 @@ public static NSColorPickerPageableNameList alloc()
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void insertPopItemWithTitle_andObject_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject title, RuntimeObject andObject);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs (UnmanagedType.I1)]
             public static extern bool isCurrListEditable (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint listDictionary (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
