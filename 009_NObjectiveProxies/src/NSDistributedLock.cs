@@ -181,6 +181,7 @@ namespace NObjective.Proxies {
                         /// stay in step with the native return type.
                         /// </summary>
                         [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+                        [return: MarshalAs(UnmanagedType.I1)]
                         public static extern bool tryLock(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
                         [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
