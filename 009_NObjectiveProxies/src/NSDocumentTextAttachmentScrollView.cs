@@ -85,7 +85,7 @@ namespace NObjective.Proxies {
 		}
 
 		/// <summary>
-		/// The extern's bool return uses default interop marshalling; the result is returned only
+		/// The extern's bool return is marshalled as a one-byte native boolean; the result is returned only
 		/// if no native exception was reported.
 		/// </summary>
 		public bool isExpanded ()
@@ -195,6 +195,7 @@ namespace NObjective.Proxies {
 			public static extern IntPtr image (RuntimeObject @object, Selector selector, out RuntimeObject @occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isExpanded (RuntimeObject @object, Selector selector, out RuntimeObject @occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
