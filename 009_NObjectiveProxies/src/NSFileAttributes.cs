@@ -218,6 +218,7 @@ namespace NObjective.Proxies {
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static IntPtr fileType(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isDirectory(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 		}
 	}
