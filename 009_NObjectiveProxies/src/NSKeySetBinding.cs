@@ -64,6 +64,7 @@ namespace NObjective.Proxies {
 			/// decides how the result is read.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isScalarProperty(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setValue_inObject_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject value, RuntimeObject inObject);
