@@ -193,6 +193,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr initWithContentsOfURL_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, NSURL url);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEditable (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
