@@ -112,6 +112,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static void sendMouseUpActionForDisabledCell_atRow_column_(RuntimeObject /* NSNavOutlineView* */ @object, Selector selector, out RuntimeObject occuredException, int stackSize, /* @4NSCell */ RuntimeObject cell, int atRow, int column);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldHighlightWithoutSelectingCell_atRow_column_(RuntimeObject /* NSNavOutlineView* */ @object, Selector selector, out RuntimeObject occuredException, int stackSize, /* @4NSCell */ RuntimeObject cell, int atRow, int column);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static char showsOutlineCell(RuntimeObject /* NSNavOutlineView* */ @object, Selector selector, out RuntimeObject occuredException, int stackSize);
