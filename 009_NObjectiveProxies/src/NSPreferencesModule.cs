@@ -241,6 +241,7 @@ namespace NObjective.Proxies
       /// Marshalled as a managed bool, unlike the char-returning queries in this class.
       /// </summary>
       [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
       public static extern bool isResizable(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
       public static extern char moduleCanBeRemoved(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
