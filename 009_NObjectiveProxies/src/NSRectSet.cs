@@ -202,6 +202,7 @@ namespace NObjective.Proxies {
 			public static extern IntPtr  initWithRegion_ (RuntimeObject @object, Selector selector, out RuntimeObject ___exceptionHolder, int ___stackSize, RuntimeObject region);
 
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool  isEmpty (RuntimeObject @object, Selector selector, out RuntimeObject ___exceptionHolder, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
