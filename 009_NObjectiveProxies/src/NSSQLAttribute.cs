@@ -77,6 +77,7 @@ namespace NObjective.Proxies
 			/// A wrong return type here would misread the native BOOL result.
 			/// </summary>
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool shouldIndex (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize); // refType: Unknown token type BOOL
 		}
 		#endregion
