@@ -644,10 +644,10 @@ namespace NObjective.Proxies {
       [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
       public static extern nint insertStatement (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       /// <summary>
-      /// The return is declared as bool, and interop applies its default bool marshalling to the
-      /// native result.
+      /// The return is declared as bool, and interop marshals it as the one-byte native result.
       /// </summary>
       [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+      [return: MarshalAs (UnmanagedType.I1)]
       public static extern bool isRootEntity (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
       public static extern nint manyToManyRelationships (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
