@@ -89,9 +89,11 @@ namespace NObjective.Proxies {
 			/// to a managed bool.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs (UnmanagedType.I1)]
 			public static extern bool isMaster (RuntimeObject _object, Selector _selector, out RuntimeObject _occuredException, int _stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs (UnmanagedType.I1)]
 			public static extern bool isReflexive (RuntimeObject _object, Selector _selector, out RuntimeObject _occuredException, int _stackSize);
 
 		}
