@@ -77,6 +77,7 @@ namespace NObjective.Proxies
 			/// elsewhere in these files.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs (UnmanagedType.I1)]
 			public static extern bool matchesAppleEventCode_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, UInt32 code);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
