@@ -453,13 +453,14 @@ namespace NObjective.Proxies
             // The pointer variable is passed by ref. After the call it may hold a different native
             // string than the one created here.
             var @string__ptr = Runtime.CreateStringProxy (@string);
+            var @string__tmp = @string__ptr;
             // bool is counted as 1 byte. The two ref slots are counted as pointers (sizeof(nint)),
             // because they travel as addresses rather than values.
             var __result = NativeMethods.completePathIntoString_caseSensitive_matchesIntoArray_filterTypes_ (Handle, CachedSelectors.completePathIntoString_caseSensitive_matchesIntoArray_filterTypes_, out __occuredException, (sizeof(nint)+1+sizeof(nint)+sizeof(NSArray)), ref @string__ptr, caseSensitive, ref matchesIntoArray, filterTypes);
-            // The slot is read back into the managed ref string first. Only then is the slot
-            // released, because the unwrap must happen while the object is still alive.
+            // The slot is read back into the managed ref string first. Only then is the proxy
+            // created above released, because the unwrap must happen while the object is still alive.
             @string = Runtime.UnwrapNSString (@string__ptr);
-            Runtime.ReleaseNativeObject (@string__ptr);
+            Runtime.ReleaseNativeObject (@string__tmp);
             if (__occuredException != RuntimeObject.Null) throw RuntimeException.Create (__occuredException);
             return __result;
         }
