@@ -75,8 +75,10 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern IntPtr initWithView_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject view);
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isOpaque(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isVisible(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern void lockFocus(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
