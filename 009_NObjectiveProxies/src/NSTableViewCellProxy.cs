@@ -313,6 +313,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr initWithRow_tableColumn_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, Int32 stackSize, Int32 row, RuntimeObject tableColumn);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern Boolean isBeingEdited (RuntimeObject @object, Selector selector, out RuntimeObject exception, Int32 stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern Int32 row (RuntimeObject @object, Selector selector, out RuntimeObject exception, Int32 stackSize);
