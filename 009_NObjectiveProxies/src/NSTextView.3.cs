@@ -71,18 +71,20 @@ namespace NObjective.Proxies {
             nint native_string = Runtime.CreateStringProxy(@string);
             nint native_beforeString = Runtime.CreateStringProxy(beforeString);
             nint native_afterString = Runtime.CreateStringProxy(afterString);
+            nint proxy_beforeString = native_beforeString;
+            nint proxy_afterString = native_afterString;
             // The size argument is the sum of the argument sizes in call order: string handle,
             // range, then two handle slots. If a parameter is added, reordered or retyped, this
             // sum must change with it.
             NSTextView.NativeMethods.smartInsertForString_replacingRange_beforeString_afterString_(this.Handle, NSTextView.CachedSelectors.smartInsertForString_replacingRange_beforeString_afterString_, out exc, sizeof(nint) + sizeof(_NSRange) + sizeof(nint) + sizeof(nint), native_string, replacingRange, ref native_beforeString, ref native_afterString);
             Runtime.ReleaseNativeObject(native_string);
-            // The result is read before its handle is released, because once it is released it
-            // cannot be unwrapped. Both out strings are converted even when the call raised, so
+            // The result is read before the original proxy is released, because the result may be
+            // that same proxy. Both out strings are converted even when the call raised, so
             // every proxy is released before the exception is thrown.
             beforeString = Runtime.UnwrapNSString(native_beforeString);
-            Runtime.ReleaseNativeObject(native_beforeString);
+            Runtime.ReleaseNativeObject(proxy_beforeString);
             afterString = Runtime.UnwrapNSString(native_afterString);
-            Runtime.ReleaseNativeObject(native_afterString);
+            Runtime.ReleaseNativeObject(proxy_afterString);
             // The exception check comes after all releases, so a native failure does not leak the
             // three proxies. The ref strings have already been overwritten by the time it throws.
             if (exc != RuntimeObject.Null) throw RuntimeException.Create(exc);
