@@ -155,6 +155,7 @@ static class NativeMethods {
   public extern static uint fidelity (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
   [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+  [return: MarshalAs (UnmanagedType.I1)]
   public extern static bool isCDATA (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
   [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
