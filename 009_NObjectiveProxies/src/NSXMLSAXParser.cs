@@ -142,6 +142,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr initWithData_options_error_(RuntimeObject @object, Selector selector, [Out] out RuntimeObject occuredException, int stackSize, RuntimeObject data, uint options, IntPtr error);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSingleDTDNode(RuntimeObject @object, Selector selector, [Out] out RuntimeObject occuredException, int stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr parse(RuntimeObject @object, Selector selector, [Out] out RuntimeObject occuredException, int stackSize);
