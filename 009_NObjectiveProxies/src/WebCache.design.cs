@@ -80,6 +80,7 @@ namespace NObjective.Proxies {
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void empty (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize = 0);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isDisabled (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize = 0);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setDisabled_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char disabled);
