@@ -122,6 +122,7 @@ namespace NObjective.Proxies
 			/// bool.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPlugInView_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject view);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
