@@ -397,6 +397,7 @@ namespace NObjective.Proxies {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr initWithController_retainController_key_valueTransformerName_binding_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize, RuntimeObject controller, Char retainController, RuntimeObject key, RuntimeObject valueTransformerName, RuntimeObject binding);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern Boolean isPlaceholderForMarkerExplicitlySet_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize, RuntimeObject set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr key (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize);
