@@ -167,10 +167,11 @@ namespace NObjective.Proxies
 			public static extern int getValue_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject value);
 
 			/// <summary>
-			/// The bool return is marshalled by the interop default for bool. Changing it to char
+			/// The bool return is marshalled as a one-byte value. Changing it to char
 			/// would change how the reply is read.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isObscured(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
