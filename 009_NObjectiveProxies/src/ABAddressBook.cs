@@ -1972,6 +1972,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static void abManagedObjectContextDidSave_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject save);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool addRecord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABRecord record);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint addressBook(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -2058,6 +2059,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint groupsThatUseGroup_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject group);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool hasUnsavedChanges(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static char importFromMetaKitDatabaseAtPath_andSave_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject path, char andSave);
@@ -2066,18 +2068,25 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static void initialize_MailRecents(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isABCoreDataImportCompleted(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isInert(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isPredicateSearchingEnabled(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isPublished(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isSharedInstance(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isUsingDefaultAddressBookDirectory(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isUsingMailRecents(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint lastImportGroup(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -2296,6 +2305,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static void release(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool removeRecord_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABRecord record);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint removeRecords_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject records);
@@ -2306,12 +2316,14 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static char revertToBackupFromPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject path);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool save(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       /// <summary>
       /// ref NSError makes the marshaller pass the address of the caller's variable, so the native
       /// side can write the error back into it.
       /// </summary>
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool saveAndReturnError_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ref NSError error);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static char saveAndTriggerSync_udpateModificationDate_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char sync, RuntimeObject udpateModificationDate);
@@ -2346,8 +2358,10 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint sharedAddressBook(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool shouldCreateEmptyDatabase(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool shouldDisableSync(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint smartGroups(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -120,6 +120,7 @@ namespace NObjective.Proxies
 			/// a native handle. Their sizeof values are what the stack size counts.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool addMember_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABPerson member);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -139,6 +140,7 @@ namespace NObjective.Proxies
 			public static extern int addPropertiesAndTypes_withAddressBook_acquireLock_save_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject types, RuntimeObject withAddressBook, char acquireLock, char save);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool addSubgroup_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABGroup subgroup);
 
 			/// <summary>
@@ -173,12 +175,15 @@ namespace NObjective.Proxies
 			public static extern IntPtr icon(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPublishable(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isReadOnlyIgnoresInert_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char inert);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isSpecialGroup(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -236,12 +241,14 @@ namespace NObjective.Proxies
 			public static extern char recursiveContainsGroup_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject group);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool removeMember_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABPerson member);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern int removeProperties_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray properties);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool removeSubgroup_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ABGroup subgroup);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -251,9 +258,11 @@ namespace NObjective.Proxies
 			public static extern IntPtr searchElementForProperty_label_key_value_comparison_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr property, IntPtr label, IntPtr key, RuntimeObject value, int comparison);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool setDistributionIdentifier_forProperty_person_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr identifier, IntPtr forProperty, ABPerson person);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldClearSearchWhenSwitchingTo_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject to);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

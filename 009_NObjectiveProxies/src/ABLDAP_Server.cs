@@ -541,6 +541,7 @@ namespace NObjective.Proxies
             public extern static nint isEnabled (RuntimeObject @object, Selector @selector, [Out] out RuntimeObject __occuredException, int __stackSize);
             
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isReachable (RuntimeObject @object, Selector @selector, [Out] out RuntimeObject __occuredException, int __stackSize);
             
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

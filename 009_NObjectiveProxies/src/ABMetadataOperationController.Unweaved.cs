@@ -659,9 +659,11 @@ namespace NObjective.Proxies {
 			public extern static global::System.IntPtr initWithAddressBook_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize, RuntimeObject book);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isRunning(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isSuspended(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

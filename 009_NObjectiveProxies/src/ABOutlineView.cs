@@ -169,6 +169,7 @@ namespace NObjective.Proxies {
             public static extern void setIgnoreReloadData_ ( RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, char data );
             
             [DllImportAttribute ( "NObjective.dylib", EntryPoint = "objc_msgSend_eh2" )]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool shouldEditOnSingleClick_inRow_tableColumn_ ( RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject click, int inRow, RuntimeObject tableColumn );
             
             [DllImportAttribute ( "NObjective.dylib", EntryPoint = "objc_msgSend_eh2" )]

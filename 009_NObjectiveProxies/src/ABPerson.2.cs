@@ -675,6 +675,7 @@ namespace NObjective.Proxies {
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern System.IntPtr initWithVCardRepresentation_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSData representation);
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isEmptyPerson(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern System.IntPtr ISO8061StringFromDate_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject date);
@@ -751,6 +752,7 @@ namespace NObjective.Proxies {
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setCategories_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject categories);
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool setImageData_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSData data);
 			[global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern char setImageData_kind_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject data, RuntimeObject kind);

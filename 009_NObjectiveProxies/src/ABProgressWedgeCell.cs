@@ -106,9 +106,11 @@ namespace NObjective.Proxies
 			/// byte comes back as true.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isAButtonWhenNotProgressing(RuntimeObject ___object, Selector ___selector, [Out] out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isIndeterminate(RuntimeObject ___object, Selector ___selector, [Out] out RuntimeObject ___occuredException, int ___stackSize);
 
 			/// <summary>

@@ -219,6 +219,7 @@ namespace NObjective.Proxies
 			public extern static nint sharedRemoteImageLoader (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldFetchImageForEmail_withCacheDate_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject email, RuntimeObject withCacheDate);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -188,6 +188,7 @@ namespace NObjective.Proxies
 			public extern static nint initWithDelegate_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject @delegate);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isEnabledWithSelection_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject selection);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

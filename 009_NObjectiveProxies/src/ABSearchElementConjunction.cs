@@ -215,6 +215,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr initWithConjunctionOperator_children_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int @operator, RuntimeObject children);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isRuleGrouping (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setIsRuleGrouping_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char grouping);

@@ -165,6 +165,7 @@ namespace NObjective.Proxies {
 			[System.Runtime.InteropServices.DllImportAttribute ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static IntPtr defaultClientID (global::NObjective.RuntimeClass ___class, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImportAttribute ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean isSyncScheduled (global::NObjective.RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImportAttribute ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void removeExisitingSyncSchedule (global::NObjective.RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -585,8 +585,10 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint initWithUIController_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject controller);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isPeoplePicker(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isVisible(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint keyNavigationView(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -96,6 +96,7 @@ namespace NObjective.Proxies {
             public static extern nint initWithName_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject name);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isPrimary(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

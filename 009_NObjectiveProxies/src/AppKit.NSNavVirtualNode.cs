@@ -188,22 +188,31 @@ namespace NObjective.Proxies {
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static IntPtr initWithQueryString_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @string);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isAlias (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isContainer (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isDisconnectedMountPoint (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isEjectable (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isExtensionHidden (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isPackage (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isUnauthenticatedMountPoint (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isVisible (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static bool isVolume (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static IntPtr kind (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -186,9 +186,11 @@ namespace NObjective.Proxies
             public static extern nint currentNibPath (RuntimeClass @class, Selector selector, out RuntimeObject exception, int stackSize);
 
             [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool __loadNibFile_externalNameTable_withZone_ (RuntimeClass @class, Selector selector, out RuntimeObject exception, int stackSize, nint @file, NSDictionary externalNameTable, nint withZone);
 
             [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool loadNibNamed_owner_ (RuntimeClass @class, Selector selector, out RuntimeObject exception, int stackSize, nint named, RuntimeObject owner);
 
             [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -201,6 +203,7 @@ namespace NObjective.Proxies
             public static extern nint contextHelpForKey_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint key);
 
             [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool loadNibFile_externalNameTable_withZone_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint @file, NSDictionary externalNameTable, nint withZone);
 
             [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -55,15 +55,19 @@ namespace NObjective.Proxies {
             public static extern void fixParagraphStyleAttributeInRange_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, global::NObjective.Proxies._NSRange range);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool readFromData_options_documentAttributes_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSData data, NSDictionary options, ref NSDictionary documentAttributes);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool readFromData_options_documentAttributes_error_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSData data, NSDictionary options, ref NSDictionary documentAttributes, ref NSError error);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool readFromURL_options_documentAttributes_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSURL url, NSDictionary options, ref NSDictionary documentAttributes);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool readFromURL_options_documentAttributes_error_(RuntimeObject @___object, global::NObjective.Selector @___selector, out RuntimeObject @___occuredException, int @___stackSize, NSURL url, NSDictionary options, ref NSDictionary documentAttributes, ref NSError error);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

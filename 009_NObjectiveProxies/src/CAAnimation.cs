@@ -124,6 +124,7 @@ namespace NObjective.Proxies
             /// This binding returns bool while removedOnCompletion below returns char for the same
             /// underlying value; the Properties view uses this one.
             /// </summary>
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern bool isRemovedOnCompletion(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern char removedOnCompletion(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")] public static extern float repeatCount(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -133,6 +134,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void setValue_forKey_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject value, RuntimeObject forKey);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void setValue_forKeyPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject value, RuntimeObject forKeyPath);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void setValue_forUndefinedKey_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject value, RuntimeObject forUndefinedKey);
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern bool shouldArchiveValueForKey_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint key);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")] public static extern float speed(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")] public static extern double timeOffset(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -29,6 +29,7 @@ namespace NObjective.Proxies {
 			/// hold at least one timestamp.
 			/// </summary>
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool canDrawInCGLContext_pixelFormat_forLayerTime_displayTime_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, System.IntPtr context, System.IntPtr pixelFormat, double forLayerTime, CVTimeStamp[] displayTime);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
@@ -44,6 +45,7 @@ namespace NObjective.Proxies {
 			public static extern void releaseCGLPixelFormat_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, System.IntPtr format);
 
 			[DllImport("NObjective.dylib", CallingConvention = CallingConvention.Cdecl, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldRenderOnBackgroundThread(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 		}
 

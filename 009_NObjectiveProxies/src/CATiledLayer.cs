@@ -158,6 +158,7 @@ namespace NObjective.Proxies {
 			);
 			
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public extern static Boolean shouldDrawOnMainThread(
 				global::NObjective.RuntimeClass ___class, 
 				global::NObjective.Selector ___selector,

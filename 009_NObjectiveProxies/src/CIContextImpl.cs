@@ -278,6 +278,7 @@ namespace NObjective.Proxies {
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void setUserInfo_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject info);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern global::System/*NObjective.OSDefinitions*/.Boolean testImage_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject image);
 			[global::System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr userInfo(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);

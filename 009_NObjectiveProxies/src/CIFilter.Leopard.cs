@@ -75,6 +75,7 @@ namespace NObjective.Proxies {
 		private extern static IntPtr inputKeys (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize);
 		
 		[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		private extern static Boolean isEnabled (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize);
 		
 		[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

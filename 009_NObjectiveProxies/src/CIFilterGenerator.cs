@@ -457,6 +457,7 @@ namespace NObjective.Proxies
             public static extern nint userInfo (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool writeToURL_atomically_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSURL url, bool atomically);
         }
     }

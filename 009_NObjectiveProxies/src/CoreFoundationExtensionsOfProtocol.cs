@@ -103,18 +103,22 @@ namespace NObjective.Proxies
 			/// wrappers expose whichever type is declared here.
 			/// </summary>
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static bool isEqual_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject equal);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
 			extern public static char __isKindOfClass_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeClass @class);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static bool isKindOfClass_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeClass @class);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
 			extern public static char __isMemberOfClass_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeClass @class);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static bool isMemberOfClass_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeClass @class);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
 			extern public static char __isProxy (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static bool isProxy (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (LIB, EntryPoint = "objc_msgSend_eh2")]
 			extern public static nint __performSelector_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, Selector selector);

@@ -800,6 +800,7 @@ namespace NObjective.Proxies {
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr height(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPropertyImplicit_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr @implicit);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr item_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint item);

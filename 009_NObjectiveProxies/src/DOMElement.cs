@@ -197,12 +197,15 @@ namespace NObjective.Proxies
 			/// value.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool hasAttribute_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr attribute);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool hasAttributeNS__ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr ns, IntPtr unnamedParameter);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool hasAttributeNS_localName_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr ns, IntPtr localName);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -215,6 +218,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr insertAdjacentElement_element_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject element, RuntimeObject element2);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isFocused (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

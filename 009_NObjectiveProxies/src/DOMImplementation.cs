@@ -113,9 +113,11 @@ namespace NObjective.Proxies {
             public static extern IntPtr createHTMLDocument_(RuntimeObject object_, Selector selector_, out RuntimeObject occuredException, int stackSize, IntPtr document);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool hasFeature__(RuntimeObject object_, Selector selector_, out RuntimeObject occuredException, int stackSize, IntPtr feature, IntPtr unnamedParameter);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool hasFeature_version_(RuntimeObject object_, Selector selector_, out RuntimeObject occuredException, int stackSize, IntPtr feature, IntPtr version);
 
         }

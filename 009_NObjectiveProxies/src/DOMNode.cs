@@ -1077,10 +1077,12 @@ namespace NObjective.Proxies {
             
             /// <summary>DllImport for the 'hasAttributes' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasAttributes(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             /// <summary>DllImport for the 'hasChildNodes' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasChildNodes(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             /// <summary>DllImport for the 'insertBefore::' selector</summary>
@@ -1093,26 +1095,32 @@ namespace NObjective.Proxies {
             
             /// <summary>DllImport for the 'isContentEditable' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isContentEditable(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             /// <summary>DllImport for the 'isDefaultNamespace:' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isDefaultNamespace_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @namespace);
             
             /// <summary>DllImport for the 'isEqualNode:' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEqualNode_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMNode node);
             
             /// <summary>DllImport for the 'isSameNode:' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSameNode_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, DOMNode node);
             
             /// <summary>DllImport for the 'isSupported::' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSupported__(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint supported, nint unnamedParameter);
             
             /// <summary>DllImport for the 'isSupported:version:' selector</summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSupported_version_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint supported, nint version);
             
             /// <summary>DllImport for the 'lastChild' selector</summary>

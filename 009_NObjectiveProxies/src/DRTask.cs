@@ -101,6 +101,7 @@ namespace NObjective.Proxies
             public static extern nint initWithPid_forTask_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int pid, uint forTask);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isValid(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
         }
     }

@@ -549,6 +549,7 @@ namespace NObjective.Proxies
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern void insertValue_atIndex_inPropertyWithKey_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject value, uint atIndex, RuntimeObject inPropertyWithKey);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isNSArray__ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern IntPtr newWithContentsOf_immutable_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject of, char immutable);
@@ -591,8 +592,10 @@ namespace NObjective.Proxies
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern IntPtr valueForKeyPath_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject path);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool writeToFile_atomically_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr file, bool atomically);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool writeToURL_atomically_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, bool atomically);
         }
     }

@@ -337,6 +337,7 @@ namespace NObjective.Proxies {
    public static extern nint initWithCoder_( RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder );
 
    [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2", CharSet = CharSet.Ansi)]
+   [return: MarshalAs(UnmanagedType.I1)]
    public static extern bool isEqual_( RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject equal );
 
    [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2", CharSet = CharSet.Ansi)]
@@ -366,6 +367,7 @@ namespace NObjective.Proxies {
    /// caller's variable.
    /// </summary>
    [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2", CharSet = CharSet.Ansi)]
+   [return: MarshalAs(UnmanagedType.I1)]
    public static extern bool rangeOfUnit_startDate_interval_forDate_( RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSCalendarUnit unit, ref NSDate startDate, nint interval, NSDate forDate );
 
    [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2", CharSet = CharSet.Ansi)]

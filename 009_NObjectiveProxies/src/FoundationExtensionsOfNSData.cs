@@ -821,12 +821,15 @@ static class NativeMethods
 	public static extern nint initWithData_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSData data);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool isEqual_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject equal);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool isEqualToData_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSData data);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool isNSData__(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -839,6 +842,7 @@ static class NativeMethods
 	public static extern nint subdataWithRange_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool writeToFile_atomically_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint file, bool atomically);
 
 	/// <summary>
@@ -849,12 +853,15 @@ static class NativeMethods
 	public static extern char writeToFile_atomically_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject file, char atomically, nint error);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool writeToFile_options_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint file, uint options, ref NSError error);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool writeToURL_atomically_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, bool atomically);
 
 	[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+	[return: MarshalAs(UnmanagedType.I1)]
 	public static extern bool writeToURL_options_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, uint options, ref NSError error);
 }
 

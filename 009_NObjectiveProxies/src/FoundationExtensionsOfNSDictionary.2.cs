@@ -85,6 +85,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint fileCreationDate(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool fileExtensionHidden(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint fileGroupOwnerAccountID(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
@@ -97,8 +98,10 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static uint fileHFSTypeCode(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool fileIsAppendOnly(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool fileIsImmutable(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint fileModificationDate(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
@@ -125,6 +128,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint initWithContentsOfURL_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSURL url);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool isNSDictionary__(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint keysSortedByValueUsingSelector_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector selector1);
@@ -147,8 +151,10 @@ namespace NObjective.Proxies {
       /// flag, as the stack size sum assumes.
       /// </summary>
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool writeToFile_atomically_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, nint file, bool atomically);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool writeToURL_atomically_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSURL url, bool atomically);
     }
   }

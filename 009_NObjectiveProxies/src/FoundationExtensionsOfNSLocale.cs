@@ -287,6 +287,7 @@ namespace NObjective.Proxies {
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint initWithLocaleIdentifier_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize, nint @identifier);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEqual_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize, RuntimeObject @equal);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint ISOCountryCodes(RuntimeClass @class, Selector @selector, out RuntimeObject @occuredException, int @stackSize);

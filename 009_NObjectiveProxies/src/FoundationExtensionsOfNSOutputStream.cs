@@ -66,6 +66,7 @@ return __result;
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static nint outputStreamToMemory (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public extern static bool hasSpaceAvailable (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public extern static int write_maxLength_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint write, uint maxLength);

@@ -176,6 +176,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr initWithCoder_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isNSSet__(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void removeObserver_forKeyPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSObject observer, IntPtr forKeyPath);

@@ -136,8 +136,10 @@ public struct NSPersistentDocument : IEquatable<NSPersistentDocument> {
     /// </summary>
     static class NativeMethods {
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: MarshalAs(UnmanagedType.I1)]
         public extern static bool configurePersistentStoreCoordinatorForURL_ofType_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, ptr ofType, ref NSError error);
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: MarshalAs(UnmanagedType.I1)]
         public extern static bool configurePersistentStoreCoordinatorForURL_ofType_modelConfiguration_storeOptions_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, ptr ofType, ptr modelConfiguration, NSDictionary storeOptions, ref NSError error);
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public extern static ptr managedObjectContext (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -96,6 +96,7 @@ namespace NObjective.Proxies
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void					initialize (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool					isHeartBeatThread (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void					reenableHeartBeating_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, char beating);
@@ -448,6 +449,7 @@ namespace NObjective.Proxies
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint					firstTextViewForTextStorage_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject storage);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool					isSupportingCoalescing (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint					undoManager (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -613,12 +615,14 @@ namespace NObjective.Proxies
 		private static class NativeMethods
 		{
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool					appliesImmediately (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint					awakeAfterUsingCoder_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint					defaults (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool					hasUnappliedChanges (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport (@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint					initialValues (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -1534,6 +1534,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void addTextContainer_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSTextContainer container);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean allowsNonContiguousLayout (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			/// <summary>
 			/// Stret prefix: the result buffer address and its size come before the usual receiver
@@ -1544,6 +1545,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static IntPtr attributedString (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean backgroundLayoutEnabled (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
 			public extern static void boundingRectForGlyphRange_inTextContainer_ (out _NSRect ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range, NSTextContainer inTextContainer);
@@ -1576,6 +1578,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void drawGlyphsForGlyphRange_atPoint_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range, _NSPoint atPoint);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean drawsOutsideLineFragmentForGlyphAtIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, UInt32 index);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void drawStrikethroughForGlyphRange_strikethroughType_baselineOffset_lineFragmentRect_lineFragmentGlyphRange_containerOrigin_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range, Int32 strikethroughType, Single baselineOffset, _NSRect lineFragmentRect, _NSRange lineFragmentGlyphRange, _NSPoint containerOrigin);
@@ -1644,6 +1647,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
 			public extern static void glyphRangeForTextContainer_ (out _NSRange ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSTextContainer container);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean hasNonContiguousLayout (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
 			public extern static Single hyphenationFactor (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -1680,8 +1684,10 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void invalidateLayoutForCharacterRange_isSoft_actualCharacterRange_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range, Boolean isSoft, _NSRange[] actualCharacterRange);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean isValidGlyphIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, UInt32 index);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean layoutManagerOwnsFirstResponderInWindow_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSWindow window);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static UInt32 layoutOptions (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -1700,6 +1706,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
 			public extern static void locationForGlyphAtIndex_ (out _NSPoint ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, UInt32 index);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean notShownAttributeForGlyphAtIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, UInt32 index);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static UInt32 numberOfGlyphs (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -1780,8 +1787,10 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void showPackedGlyphs_length_glyphRange_atPoint_font_color_printingAdjustment_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr glyphs, UInt32 length, _NSRange glyphRange, _NSPoint atPoint, NSFont font, NSColor color, _NSSize printingAdjustment);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean showsControlCharacters (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean showsInvisibleCharacters (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void strikethroughGlyphRange_strikethroughType_lineFragmentRect_lineFragmentGlyphRange_containerOrigin_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSRange range, Int32 strikethroughType, _NSRect lineFragmentRect, _NSRange lineFragmentGlyphRange, _NSPoint containerOrigin);
@@ -1820,8 +1829,10 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
 			public extern static void usedRectForTextContainer_ (out _NSRect ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSTextContainer container);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean usesFontLeading (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static Boolean usesScreenFonts (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 		}
 	}

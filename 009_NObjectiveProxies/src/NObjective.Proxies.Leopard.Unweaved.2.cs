@@ -164,12 +164,15 @@ namespace NObjective.Proxies
             /// The native result is marshalled with the default bool rules for a P/Invoke return.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool setData_forType_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSData data, nint forType);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool setPropertyList_forType_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject list, nint forType);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool setString_forType_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint @string, nint forType);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -182,9 +185,11 @@ namespace NObjective.Proxies
             public static extern nint typesFilterableTo_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, nint to);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool writeFileContents_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint contents);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool writeFileWrapper_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSFileWrapper wrapper);
         }
 

@@ -1066,6 +1066,7 @@ namespace NObjective.Proxies
 			
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEditable (
 				RuntimeObject ___object, Selector ___selector,
 				out RuntimeObject ___occuredException, int ___stackSize);
@@ -1073,6 +1074,7 @@ namespace NObjective.Proxies
 			
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isHidden (
 				RuntimeObject ___object, Selector ___selector,
 				out RuntimeObject ___occuredException, int ___stackSize);
@@ -1080,6 +1082,7 @@ namespace NObjective.Proxies
 			
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isResizable (
 				RuntimeObject ___object, Selector ___selector,
 				out RuntimeObject ___occuredException, int ___stackSize);

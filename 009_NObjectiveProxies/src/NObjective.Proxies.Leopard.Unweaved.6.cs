@@ -244,6 +244,7 @@ namespace NObjective.Proxies {
 			public static extern void initialize(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEqual_compareIdentifiers_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject equal, char compareIdentifiers);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

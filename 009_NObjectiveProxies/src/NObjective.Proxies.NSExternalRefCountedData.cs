@@ -301,8 +301,10 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setTimestamp_(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, double timestamp);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldPersist(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldRefresh(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			/// <summary>
 			/// A double result is returned in a floating-point register, so these two messages use

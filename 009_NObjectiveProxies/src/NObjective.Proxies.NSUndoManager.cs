@@ -440,9 +440,11 @@ namespace NObjective.Proxies
             public static extern void beginUndoGrouping(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool canRedo(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool canUndo(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -458,15 +460,19 @@ namespace NObjective.Proxies
             public static extern int groupingLevel(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool groupsByEvent(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isRedoing(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isUndoing(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isUndoRegistrationEnabled(RuntimeObject @object, Selector selector, out RuntimeObject error, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

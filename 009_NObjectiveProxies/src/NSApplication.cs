@@ -550,15 +550,19 @@ namespace NObjective.Proxies
             /// two kinds are not interchangeable.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isActive(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isHidden(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isRunning(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isSpeaking(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -674,6 +678,7 @@ namespace NObjective.Proxies
             public static extern void runPageLayout_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize, RuntimeObject layout);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool sendAction_to_from_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, int @stackSize, Selector action, RuntimeObject to, RuntimeObject from);
             
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

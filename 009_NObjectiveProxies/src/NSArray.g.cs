@@ -496,6 +496,7 @@ namespace NObjective.Proxies
             public extern static global::System.IntPtr componentsJoinedByString_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, global::System.Int32 ___stackSize, global::System.IntPtr @string);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static global::System.Boolean containsObject_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, global::System.Int32 ___stackSize, global::NObjective.RuntimeObject @object);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -553,6 +554,7 @@ namespace NObjective.Proxies
             public extern static global::System.IntPtr initWithObjects_count_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, global::System.Int32 ___stackSize, global::System.IntPtr objects, global::System.UInt32 count);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static global::System.Boolean isEqualToArray_(global::NObjective.RuntimeObject ___object, global::NObjective.Selector ___selector, out global::NObjective.RuntimeObject ___occuredException, global::System.Int32 ___stackSize, global::NObjective.Proxies.NSArray array);
 
             [global::System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -545,28 +545,37 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void addObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool addSelectedObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool addSelectionIndexes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSIndexSet indexes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool alwaysUsesMultipleValuesMarker (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint arrangedObjects (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint arrangeObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool automaticallyRearrangesObjects (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint automaticRearrangementKeyPaths (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool avoidsEmptySelection (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool canInsert (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool canSelectNext (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool canSelectPrevious (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool clearsFilterPredicateOnInsertion (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void didChangeArrangementCriteria (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -581,6 +590,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void insertObjects_atArrangedObjectIndexes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects, NSIndexSet atArrangedObjectIndexes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool preservesSelection (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void rearrangeObjects (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -591,8 +601,10 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void removeObjectsAtArrangedObjectIndexes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSIndexSet indexes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool removeSelectedObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool removeSelectionIndexes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSIndexSet indexes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern uint selectionIndex (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -603,6 +615,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void selectPrevious_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject previous);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool selectsInsertedObjects (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setAlwaysUsesMultipleValuesMarker_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool marker);
@@ -617,10 +630,13 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setPreservesSelection_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool selection);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool setSelectedObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray objects);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool setSelectionIndex_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, uint index);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool setSelectionIndexes_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSIndexSet indexes);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void setSelectsInsertedObjects_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, bool objects);

@@ -55,6 +55,7 @@ namespace NObjective.Proxies {
 			/// The error is passed by reference so the native method can write back an NSError; the
 			/// bool result reports success.
 			/// </summary>
+			[return: MarshalAs(UnmanagedType.I1)]
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")] public static extern bool save_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, ref NSError save);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")] public static extern void updateCacheNode_fromManagedObject_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSAtomicStoreCacheNode node, NSManagedObject fromManagedObject);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")] public static extern void willRemoveCacheNodes_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSSet nodes);

@@ -1104,12 +1104,14 @@ public struct NSBezierPath : System.IEquatable<NSBezierPath>
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_stret_eh2")]
 		public static extern void bounds (out _NSRect ___structAddress,int ___structSize,RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool cachesBezierPath (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 		public static extern void clipRect_ (RuntimeClass ___class,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,_NSRect rect);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 		public static extern void closePath (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool containsPoint_ (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,_NSPoint point);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_stret_eh2")]
 		public static extern void controlPointBounds (out _NSRect ___structAddress,int ___structSize,RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
@@ -1160,10 +1162,13 @@ public struct NSBezierPath : System.IEquatable<NSBezierPath>
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 		public static extern IntPtr initWithCoder_ (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,RuntimeObject coder);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool isEmpty (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool isHitByPath_ (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,RuntimeObject path);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool isStrokeHitByPath_ (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,RuntimeObject path);
 		[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 		public static extern uint lineCapStyle (RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);

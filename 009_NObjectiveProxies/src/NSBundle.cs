@@ -826,9 +826,11 @@ namespace NObjective.Proxies
 			public static extern void invalidateResourceCache (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean isLoaded (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean load (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			/// <summary>
@@ -836,6 +838,7 @@ namespace NObjective.Proxies
 			/// the caller's variable.
 			/// </summary>
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean loadAndReturnError_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ref NSError error);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -893,6 +896,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr preferredLocalizationsFromArray_forPreferences_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSArray array, NSArray forPreferences);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean preflightAndReturnError_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ref NSError error);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -917,6 +921,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr sharedSupportPath (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean unload (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -473,6 +473,7 @@ namespace NObjective.Proxies {
 		/// </summary>
 		static class NativeMethods {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool allowsMixedState (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint alternateImage (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
@@ -497,8 +498,10 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static uint imageScaling (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isBordered (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isTransparent (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint keyEquivalent (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
@@ -549,6 +552,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void shiftModifySelection_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject selection);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool showsBorderOnlyWhileMouseInside (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint sound (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);

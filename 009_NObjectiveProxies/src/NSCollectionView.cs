@@ -524,6 +524,7 @@ namespace NObjective.Proxies
             /// through managed frames.
             /// </summary>
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool allowsMultipleSelection (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static void animationDidEnd_ (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.RuntimeObject end);
@@ -536,8 +537,10 @@ namespace NObjective.Proxies
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static void discardEditing (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isFirstResponder (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isSelectable (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static nint itemPrototype (NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);

@@ -253,6 +253,7 @@ namespace NObjective.Proxies
             public static extern IntPtr initWithCoder_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
             
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSelected (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

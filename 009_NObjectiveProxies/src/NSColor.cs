@@ -1635,10 +1635,12 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
 			public static extern float hueComponent(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool ignoresAlpha(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint initWithCoder_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isUniform(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint keyboardFocusIndicatorColor(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -500,12 +500,14 @@ public struct NSComboBox : IEquatable<NSComboBox>
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public static extern void comboBoxCellWillPopUp_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize, NObjective.RuntimeObject up);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern bool completes(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public static extern nint dataSource(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public static extern void deselectItemAtIndex_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize, int index);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern bool hasVerticalScroller(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public static extern int indexOfItemWithObjectValue_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize, NObjective.RuntimeObject value);
@@ -520,6 +522,7 @@ public struct NSComboBox : IEquatable<NSComboBox>
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
         public static extern void intercellSpacing(out _NSSize __structAddress, int __structSize, NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern bool isButtonBordered(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
         /// <summary>
         /// This is the only import using the float-return entry point, and it is used because the
@@ -574,6 +577,7 @@ public struct NSComboBox : IEquatable<NSComboBox>
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
         public static extern void setUsesDataSource_(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize, bool source);
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern bool usesDataSource(NObjective.RuntimeObject __object, NObjective.Selector __selector, out NObjective.RuntimeObject __occuredException, int __stackSize);
     }
 }

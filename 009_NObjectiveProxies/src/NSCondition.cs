@@ -82,6 +82,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void wait(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, System.Int32 __stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern System.Boolean waitUntilDate_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, System.Int32 __stackSize, NSDate date);
         }
         public void broadcast()

@@ -272,6 +272,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public extern static char automaticallyNotifiesObserversForKey_(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject key);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool commitEditing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public extern static void commitEditingWithDelegate_didCommitSelector_contextInfo_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @delegate , Selector didCommitSelector , NativeHandle contextInfo);
@@ -286,6 +287,7 @@ namespace NObjective.Proxies
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public extern static NativeHandle initWithCoder_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isEditing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public extern static void objectDidBeginEditing_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject editing);

@@ -313,6 +313,7 @@ namespace NObjective.Proxies {
 			);
 			
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isSetOnMouseEntered (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -321,6 +322,7 @@ namespace NObjective.Proxies {
 			);
 			
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isSetOnMouseExited (
 				RuntimeObject ___object,
 				Selector ___selector,

@@ -181,6 +181,7 @@ namespace NObjective.Proxies
 			/// match what the message actually returns, or the value read is garbage.
 			/// </summary>
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool allowsNaturalLanguage(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 			
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
@@ -214,6 +215,7 @@ namespace NObjective.Proxies
 			public static extern uint formatterBehavior(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 			
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool generatesCalendarDates(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 			
 			/// <summary>
@@ -221,6 +223,7 @@ namespace NObjective.Proxies
 			/// caller counts four pointer-sized arguments.
 			/// </summary>
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool getObjectValue_forString_range_error_(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,IntPtr value,IntPtr forString,_NSRange[] range,ref NSError error);
 			
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
@@ -240,6 +243,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr initWithDateFormat_allowNaturalLanguage_(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,IntPtr format,bool allowNaturalLanguage);
 			
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isLenient(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 			
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib",EntryPoint="objc_msgSend_eh2")]

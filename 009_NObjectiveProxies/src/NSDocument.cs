@@ -2134,6 +2134,7 @@ namespace NObjective.Proxies {
 			public static extern nint fileNameExtensionForType_saveOperation_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint type, NSSaveOperationType saveOperation);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool fileNameExtensionWasHiddenInLastRunSavePanel (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			/// <summary>
@@ -2169,9 +2170,11 @@ namespace NObjective.Proxies {
 			public static extern nint handleSaveScriptCommand_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSScriptCommand command);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool hasUnautosavedChanges (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool hasUndoManager (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2197,6 +2200,7 @@ namespace NObjective.Proxies {
 			public static extern nint initWithType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint type, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDocumentEdited (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			/// <summary>
@@ -2204,18 +2208,22 @@ namespace NObjective.Proxies {
 			/// not as a managed string.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isNativeType_ (RuntimeClass @class, Selector selector, out RuntimeObject exception, int stackSize, nint type);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool keepBackupFile (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint lastComponentOfFileName (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool loadDataRepresentation_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSData representation, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool loadFileWrapperRepresentation_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSFileWrapper representation, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2231,12 +2239,15 @@ namespace NObjective.Proxies {
 			public static extern nint objectSpecifier (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool preparePageLayout_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSPageLayout layout);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool prepareSavePanel_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSSavePanel panel);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool presentError_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2265,18 +2276,23 @@ namespace NObjective.Proxies {
 			public static extern nint readableTypes (RuntimeClass @class, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool readFromData_ofType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSData data, nint ofType, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool readFromFile_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint file, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool readFromFileWrapper_ofType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSFileWrapper wrapper, nint ofType, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool readFromURL_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool readFromURL_ofType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2286,12 +2302,15 @@ namespace NObjective.Proxies {
 			public static extern void revertDocumentToSaved_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject saved);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool revertToContentsOfURL_ofType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool revertToSavedFromFile_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint file, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool revertToSavedFromURL_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2331,6 +2350,7 @@ namespace NObjective.Proxies {
 			public static extern void saveToURL_ofType_forSaveOperation_delegate_didSaveSelector_contextInfo_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, NSSaveOperationType forSaveOperation, RuntimeObject @delegate, Selector didSaveSelector, nint contextInfo);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool saveToURL_ofType_forSaveOperation_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, NSSaveOperationType forSaveOperation, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2364,15 +2384,18 @@ namespace NObjective.Proxies {
 			public static extern void setWindow_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSWindow window);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldChangePrintInfo_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSPrintInfo info);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldCloseWindowController_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject controller);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void shouldCloseWindowController_delegate_shouldCloseSelector_contextInfo_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSWindowController controller, RuntimeObject @delegate, Selector shouldCloseSelector, nint contextInfo);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool shouldRunSavePanelWithAccessoryView (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2396,6 +2419,7 @@ namespace NObjective.Proxies {
 			public static extern char validateMenuItem_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject item);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool validateUserInterfaceItem_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject item);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2427,24 +2451,31 @@ namespace NObjective.Proxies {
 			public static extern nint writableTypesForSaveOperation_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSSaveOperationType operation);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeSafelyToURL_ofType_forSaveOperation_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, NSSaveOperationType forSaveOperation, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeToFile_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint file, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeToFile_ofType_originalFile_saveOperation_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint file, nint ofType, nint originalFile, NSSaveOperationType saveOperation);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeToURL_ofType_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeToURL_ofType_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeToURL_ofType_forSaveOperation_originalContentsURL_error_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, NSURL url, nint ofType, NSSaveOperationType forSaveOperation, NSURL originalContentsURL, ref NSError error);
 			
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeWithBackupToFile_ofType_saveOperation_ (RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, nint file, nint ofType, NSSaveOperationType saveOperation);
 		}
 	}

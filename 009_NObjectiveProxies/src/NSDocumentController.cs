@@ -767,6 +767,7 @@ namespace NObjective.Proxies
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern IntPtr fileNamesFromRunningOpenPanel(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern bool hasEditedDocuments(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
@@ -812,6 +813,7 @@ namespace NObjective.Proxies
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern IntPtr openUntitledDocumentOfType_display_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr type, bool display);
 
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern bool presentError_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern void presentError_modalForWindow_delegate_didPresentSelector_contextInfo_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSError error, NSWindow modalForWindow, RuntimeObject @delegate, Selector didPresentSelector, IntPtr contextInfo);
@@ -820,6 +822,7 @@ namespace NObjective.Proxies
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern void removeDocument_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSDocument document);
 
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern bool reopenDocumentForURL_withContentsOfURL_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, NSURL withContentsOfURL, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern char reviewUnsavedDocumentsWithAlertTitle_cancellable_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject title, char cancellable);
@@ -839,6 +842,7 @@ namespace NObjective.Proxies
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern IntPtr sharedDocumentController(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern bool shouldCreateUI(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern IntPtr typeForContentsOfURL_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, ref NSError error);
@@ -849,6 +853,7 @@ namespace NObjective.Proxies
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern char validateMenuItem_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject item);
 
+            [return: MarshalAs(UnmanagedType.I1)]
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern bool validateUserInterfaceItem_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject item);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]public static extern IntPtr willPresentError_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSError error);

@@ -115,6 +115,7 @@ namespace NObjective.Proxies {
             public static extern IntPtr initWithCoder_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NObjective.RuntimeObject coder);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEditable(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>

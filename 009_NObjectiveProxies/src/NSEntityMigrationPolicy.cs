@@ -58,24 +58,31 @@ namespace NObjective.Proxies {
         private static class NativeMethods {
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool beginEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool createDestinationInstancesForSourceInstance_entityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool createRelationshipsForDestinationInstance_entityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSManagedObject instance, NSEntityMapping entityMapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool endEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool endInstanceCreationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool endRelationshipCreationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool performCustomValidationForEntityMapping_manager_error_(NObjective.RuntimeObject ___object, Selector ___selector, out NObjective.RuntimeObject ___occuredException, int ___stackSize, NSEntityMapping mapping, NSMigrationManager manager, ref NSError error);
         }
         

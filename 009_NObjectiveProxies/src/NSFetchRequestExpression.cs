@@ -122,6 +122,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint initForFetch_context_countOnly_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject fetch, RuntimeObject context, char countOnly);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isCountOnlyRequest(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint requestExpression(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -873,9 +873,11 @@ namespace NObjective.Proxies {
             public extern static global::System.IntPtr attributesOfItemAtPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool changeCurrentDirectoryPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool changeFileAttributes_atPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSDictionary attributes, global::System.IntPtr atPath);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -885,30 +887,38 @@ namespace NObjective.Proxies {
             public extern static global::System.IntPtr contentsAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool contentsEqualAtPath_andPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr andPath);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static global::System.IntPtr contentsOfDirectoryAtPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool copyItemAtPath_toPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool copyPath_toPath_handler_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, RuntimeObject handler);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool createDirectoryAtPath_attributes_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, NSDictionary attributes);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool createDirectoryAtPath_withIntermediateDirectories_attributes_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, bool withIntermediateDirectories, NSDictionary attributes, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool createFileAtPath_contents_attributes_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, NSData contents, NSDictionary attributes);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool createSymbolicLinkAtPath_pathContent_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr pathContent);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool createSymbolicLinkAtPath_withDestinationPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr withDestinationPath, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -963,9 +973,11 @@ namespace NObjective.Proxies {
             public extern static global::System.IntPtr fileAttributesAtPath_traverseLink_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, bool traverseLink);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool fileExistsAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool fileExistsAtPath_isDirectory_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr isDirectory);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -996,27 +1008,35 @@ namespace NObjective.Proxies {
             public extern static char getFileSystemRepresentation_maxLength_withPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr representation, uint maxLength, RuntimeObject withPath);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isDeletableFileAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isExecutableFileAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isReadableFileAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isWritableFileAtPath_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool linkItemAtPath_toPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool linkPath_toPath_handler_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, RuntimeObject handler);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool moveItemAtPath_toPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool movePath_toPath_handler_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, global::System.IntPtr toPath, RuntimeObject handler);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -1026,12 +1046,15 @@ namespace NObjective.Proxies {
             public extern static char removeExtendedAttributeForKey_atPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject key, RuntimeObject atPath, global::System.IntPtr error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool removeFileAtPath_handler_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, RuntimeObject handler);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool removeItemAtPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, global::System.IntPtr path, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool setAttributes_ofItemAtPath_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSDictionary attributes, global::System.IntPtr ofItemAtPath, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

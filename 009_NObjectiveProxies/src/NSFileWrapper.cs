@@ -353,6 +353,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean isDirectory (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -364,6 +365,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean isRegularFile (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -375,6 +377,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean isSymbolicLink (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -398,6 +401,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean needsToBeUpdatedFromPath_ (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -514,6 +518,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean updateFromPath_ (
 				RuntimeObject ___object,
 				Selector ___selector,
@@ -529,6 +534,7 @@ namespace NObjective.Proxies
 				"NObjective.dylib",
 				EntryPoint = "objc_msgSend_eh2"
 			)]
+			[return: MarshalAs(UnmanagedType.I1)]
 			extern public static System.Boolean writeToFile_atomically_updateFilenames_ (
 				RuntimeObject ___object,
 				Selector ___selector,

@@ -312,6 +312,7 @@ namespace NObjective.Proxies
 			public static extern uint getCaretPositions_forGlyph_maximumLength_ (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize, /*IntPtr*/nint positions, uint forGlyph, uint maximumLength);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool glyphIsEncoded_ (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize, uint encoded);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -339,12 +340,15 @@ namespace NObjective.Proxies
 			public static extern /*IntPtr*/nint initWithInstanceInfo_renderingMode_ (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize, RuntimeObject/*IntPtr*/ info, uint renderingMode);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isBaseFont (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isFixedPitch (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isScreenFont (RuntimeObject/*IntPtr*/ ___object, Selector ___selector, out RuntimeObject/*IntPtr*/ ___occuredException, int ___stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]

@@ -642,6 +642,7 @@ return new NSFontManager(ClassHandle.InvokeIntPtr(Selectors.alloc));
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern Selector action (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool addCollection_options_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr collection, int options);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void addFontDescriptors_toCollection_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSArray descriptors, IntPtr toCollection);
@@ -690,6 +691,7 @@ return new NSFontManager(ClassHandle.InvokeIntPtr(Selectors.alloc));
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr fontMenu_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, bool menu);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool fontNamed_hasTraits_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr named, uint hasTraits);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr fontNameWithFamily_traits_weight_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject family, uint traits, int weight);
@@ -700,8 +702,10 @@ return new NSFontManager(ClassHandle.InvokeIntPtr(Selectors.alloc));
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void initialize (RuntimeClass @class, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEnabled (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isMultiple (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr localizedNameForFamily_face_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr family, IntPtr face);
@@ -724,6 +728,7 @@ return new NSFontManager(ClassHandle.InvokeIntPtr(Selectors.alloc));
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void release (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool removeCollection_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr collection);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void removeFontDescriptor_fromCollection_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSFontDescriptor descriptor, IntPtr fromCollection);
@@ -738,6 +743,7 @@ return new NSFontManager(ClassHandle.InvokeIntPtr(Selectors.alloc));
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern IntPtr selectedFont (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool sendAction (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void setAction_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, Selector action);

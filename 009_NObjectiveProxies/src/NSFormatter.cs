@@ -218,15 +218,18 @@ namespace NObjective.Proxies
 			public static extern void encodeWithCoder_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSCoder coder);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool getObjectValue_forString_errorDescription_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr value, IntPtr forString, ref IntPtr errorDescription);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr initWithCoder_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject coder);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPartialStringValid_newEditingString_errorDescription_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr valid, ref IntPtr newEditingString, ref IntPtr errorDescription);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPartialStringValid_proposedSelectedRange_originalString_originalSelectedRange_errorDescription_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, ref IntPtr valid, _NSRange[] proposedSelectedRange, IntPtr originalString, _NSRange originalSelectedRange, ref IntPtr errorDescription);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

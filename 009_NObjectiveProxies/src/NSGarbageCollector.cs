@@ -209,9 +209,11 @@ namespace NObjective.Proxies
 			public static extern void enableCollectorForPointer_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr pointer);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isCollecting(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEnabled(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -240,6 +240,7 @@ namespace NObjective.Proxies
             extern public static IntPtr currentContext(RuntimeClass ___class,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool currentContextDrawingToScreen(RuntimeClass ___class,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -301,24 +302,31 @@ namespace NObjective.Proxies
             extern public static void interruptExecution(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isDeadKeyProcessingEnabled(RuntimeClass ___class,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isDrawingToScreen(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isEventCoalescingEnabled(RuntimeClass ___class,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isFlipped(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isOutputTraced(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isSynchronized(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool isWaitCursorEnabled(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -440,6 +448,7 @@ namespace NObjective.Proxies
             extern public static void setWaitCursorEnabled_(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize,char enabled);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             extern public static bool shouldAntialias(RuntimeObject ___object,Selector ___selector,out RuntimeObject ___occuredException,int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

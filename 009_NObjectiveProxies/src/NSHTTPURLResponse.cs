@@ -126,6 +126,7 @@ namespace NObjective.Proxies {
 
 			// BOOL isErrorStatusCode: (NSInteger code);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isErrorStatusCode_ (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, int code);
 
 			// NSString * localizedStringForStatusCode: (NSInteger code);

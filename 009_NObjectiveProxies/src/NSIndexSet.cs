@@ -122,12 +122,15 @@ public struct NSIndexSet : IEquatable<NSIndexSet>
         public static extern RuntimeClass classForCoder(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern Boolean containsIndex_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, UInt32 index);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern Boolean containsIndexes_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, NSIndexSet indexes);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern Boolean containsIndexesInRange_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, _NSRange range);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -179,9 +182,11 @@ public struct NSIndexSet : IEquatable<NSIndexSet>
         public static extern IntPtr initWithIndexSet_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, NSIndexSet set);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern Boolean intersectsIndexesInRange_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, _NSRange range);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static extern Boolean isEqualToIndexSet_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, Int32 ___stackSize, NSIndexSet set);
 
         [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

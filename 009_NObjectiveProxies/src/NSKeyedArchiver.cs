@@ -262,6 +262,7 @@ public struct NSKeyedArchiver : IEquatable<NSKeyedArchiver> {
             public static extern nint archivedDataWithRootObject_ (RuntimeClass __class, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject object_);
 
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool archiveRootObject_toFile_ (RuntimeClass __class, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject object_, nint toFile);
 
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

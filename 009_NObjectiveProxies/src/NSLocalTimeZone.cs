@@ -232,6 +232,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint initWithCoder_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject coder);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDaylightSavingTimeForDate_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject date);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint localizedName_locale_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, int name, RuntimeObject locale);

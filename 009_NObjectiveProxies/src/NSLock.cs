@@ -164,12 +164,14 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void @lock (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool lockBeforeDate_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSDate date);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint name (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void setName_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint name);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool tryLock (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void unlock (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

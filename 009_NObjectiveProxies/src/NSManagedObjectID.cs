@@ -171,6 +171,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void initialize (RuntimeClass receiver, Selector selector, out RuntimeObject exception, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isTemporaryID (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr persistentStore (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize);

@@ -404,8 +404,10 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr initWithContentsOfURL_forStoreMetadata_ (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject url, RuntimeObject forStoreMetadata);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isConfiguration_compatibleWithStoreMetadata_ (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize, IntPtr configuration, NSDictionary compatibleWithStoreMetadata);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEditable (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr localizationDictionary (RuntimeObject receiver, Selector selector, out RuntimeObject exception, int stackSize);

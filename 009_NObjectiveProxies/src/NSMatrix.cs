@@ -1308,12 +1308,14 @@ namespace NObjective.Proxies
 			public static extern nint allowEmptySel_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, char sel);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool allowsEmptySelection(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
 			public static extern void altModifySelection_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject selection);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool autosizesCells(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1360,9 +1362,11 @@ namespace NObjective.Proxies
 			public static extern void drawCellAtRow_column_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int row, int column);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool drawsBackground(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool drawsCellBackground(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1372,9 +1376,11 @@ namespace NObjective.Proxies
 			public static extern void getNumberOfRows_columns_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint rows, nint columns);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool getRow_column_forPoint_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint row, nint column, _NSPoint forPoint);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool getRow_column_ofCell_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint row, nint column, NSCell ofCell);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1402,9 +1408,11 @@ namespace NObjective.Proxies
 			public static extern void intercellSpacing(out _NSSize structAddress, int structSize, RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isAutoscroll(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isSelectionByRect(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1465,6 +1473,7 @@ namespace NObjective.Proxies
 			public static extern void selectCellAtRow_column_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int row, int column);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool selectCellWithTag_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int tag);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1489,6 +1498,7 @@ namespace NObjective.Proxies
 			public static extern nint selectTextAtRow_column_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int row, int column);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool sendAction(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1603,6 +1613,7 @@ namespace NObjective.Proxies
 			public static extern void stopSpeaking_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject speaking);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool tabKeyTraversesCells(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
@@ -1615,9 +1626,11 @@ namespace NObjective.Proxies
 			public static extern void textDidEndEditing_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSNotification editing);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool textShouldBeginEditing_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSText editing);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool textShouldEndEditing_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSText editing);
 
 			[System.Runtime.InteropServices.DllImport(NativeLibrary, EntryPoint = MessageSend)]

@@ -835,6 +835,7 @@ namespace NObjective.Proxies
 			public static extern System.IntPtr attachedMenu(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool autoenablesItems(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -893,9 +894,11 @@ namespace NObjective.Proxies
 			public static extern System.IntPtr insertItemWithTitle_action_keyEquivalent_atIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, System.IntPtr title, NObjective.Selector action, System.IntPtr keyEquivalent, int atIndex);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isAttached(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isTornOff(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -929,9 +932,11 @@ namespace NObjective.Proxies
 			public static extern float menuBarHeight(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool menuBarVisible(NObjective.RuntimeClass ___class, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool menuChangedMessagesEnabled(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -944,6 +949,7 @@ namespace NObjective.Proxies
 			public static extern void performActionForItemAtIndex_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, int index);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool performKeyEquivalent_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.Proxies.NSEvent equivalent);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -998,6 +1004,7 @@ namespace NObjective.Proxies
 			public static extern void setUserInterfaceItemIdentifier_(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize, NObjective.RuntimeObject identifier);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool showsStateColumn(NObjective.RuntimeObject ___object, NObjective.Selector ___selector, out NObjective.RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -380,9 +380,11 @@ namespace NObjective.Proxies {
 			public static extern IntPtr menuView(RuntimeObject @object, Selector selector, out RuntimeObject @exception, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool needsDisplay(RuntimeObject @object, Selector selector, out RuntimeObject @exception, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool needsSizing(RuntimeObject @object, Selector selector, out RuntimeObject @exception, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

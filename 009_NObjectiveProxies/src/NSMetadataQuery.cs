@@ -121,10 +121,13 @@ public static extern UInt32 indexOfResult_(RuntimeObject ___object, Selector ___
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 public static extern void initialize(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+[return: MarshalAs(UnmanagedType.I1)]
 public static extern bool isGathering(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+[return: MarshalAs(UnmanagedType.I1)]
 public static extern bool isStarted(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+[return: MarshalAs(UnmanagedType.I1)]
 public static extern bool isStopped(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     /// <summary>
     /// Uses the floating-point return entry point because the result is a double; the plain entry
@@ -159,6 +162,7 @@ public static extern void setValueListAttributes_(RuntimeObject ___object, Selec
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 public static extern nint sortDescriptors(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+[return: MarshalAs(UnmanagedType.I1)]
 public static extern bool startQuery(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 public static extern void stopQuery(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

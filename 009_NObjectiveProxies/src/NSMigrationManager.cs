@@ -123,6 +123,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint mappingModel(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool migrateStoreFromURL_type_options_withMappingModel_toDestinationURL_destinationType_destinationOptions_error_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSURL url, nint type, NSDictionary options, NSMappingModel withMappingModel, NSURL toDestinationURL, nint destinationType, NSDictionary destinationOptions, ref NSError error);
 			/// <summary>
 			/// Debug-level access is a class method, so this entry takes the class handle instead

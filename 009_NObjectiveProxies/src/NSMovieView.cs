@@ -161,15 +161,19 @@ namespace NObjective.Proxies
             public static extern void gotoPosterFrame_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize, NObjective.RuntimeObject frame);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isControllerVisible(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEditable(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isMuted(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isPlaying(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             /// <summary>
@@ -207,9 +211,11 @@ namespace NObjective.Proxies
             public static extern void paste_(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize, NObjective.RuntimeObject paste);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool playsEveryFrame(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool playsSelectionOnly(NObjective.RuntimeObject @object, NObjective.Selector selector, out NObjective.RuntimeObject exception, int stackSize);
             
             /// <summary>

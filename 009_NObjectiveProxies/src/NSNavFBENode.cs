@@ -892,54 +892,71 @@ namespace NObjective.Proxies
 			public static extern nint initWithPath_logonOK_ ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize, RuntimeObject path, char logonOK);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isAlias ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isContainer ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDisconnectedMountPoint ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDiskImage ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEjectable ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isExtensionHidden ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isHomeNode ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isIDiskNode ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isMountedSharePoint ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isOnHomeNodeVolume ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPackage ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isServerOrSharePointNode ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isUnauthenticatedMountPoint ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isVisible ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isVolume ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isVolumeEjectable ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isVolumeLocal ([In] RuntimeObject @object, [In] Selector @selector, out RuntimeObject occurredException, int stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -65,6 +65,7 @@ namespace NObjective.Proxies {
       /// Objective-C exception through the out parameter instead of unwinding into managed frames.
       /// </summary>
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public static extern bool isSelected(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public static extern IntPtr scopeLocations(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

@@ -78,6 +78,7 @@ namespace NObjective.Proxies {
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public static extern IntPtr editButton(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: MarshalAs(UnmanagedType.I1)]
       public static extern bool isEditing(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
       [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public static extern IntPtr plusButton(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

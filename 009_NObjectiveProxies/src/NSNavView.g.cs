@@ -843,15 +843,19 @@ namespace NObjective.Proxies {
             internal static unsafe extern System.IntPtr iconView(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             internal static unsafe extern bool isEnabledNode_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject node);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             internal static unsafe extern bool isFileListOrderedAscending(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             internal static unsafe extern bool isFileListOrderedCaseSensitive(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             internal static unsafe extern bool isFilePropertyDisplayed_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject displayed);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -1002,6 +1006,7 @@ namespace NObjective.Proxies {
             internal static unsafe extern void setTreatsFilePackagesAsDirectories_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, char directories);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             internal static unsafe extern bool shouldShowMediaBrowser(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -345,6 +345,7 @@ namespace NObjective.Proxies
 			public static extern System.IntPtr domain(RuntimeObject/*!*/ __object, Selector/*!*/ __selector, out RuntimeObject __occuredException, int __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool getInputStream_outputStream_(RuntimeObject/*!*/ __object, Selector/*!*/ __selector, out RuntimeObject __occuredException, int __stackSize, ref NSInputStream stream, ref NSOutputStream outputStream);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -390,6 +391,7 @@ namespace NObjective.Proxies
 			public static extern void setProtocolSpecificInformation_(RuntimeObject/*!*/ __object, Selector/*!*/ __selector, out RuntimeObject __occuredException, int __stackSize, System.IntPtr information);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool setTXTRecordData_(RuntimeObject/*!*/ __object, Selector/*!*/ __selector, out RuntimeObject __occuredException, int __stackSize, NSData data);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

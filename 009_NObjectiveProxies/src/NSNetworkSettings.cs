@@ -149,6 +149,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern char connectedToInternet_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, char internet);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isProxyNeededForURL_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject url);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr proxyDictionary (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);

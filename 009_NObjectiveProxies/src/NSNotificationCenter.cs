@@ -187,6 +187,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr defaultCenter (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEmpty (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void postNotification_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSNotification notification);

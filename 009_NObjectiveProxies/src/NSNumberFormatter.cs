@@ -1452,9 +1452,11 @@ namespace NObjective.Proxies {
             /// selector, the out exception and the byte size of the trailing arguments.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool allowsFloats (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool alwaysShowsDecimalSeparator (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -1501,6 +1503,7 @@ namespace NObjective.Proxies {
             public extern static uint formatWidth (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool generatesDecimalNumbers (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             /// <summary>
@@ -1508,6 +1511,7 @@ namespace NObjective.Proxies {
             /// changes what native memory the callee writes to.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool getObjectValue_forString_range_error_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, nint value, nint forString, _NSRange[] range, ref NSError error);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -1517,6 +1521,7 @@ namespace NObjective.Proxies {
             public extern static uint groupingSize (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool hasThousandSeparators (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -1526,15 +1531,18 @@ namespace NObjective.Proxies {
             public extern static nint internationalCurrencySymbol (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isLenient (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool isPartialStringValidationEnabled (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public extern static nint locale (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool localizesFormat (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -1860,9 +1868,11 @@ namespace NObjective.Proxies {
             public extern static nint thousandSeparator (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool usesGroupingSeparator (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public extern static bool usesSignificantDigits (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -485,9 +485,11 @@ namespace NObjective.Proxies
             /// arguments in selector order.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool autoresizesOutlineColumn(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool autosaveExpandedItems(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -511,6 +513,7 @@ namespace NObjective.Proxies
             public static extern void frameOfOutlineCellAtRow_(out _NSRect ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize/*Int32*/, Int32 row);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool indentationMarkerFollowsCell(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
@@ -523,9 +526,11 @@ namespace NObjective.Proxies
             public static extern float indentationPerLevel(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isExpandable_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize/*RuntimeObject*/, RuntimeObject expandable);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isItemExpanded_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize/*RuntimeObject*/, RuntimeObject expanded);
 
             /// <summary>
@@ -584,6 +589,7 @@ namespace NObjective.Proxies
             public static extern void setOutlineTableColumn_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize/*NSTableColumn*/, NSTableColumn column);
 
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool shouldCollapseAutoExpandedItemsForDeposited_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize/*bool*/, bool deposited);
         }
     }

@@ -162,6 +162,7 @@ namespace NObjective.Proxies
 			public static extern System.IntPtr initWithPersistentStoreCoordinator_configurationName_URL_options_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, System.Int32 ___stackSize, NSPersistentStoreCoordinator coordinator, System.IntPtr configurationName, NSURL URL, NSDictionary options);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern System.Boolean isReadOnly (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, System.Int32 ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -204,6 +205,7 @@ namespace NObjective.Proxies
 			public static extern void setMetadata_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, System.Int32 ___stackSize, NSDictionary metadata);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern System.Boolean setMetadata_forPersistentStoreWithURL_error_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, System.Int32 ___stackSize, NSDictionary metadata, NSURL forPersistentStoreWithURL, ref NSError error);
 
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

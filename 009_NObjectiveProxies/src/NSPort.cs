@@ -338,6 +338,7 @@ namespace NObjective.Proxies {
 			public static extern void invalidate(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isValid(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -368,9 +369,11 @@ namespace NObjective.Proxies {
 			public static extern void scheduleInRunLoop_forMode_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSRunLoop loop, IntPtr forMode);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool sendBeforeDate_components_from_reserved_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSDate date, NSMutableArray components, NSPort from, uint reserved);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool sendBeforeDate_msgid_components_from_reserved_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSDate date, uint msgid, NSMutableArray components, NSPort from, uint reserved);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

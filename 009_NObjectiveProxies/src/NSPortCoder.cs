@@ -169,9 +169,11 @@ namespace NObjective.Proxies {
 			public static extern IntPtr initWithReceivePort_sendPort_components_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSPort port, NSPort sendPort, NSArray components);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isBycopy(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isByref(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -99,6 +99,7 @@ namespace NObjective.Proxies {
 			public static extern nint initWithPreviousContext_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject context);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDrawingToScreen (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 		}
 		

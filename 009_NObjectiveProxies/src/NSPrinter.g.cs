@@ -80,9 +80,11 @@ public struct NSPrinter : System.IEquatable<NSPrinter>
 	private static class NativeMethods
 	{
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool acceptsBinary(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool booleanForKey_inTable_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint key, nint inTable);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -110,15 +112,19 @@ public struct NSPrinter : System.IEquatable<NSPrinter>
 		public extern static int intForKey_inTable_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint key, nint inTable);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool isColor(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool isFontAvailable_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint available);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool isKey_inTable_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint key, nint inTable);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 		public extern static bool isOutputStackInReverseOrder(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 		
 		[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -222,6 +222,7 @@ namespace NObjective.Proxies
 			/// integer type would change how the returned value is read.
 			/// </summary>
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isPackage(global::NObjective.RuntimeObject @object, global::NObjective.Selector selector, out global::NObjective.RuntimeObject exceptionOOB, int stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

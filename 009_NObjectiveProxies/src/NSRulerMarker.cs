@@ -159,10 +159,13 @@ namespace NObjective.Proxies
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint initWithRulerView_markerLocation_image_imageOrigin_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSRulerView view, float markerLocation, NSImage image, _NSPoint imageOrigin);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isDragging (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isMovable (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isRemovable (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint leftIndentMarkerWithRulerView_location_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject view, float location);
@@ -201,6 +204,7 @@ namespace NObjective.Proxies
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_fpret_eh2")]
             public static extern float thicknessRequiredInRuler (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool trackMouse_adding_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSEvent mouse, bool adding);
         }
 

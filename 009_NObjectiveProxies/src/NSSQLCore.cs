@@ -776,6 +776,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr channels (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean coloredLoggingDefault (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -842,6 +843,7 @@ namespace NObjective.Proxies
 			public static extern IntPtr hackQueryForManyToManyPrefetching_andSourceObjectIDs_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject prefetching, RuntimeObject andSourceObjectIDs);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean handlesFetchRequest_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject request);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -894,9 +896,11 @@ namespace NObjective.Proxies
 			public static extern IntPtr orderAdapterOperations (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean ownsGlobalID_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject id);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean ownsObject_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -984,6 +988,7 @@ namespace NObjective.Proxies
 			public static extern void setSQLGenerationV1Default_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, Boolean @default);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern Boolean SQLGenerationV1Default (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

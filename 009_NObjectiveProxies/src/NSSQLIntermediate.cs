@@ -223,10 +223,13 @@ namespace NObjective.Proxies {
       [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public static extern IntPtr initWithScope_ (RuntimeObject @object, Selector selector, out RuntimeObject occurredException, int stackSize, RuntimeObject scope);
       [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
       public static extern bool isOrScoped (RuntimeObject @object, Selector selector, out RuntimeObject occurredException, int stackSize);
       [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
       public static extern bool isSimpleKeypath_ (RuntimeObject @object, Selector selector, out RuntimeObject occurredException, int stackSize, RuntimeObject keypath);
       [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
       public static extern bool isVariableBasedKeypathScopedBySubquery_ (RuntimeObject @object, Selector selector, out RuntimeObject occurredException, int stackSize, RuntimeObject subquery);
       [System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
       public static extern char keypathExpressionIsSafeLHSForIn_ (RuntimeObject @object, Selector selector, out RuntimeObject occurredException, int stackSize, RuntimeObject @in);

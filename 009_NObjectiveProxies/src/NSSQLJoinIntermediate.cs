@@ -150,6 +150,7 @@ namespace NObjective.Proxies {
 			/// a char instead.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isDirect (RuntimeObject _object, Selector _selector, out RuntimeObject _occuredException, int _stackSize);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -170,6 +170,7 @@ namespace NObjective.Proxies
         }
 
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         private static extern Boolean isHidden(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize);
         /// <summary>
         /// The managed Boolean result is returned as marshalled from the native return value.
@@ -184,6 +185,7 @@ namespace NObjective.Proxies
         }
 
         [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         private static extern Boolean isOptional(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, Int32 stackSize);
         public Boolean isOptional()
         {

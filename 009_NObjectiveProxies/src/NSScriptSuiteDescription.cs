@@ -158,6 +158,7 @@ namespace NObjective.Proxies
             /// Unlike usesUnnamedArguments, this answer is marshalled to bool.
             /// </summary>
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isHidden(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, System.Int32 ___stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -270,6 +270,7 @@ namespace NObjective.Proxies {
             /// unchanged.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool autohidesScrollers([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -315,6 +316,7 @@ namespace NObjective.Proxies {
             public static extern void documentVisibleRect([global::System.Runtime.InteropServices.OutAttribute()] out _NSRect ___structAddress, [global::System.Runtime.InteropServices.InAttribute()] int ___structSize, [global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool drawsBackground([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
@@ -326,15 +328,19 @@ namespace NObjective.Proxies {
             public static extern void frameSizeForContentSize_hasHorizontalScroller_hasVerticalScroller_borderType_([global::System.Runtime.InteropServices.OutAttribute()] out _NSSize ___structAddress, [global::System.Runtime.InteropServices.InAttribute()] int ___structSize, [global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeClass ___class, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize, [global::System.Runtime.InteropServices.InAttribute()] _NSSize size, [global::System.Runtime.InteropServices.InAttribute()] bool hasHorizontalScroller, [global::System.Runtime.InteropServices.InAttribute()] bool hasVerticalScroller, [global::System.Runtime.InteropServices.InAttribute()] NSBorderType borderType);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasHorizontalRuler([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasHorizontalScroller([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasVerticalRuler([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool hasVerticalScroller([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
@@ -377,6 +383,7 @@ namespace NObjective.Proxies {
             public static extern nint rulerStateDescription([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool rulersVisible([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>
@@ -387,6 +394,7 @@ namespace NObjective.Proxies {
             public static extern DD::RuntimeClass rulerViewClass([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeClass ___class, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool scrollsDynamically([global::System.Runtime.InteropServices.InAttribute()] DD::RuntimeObject ___object, [global::System.Runtime.InteropServices.InAttribute()] DD::Selector ___selector, [global::System.Runtime.InteropServices.OutAttribute()] out DD::RuntimeObject ___occuredException, int ___stackSize);
 
             /// <summary>

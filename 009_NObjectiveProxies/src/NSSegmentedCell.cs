@@ -632,12 +632,15 @@ namespace NObjective.Proxies
 			public static extern int interiorBackgroundStyleForSegment_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, int segment);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isEnabledForSegment_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, int segment);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isMenuIndicatorShownForSegment_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, int segment);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isSelectedForSegment_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, int segment);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -668,6 +671,7 @@ namespace NObjective.Proxies
 			public static extern int selectedSegment(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool selectSegmentWithTag_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, int tag);
 			
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -746,9 +746,11 @@ namespace NObjective.Proxies {
             public static extern int indexOfSelectedItem(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEnabledForSegment_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int segment);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSelectedForSegment_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int segment);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -776,6 +778,7 @@ namespace NObjective.Proxies {
             public static extern int selectedSegment(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool selectSegmentWithTag_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, int tag);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

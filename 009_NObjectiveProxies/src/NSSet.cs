@@ -259,6 +259,7 @@ namespace NObjective.Proxies {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint anyObject(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool containsObject_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern uint count(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -279,10 +280,13 @@ namespace NObjective.Proxies {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern nint initWithSet_copyItems_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set, bool copyItems);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool intersectsSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEqualToSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isSubsetOfSet_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSSet @set);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void makeObjectsPerformSelector_(RuntimeObject ___object, NObjective.Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NObjective.Selector selector);

@@ -339,6 +339,7 @@ namespace NObjective.Proxies {
             /// none, 8 for a double, 4 for an int or float and 1 for a bool.
             /// </summary>
             [System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool allowsTickMarkValuesOnly (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             /// <summary>
             /// Floating-point returns must use the fpret entry point. If this were the plain entry

@@ -98,6 +98,7 @@ namespace NObjective.Proxies {
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr portForName_host_nameServerPortNumber_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr name, IntPtr host, ushort nameServerPortNumber);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool registerPort_name_nameServerPortNumber_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSPort port, IntPtr name, ushort nameServerPortNumber);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void setDefaultNameServerPortNumber_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, ushort number);

@@ -80,6 +80,7 @@ namespace NObjective.Proxies {
 
         static class NativeMethods {
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool ascending (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern int compareObject_toObject_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object, RuntimeObject toObject);

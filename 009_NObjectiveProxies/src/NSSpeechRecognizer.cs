@@ -56,6 +56,7 @@ namespace NObjective.Proxies {
         
         private static class NativeMethods {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern Boolean blocksOtherRecognizers(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -68,6 +69,7 @@ namespace NObjective.Proxies {
             public static extern IntPtr displayedCommandsTitle(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern Boolean listensInForegroundOnly(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             /// <summary>

@@ -76,12 +76,15 @@ namespace NObjective.Proxies {
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr dictionaryInfo_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject info);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isWord_inDictionaries_caseSensitive_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject word, RuntimeObject inDictionaries, char caseSensitive);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isWordInUserDictionaries_caseSensitive_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr dictionaries, bool caseSensitive);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern IntPtr openUserDictionary_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject dictionary);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool registerLanguage_byVendor_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, IntPtr language, IntPtr byVendor);
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void run (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);

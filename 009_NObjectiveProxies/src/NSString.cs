@@ -2101,9 +2101,11 @@ namespace NObjective.Proxies
             public static extern nint availableStringEncodings (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool boolValue (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool canBeConvertedToEncoding_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSStringEncoding encoding);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2204,6 +2206,7 @@ namespace NObjective.Proxies
             /// array of at least one element.
             /// </summary>
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool getBytes_maxLength_usedLength_encoding_options_range_remainingRange_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint bytes, uint maxLength, nint usedLength, NSStringEncoding encoding, NSStringEncodingConversionOptions options, _NSRange range, _NSRange[] remainingRange);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2219,12 +2222,14 @@ namespace NObjective.Proxies
             public static extern void getCString_maxLength_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint @string, uint maxLength);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool getCString_maxLength_encoding_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint @string, uint maxLength, NSStringEncoding encoding);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
             public static extern void getCString_maxLength_range_remainingRange_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint @string, uint maxLength, _NSRange range, _NSRange[] remainingRange);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool getFileSystemRepresentation_maxLength_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint representation, uint maxLength);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2234,9 +2239,11 @@ namespace NObjective.Proxies
             public static extern void getParagraphStart_end_contentsEnd_forRange_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint start, nint end, nint contentsEnd, _NSRange forRange);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool hasPrefix_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint prefix);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool hasSuffix_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint suffix);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2313,18 +2320,23 @@ namespace NObjective.Proxies
             public static extern int intValue (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isAbsolutePath (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isCaseInsensitiveLike_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject like);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isEqualToString_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint @string);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isLike_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject like);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isNSString__ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2365,6 +2377,7 @@ namespace NObjective.Proxies
             public static extern nint lowercaseString (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool matchesPattern_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject pattern);
             
             /// <summary>
@@ -2373,6 +2386,7 @@ namespace NObjective.Proxies
             /// argument after it shifts.
             /// </summary>
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool matchesPattern_caseInsensitive_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject pattern, char caseInsensitive);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -2619,15 +2633,19 @@ namespace NObjective.Proxies
             public static extern nint UTF8String (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool writeToFile_atomically_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint file, bool atomically);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool writeToFile_atomically_encoding_error_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, nint file, bool atomically, NSStringEncoding encoding, ref NSError error);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool writeToURL_atomically_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSURL url, bool atomically);
             
             [System.Runtime.InteropServices.DllImport (@"NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool writeToURL_atomically_encoding_error_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSURL url, bool atomically, NSStringEncoding encoding, ref NSError error);
         }
     }

@@ -422,6 +422,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static void interrupt(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isRunning(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static void launch(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
@@ -434,6 +435,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static int processIdentifier(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool resume(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static void setArguments_(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize, NSArray arguments);
@@ -456,6 +458,7 @@ namespace NObjective.Proxies
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static IntPtr standardOutput(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool suspend(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static int suspendCount(RuntimeObject @object, Selector @selector, out RuntimeObject occurredException, int stackSize);

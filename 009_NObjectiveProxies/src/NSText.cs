@@ -138,26 +138,35 @@ namespace NObjective.Proxies {
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void delete_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject delete);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool drawsBackground (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern nint font (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void ignoreSpelling_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject spelling);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool importsGraphics (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isEditable (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isFieldEditor (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isHorizontallyResizable (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isRichText (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isRulerVisible (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isSelectable (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isVerticallyResizable (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			/// <summary>
 			/// This uses the struct-return entry point. The out buffer and its byte size come
@@ -174,6 +183,7 @@ namespace NObjective.Proxies {
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void pasteRuler_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject ruler);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool readRTFDFromFile_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, nint file);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void replaceCharactersInRange_withRTF_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, _NSRange range, NSData withRTF);
@@ -252,8 +262,10 @@ namespace NObjective.Proxies {
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void unscript_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, RuntimeObject unscript);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool usesFontPanel (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 			[System.Runtime.InteropServices.DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool writeRTFDToFile_atomically_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, nint file, bool atomically);
 		}
 	

@@ -143,10 +143,12 @@ namespace NObjective.Proxies
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_stret_eh2")]
 			public static extern void containerSize(out _NSSize ___structAddress, int ___structSize, RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool containsPoint_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSPoint point);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void encodeWithCoder_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, NSCoder coder);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool heightTracksTextView(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void initialize(RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -155,6 +157,7 @@ namespace NObjective.Proxies
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr initWithContainerSize_(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, _NSSize size);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isSimpleRectangularTextContainer(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr layoutManager(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
@@ -183,6 +186,7 @@ namespace NObjective.Proxies
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern IntPtr textView(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[System.Runtime.InteropServices.DllImport(@"NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool widthTracksTextView(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 		}
 		#endregion

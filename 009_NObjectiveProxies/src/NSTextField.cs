@@ -508,6 +508,7 @@ namespace NObjective.Proxies
             /// </summary>
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool allowsEditingTextAttributes(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
@@ -536,6 +537,7 @@ namespace NObjective.Proxies
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool drawsBackground(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
@@ -546,26 +548,31 @@ namespace NObjective.Proxies
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool importsGraphics(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool isBezeled(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool isBordered(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool isEditable(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool isSelectable(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
             
@@ -712,12 +719,14 @@ namespace NObjective.Proxies
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool textShouldBeginEditing_(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, 
                 NSText editing);
             
             [System.Runtime.InteropServices.DllImportAttribute(
                  "NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public extern static bool textShouldEndEditing_(
                 RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, 
                 NSText editing);

@@ -578,6 +578,7 @@ namespace NObjective.Proxies {
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void ensureAttributesAreFixedInRange_ ( RuntimeObject ___object , Selector ___selector, out RuntimeObject ___occuredException , int ___stackSize , _NSRange range );
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool fixesAttributesLazily ( RuntimeObject ___object , Selector ___selector, out RuntimeObject ___occuredException , int ___stackSize );
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern nint font ( RuntimeObject ___object , Selector ___selector, out RuntimeObject ___occuredException , int ___stackSize );

@@ -466,6 +466,7 @@ namespace NObjective.Proxies
          public static extern nint initWithItem_forToolbarView_(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject item, RuntimeObject forToolbarView);
          
          [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+         [return: MarshalAs(UnmanagedType.I1)]
          public static extern bool isInMotion(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize);
          
          [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

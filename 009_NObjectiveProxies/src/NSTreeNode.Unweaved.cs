@@ -129,6 +129,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static void insertObject_inSubNodesAtIndex_(RuntimeObject  ___object, Selector ___selector,  out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject @object, uint inSubNodesAtIndex);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isLeaf(RuntimeObject  ___object, Selector ___selector,  out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static nint mutableChildNodes(RuntimeObject  ___object, Selector ___selector,  out RuntimeObject ___occuredException, int ___stackSize);

@@ -345,6 +345,7 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void cancelLoadInBackground (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool canInitWithURL_ (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, NSURL url);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern void didLoadBytes_loadComplete_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSData bytes, bool loadComplete);
@@ -379,8 +380,10 @@ namespace NObjective.Proxies
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public static extern RuntimeClass URLHandleClassForURL_ (RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, NSURL url);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeData_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSData data);
 			[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool writeProperty_forKey_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject property, nint forKey);
 		}
 	}

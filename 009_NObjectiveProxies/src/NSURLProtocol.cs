@@ -245,14 +245,17 @@ public static readonly Selector unregisterClass_ = (Selector)"unregisterClass:";
 /// are read wrongly.
 /// </summary>
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr cachedResponse(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
+[return: MarshalAs(UnmanagedType.I1)]
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern Boolean canInitWithRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, NSURLRequest request);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr canonicalRequestForRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, NSURLRequest request);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr client(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr initWithRequest_cachedResponse_client_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, NSURLRequest request, NSCachedURLResponse cachedResponse, RuntimeObject client);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr propertyForKey_inRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr key, NSURLRequest inRequest);
+[return: MarshalAs(UnmanagedType.I1)]
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern Boolean registerClass_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeClass @class_);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void removePropertyForKey_inRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr key, NSMutableURLRequest inRequest);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr request(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
+[return: MarshalAs(UnmanagedType.I1)]
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern Boolean requestIsCacheEquivalent_toRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, NSURLRequest equivalent, NSURLRequest toRequest);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void setProperty_forKey_inRequest_(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject property, IntPtr forKey, NSMutableURLRequest inRequest);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void startLoading(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);

@@ -188,6 +188,7 @@ public static readonly Selector waitOnTake = (Selector)"waitOnTake";
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern void clear(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern uint count(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern int indexOf_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject of);
+[return: MarshalAs(UnmanagedType.I1)]
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern Boolean isEmpty(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr newNode(RuntimeClass @class, Selector selector, out RuntimeObject occuredException, int stackSize);
 [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")] public static extern IntPtr peek(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);

@@ -174,6 +174,7 @@ namespace NObjective.Proxies
 
 		// BOOL HTTPShouldHandleCookies()
 		[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern Boolean HTTPShouldHandleCookies(RuntimeObject _object, Selector _selector, out RuntimeObject ___occuredException, Int32 stackSize);
 
 		// void* HTTPUserAgent()

@@ -107,6 +107,7 @@ namespace NObjective.Proxies
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void invalidateMethod(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize = 0);
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool isValidMethod(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize = 0);
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern char restoreMethod(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize = 0);

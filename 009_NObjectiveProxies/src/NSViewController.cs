@@ -218,6 +218,7 @@ namespace NObjective.Proxies
 		static class NativeMethods
 		{
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public static extern bool commitEditingMethod(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize = 0);
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void commitEditingWithDelegate_didCommitSelector_contextInfo_Method(RuntimeObject @object, Selector selector, out RuntimeObject exception, int stackSize, RuntimeObject @delegate, Selector didCommitSelector, IntPtr contextInfo);

@@ -714,6 +714,7 @@ namespace NObjective.Proxies
 			public extern static int extendPowerOffBy_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, int by);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool filenameExtension_isValidForType_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @extension, nint isValidForType);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -723,6 +724,7 @@ namespace NObjective.Proxies
 			public extern static void fileOperationCompleted_ok_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, int completed, char ok);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool fileSystemChanged ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -732,9 +734,11 @@ namespace NObjective.Proxies
 			public extern static nint fullPathForApplication_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint application);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool getFileSystemInfoForPath_isRemovable_isWritable_isUnmountable_description_type_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint path, nint isRemovable, nint isWritable, nint isUnmountable, ref nint description, ref nint type);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool getInfoForFile_application_type_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file, ref nint application, ref nint type);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -750,15 +754,19 @@ namespace NObjective.Proxies
 			public extern static nint iconForFileType_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint type);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isFilePackageAtPath_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint path);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool launchApplication_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint application);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool launchApplication_showIcon_autolaunch_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint application, bool showIcon, bool autolaunch);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool launchAppWithBundleIdentifier_options_additionalEventParamDescriptor_launchIdentifier_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint identifier, uint options, NSAppleEventDescriptor additionalEventParamDescriptor, ref NSNumber launchIdentifier);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -792,30 +800,38 @@ namespace NObjective.Proxies
 			public extern static nint notificationCenter ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openFile_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openFile_fromImage_at_inView_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file, NSImage fromImage, _NSPoint at, NSView inView);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static char openFile_operation_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, RuntimeObject @file, int operation);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openFile_withApplication_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file, nint withApplication);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openFile_withApplication_andDeactivate_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file, nint withApplication, bool andDeactivate);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openTempFile_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openURL_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, NSURL url);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool openURLs_withAppBundleIdentifier_options_additionalEventParamDescriptor_launchIdentifiers_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, NSArray ls, nint withAppBundleIdentifier, uint options, NSAppleEventDescriptor additionalEventParamDescriptor, ref NSArray launchIdentifiers);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool performFileOperation_source_destination_files_tag_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint operation, nint source, nint destination, NSArray files, nint tag);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -831,9 +847,11 @@ namespace NObjective.Proxies
 			public extern static void resetProfiling ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool selectFile_inFileViewerRootedAtPath_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint @file, nint inFileViewerRootedAtPath);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool setIcon_forFile_options_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, NSImage icon, nint forFile, NSWorkspaceIconCreationOptions options);
 
 			/// <summary>
@@ -844,6 +862,7 @@ namespace NObjective.Proxies
 			public extern static nint sharedWorkspace ([In] RuntimeClass ___class, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldUnmount_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, RuntimeObject unmount);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -856,6 +875,7 @@ namespace NObjective.Proxies
 			public extern static void stopProfiling ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool type_conformsToType_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint type, nint conformsToType);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -865,12 +885,14 @@ namespace NObjective.Proxies
 			public extern static void unhideApplication ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool unmountAndEjectDeviceAtPath_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, nint path);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void unmounted_ ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize, RuntimeObject unmounted);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool userDefaultsChanged ([In] RuntimeObject ___object, [In] Selector ___selector, [Out] out RuntimeObject ___occuredException, [In] int ___stackSize);
 
 			[System.Runtime.InteropServices.DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -59,8 +59,10 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static nint defaultNamespaceForURI_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject uri);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isEmptyHTMLElement_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject element);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isSingleAttribute_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject attribute);
 			[DllImport ("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
 			public extern static nint normalizeWhitespace_ (RuntimeClass ___class, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, RuntimeObject whitespace);

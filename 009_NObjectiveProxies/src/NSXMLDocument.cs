@@ -660,6 +660,7 @@ namespace NObjective.Proxies
             public static extern void insertObject_inChildrenAtIndex_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject object_, uint inChildrenAtIndex);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool isStandalone (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
@@ -738,6 +739,7 @@ namespace NObjective.Proxies
             public static extern void setVersion_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, nint version);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public static extern bool validateAndReturnError_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, ref NSError error);
             
             [System.Runtime.InteropServices.DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

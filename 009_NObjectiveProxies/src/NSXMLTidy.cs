@@ -83,6 +83,7 @@ namespace NObjective.Proxies
         static class NativeMethods
         {
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isLoaded(RuntimeClass @class, Selector selector, [Out] out RuntimeObject occuredException, int stackSize);
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
             public static extern void loadTidy(RuntimeClass @class, Selector selector, [Out] out RuntimeObject occuredException, int stackSize);

@@ -233,6 +233,7 @@ namespace NObjective.Proxies {
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static void @invalidate (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool @isValid (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize);
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public extern static nint @propertiesForEntryName_ (RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException, int ___stackSize, @RuntimeObject @name);

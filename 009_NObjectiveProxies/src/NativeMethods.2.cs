@@ -16,15 +16,18 @@ namespace NObjective.Proxies
 			/// knows how much to forward; zero here because the message takes none.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool allowsKeyedCoding (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool containsValueForKey_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr key);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 			public static extern void decodeArrayOfObjCType_count_at_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr type, uint count, IntPtr at);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool decodeBoolForKey_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, IntPtr key);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -125,9 +125,11 @@ namespace NObjective.Proxies {
 			/// native return is read under the default bool marshalling rule.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isBooleanValueBindingForObject_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject @object_2);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool isObjectTableColumnDataCell_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject cell);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -140,15 +142,18 @@ namespace NObjective.Proxies {
 			public extern static char prefersEnabledOverEditable_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject editable);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldAlwaysUpdateDisplayValue (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldIgnoreAction_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject action);
 			
 			/// <summary>
 			/// The flag is sent as a char, matching the BOOL parameter of the native method.
 			/// </summary>
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldProvideSortDescriptor_optionsAdvertisingOnly_ (RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject descriptor, char optionsAdvertisingOnly);
 			
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -387,6 +387,7 @@ static class NativeMethods {
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
     public static extern UInt32 draggingSourceOperationMaskForTableView_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, Int32 stackSize, RuntimeObject view);
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+    [return: MarshalAs(UnmanagedType.I1)]
     public static extern Boolean isEnabled(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, Int32 stackSize);
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
     public static extern void loadFaces_(RuntimeObject @object, Selector @selector, out RuntimeObject @occuredException, Int32 stackSize, RuntimeObject faces);
@@ -422,6 +423,7 @@ static class NativeMethods {
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
     public static extern IntPtr sharedFontPanel(RuntimeClass @class, Selector @selector, out RuntimeObject @occuredException, Int32 stackSize);
     [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+    [return: MarshalAs(UnmanagedType.I1)]
     public static extern Boolean sharedFontPanelExists(RuntimeClass @class, Selector @selector, out RuntimeObject @occuredException, Int32 stackSize);
     /// <summary>
     /// This is the float-returning variant of the dispatcher. The Single result of the split-view

@@ -328,6 +328,7 @@ namespace NObjective.Proxies
 			public static extern int capacity(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool containsItem_(RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, WebHistoryItem item);
 
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -2512,6 +2512,7 @@ public struct WebHTMLView
 		/// The only flag getter here declared with a bool return. The others use char.
 		/// </summary>
 		[DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool isGrammarCheckingEnabled(
 			RuntimeObject ___object,
 			Selector ___selector,

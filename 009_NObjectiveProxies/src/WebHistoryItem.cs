@@ -435,6 +435,7 @@ namespace NObjective.Proxies {
 			public static extern nint initWithURLString_title_lastVisitedTimeInterval_ (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize, nint @string, nint title, double lastVisitedTimeInterval);
 
 			[DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isTargetItem (RuntimeObject __object, Selector __selector, out RuntimeObject __occuredException, int __stackSize);
 
 			/// <summary>

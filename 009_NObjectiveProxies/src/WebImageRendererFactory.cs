@@ -102,6 +102,7 @@ namespace NObjective.Proxies
 			public extern static void setShouldUseThreadedDecoding_ (RuntimeClass ___class, Selector ___selector, [Out] out RuntimeObject ___occuredException, int ___stackSize, char decoding);
 
 			[DllImportAttribute("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public extern static bool shouldUseThreadedDecoding (RuntimeClass ___class, Selector ___selector, [Out] out RuntimeObject ___occuredException, int ___stackSize);
 
 		}

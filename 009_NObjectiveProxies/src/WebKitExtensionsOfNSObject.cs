@@ -16,8 +16,10 @@ namespace NObjective.Proxies
 		private static class NativeMethods
 		{
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isKeyExcludedFromWebScript_(RuntimeClass class_, Selector selector, out RuntimeObject occuredException, int stackSize_, nint script);
 			[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+			[return: MarshalAs(UnmanagedType.I1)]
 			public static extern bool isSelectorExcludedFromWebScript_(RuntimeClass class_, Selector selector, out RuntimeObject occuredException, int stackSize_, Selector script);
 		}
 

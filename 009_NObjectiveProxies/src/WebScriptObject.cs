@@ -235,6 +235,7 @@ namespace NObjective.Proxies
             public static extern IntPtr stringRepresentation (RuntimeObject __object, Selector __sel, out RuntimeObject __exception, int stackSize);
             
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool throwException_ (RuntimeClass __class, Selector __sel, out RuntimeObject __exception, int stackSize, IntPtr exception);
             
             [DllImport ("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]

@@ -225,6 +225,7 @@ public static readonly Selector value = (Selector)("value");
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 public extern static nint dictionaryController(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException,int ___stackSize); 			
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+[return: MarshalAs(UnmanagedType.I1)]
 public extern static bool isExplicitlyIncluded(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException,int ___stackSize); 			
             [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 public extern static nint key(RuntimeObject ___object, Selector ___selector, out RuntimeObject ___occuredException,int ___stackSize); 			

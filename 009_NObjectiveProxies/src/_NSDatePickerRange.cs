@@ -239,8 +239,10 @@ private static class NativeMethods {
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
     public extern static nint initWithDatePickerRange_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject range);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public extern static bool isAnchoredLeft(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public extern static bool isAnchoredRight(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
     public extern static void setAnchorLeft(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);

@@ -116,6 +116,7 @@ private static class NativeMethods {
     /// The bool return is read with the default marshalling for bool.
     /// </summary>
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public extern static bool isViewWillDrawOperation(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize);
     [DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
     public extern static nint rectSetBeingDrawnForView_(RuntimeObject @object, Selector selector, out RuntimeObject occuredException, int stackSize, RuntimeObject view);

@@ -417,9 +417,11 @@ namespace NObjective.Proxies
             public static extern nint initWithCoder_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject coder);
 
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isEqualToValue_(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSValue value);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]
+            [return: MarshalAs(UnmanagedType.I1)]
             public static extern bool isNSValue__(RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
             
             [DllImport("NObjective.dylib", EntryPoint="objc_msgSend_eh2")]

@@ -2234,6 +2234,7 @@ namespace NObjective
 				/// Plain entry point for integer, pointer, bool and void returns.
 				/// </summary>
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool acceptsFirstResponder (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2423,12 +2424,15 @@ namespace NObjective
 				public static extern uint alignment (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool allowsEditingTextAttributes (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool allowsMixedState (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool allowsUndo (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2460,6 +2464,7 @@ namespace NObjective
 				public static extern int compare_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject compare);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool continueTracking_at_inView_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, _NSPoint tracking, _NSPoint at, NSView inView);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2530,6 +2535,7 @@ namespace NObjective
 				public static extern void getPeriodicDelay_interval_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr delay, IntPtr interval);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool hasValidObjectValue (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2548,6 +2554,7 @@ namespace NObjective
 				public static extern void imageRectForBounds_ (out _NSRect structAddress, int structSize, RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, _NSRect bounds);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool importsGraphics (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2576,33 +2583,43 @@ namespace NObjective
 				public static extern int intValue (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isBezeled (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isBordered (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isContinuous (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isEditable (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isEnabled (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isEntryAcceptable_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, IntPtr acceptable);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isHighlighted (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isOpaque (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isScrollable (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool isSelectable (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2636,12 +2653,14 @@ namespace NObjective
 				public static extern void performClick_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, RuntimeObject click);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool prefersTrackingUntilMouseUp (RuntimeClass @class, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
 				public static extern IntPtr preparedImage (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool refusesFirstResponder (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2657,6 +2676,7 @@ namespace NObjective
 				public static extern int sendActionOn_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, uint on);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool sendsActionOnEndEditing (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2817,9 +2837,11 @@ namespace NObjective
 				public static extern void setWraps_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, bool wraps);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool showsFirstResponder (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool startTrackingAt_inView_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, _NSPoint at, NSView inView);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2862,9 +2884,11 @@ namespace NObjective
 				public static extern void titleRectForBounds_ (out _NSRect structAddress, int structSize, RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, _NSRect bounds);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool trackMouse_inRect_ofView_untilMouseUp_ (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize, NSEvent mouse, _NSRect inRect, NSView ofView, bool untilMouseUp);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool truncatesLastVisibleLine (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
@@ -2874,9 +2898,11 @@ namespace NObjective
 				public static extern IntPtr userInterfaceItemIdentifier (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool wantsNotificationForMarkedText (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 
 				[DllImport("NObjective.dylib", EntryPoint = "objc_msgSend_eh2")]
+				[return: MarshalAs(UnmanagedType.I1)]
 				public static extern bool wraps (RuntimeObject @object, Selector @selector, out RuntimeObject occuredException, int stackSize);
 			}
 		}
