@@ -110,14 +110,15 @@ namespace NObjective.Proxies
 			RuntimeObject occuredException;
             IntPtr forString_string = Runtime.CreateStringProxy(forString);
             IntPtr errorDescription_string = Runtime.CreateStringProxy(errorDescription);
+            IntPtr errorDescription_proxy = errorDescription_string;
 			bool __result = NativeMethods.getObjectValue_forString_errorDescription_(Handle, CachedSelectors.getObjectValue_forString_errorDescription_, out occuredException, sizeof(IntPtr) + sizeof(IntPtr) + sizeof(IntPtr), value, forString_string, ref errorDescription_string);
             // Released before the exception check so the temporary strings are not leaked when the
             // call threw.
             Runtime.ReleaseNativeObject(forString_string);
             // The by-ref pointer may have been replaced by the native method, so it is read back
-            // into a managed string before it is released.
+            // into a managed string, and the proxy created above is released.
             errorDescription = Runtime.UnwrapNSString(errorDescription_string);
-            Runtime.ReleaseNativeObject(errorDescription_string);
+            Runtime.ReleaseNativeObject(errorDescription_proxy);
             // Throws only after every temporary native string has been released and the by-ref
             // outputs have been copied back.
             if (occuredException != RuntimeObject.Null) throw RuntimeException.Create(occuredException);
@@ -146,12 +147,14 @@ namespace NObjective.Proxies
             IntPtr valid_string = Runtime.CreateStringProxy(valid);
             IntPtr newEditingString_string = Runtime.CreateStringProxy(newEditingString);
             IntPtr errorDescription_string = Runtime.CreateStringProxy(errorDescription);
+            IntPtr newEditingString_proxy = newEditingString_string;
+            IntPtr errorDescription_proxy = errorDescription_string;
 			bool __result = NativeMethods.isPartialStringValid_newEditingString_errorDescription_(Handle, CachedSelectors.isPartialStringValid_newEditingString_errorDescription_, out occuredException, sizeof(IntPtr) + sizeof(IntPtr) + sizeof(IntPtr), valid_string, ref newEditingString_string, ref errorDescription_string);
             Runtime.ReleaseNativeObject(valid_string);
             newEditingString = Runtime.UnwrapNSString(newEditingString_string);
-            Runtime.ReleaseNativeObject(newEditingString_string);
+            Runtime.ReleaseNativeObject(newEditingString_proxy);
             errorDescription = Runtime.UnwrapNSString(errorDescription_string);
-            Runtime.ReleaseNativeObject(errorDescription_string);
+            Runtime.ReleaseNativeObject(errorDescription_proxy);
             if (occuredException != RuntimeObject.Null) throw RuntimeException.Create(occuredException);
             return __result;
 		}
@@ -166,12 +169,14 @@ namespace NObjective.Proxies
             IntPtr valid_string = Runtime.CreateStringProxy(valid);
             IntPtr originalString_string = Runtime.CreateStringProxy(originalString);
             IntPtr errorDescription_string = Runtime.CreateStringProxy(errorDescription);
+            IntPtr valid_proxy = valid_string;
+            IntPtr errorDescription_proxy = errorDescription_string;
 			bool __result = NativeMethods.isPartialStringValid_proposedSelectedRange_originalString_originalSelectedRange_errorDescription_(Handle, CachedSelectors.isPartialStringValid_proposedSelectedRange_originalString_originalSelectedRange_errorDescription_, out occuredException, sizeof(IntPtr) + sizeof(IntPtr) + sizeof(IntPtr) + sizeof(_NSRange) + sizeof(IntPtr), ref valid_string, proposedSelectedRange, originalString_string, originalSelectedRange, ref errorDescription_string);
             valid = Runtime.UnwrapNSString(valid_string);
-            Runtime.ReleaseNativeObject(valid_string);
+            Runtime.ReleaseNativeObject(valid_proxy);
             Runtime.ReleaseNativeObject(originalString_string);
             errorDescription = Runtime.UnwrapNSString(errorDescription_string);
-            Runtime.ReleaseNativeObject(errorDescription_string);
+            Runtime.ReleaseNativeObject(errorDescription_proxy);
             if (occuredException != RuntimeObject.Null) throw RuntimeException.Create(occuredException);
             return __result;
 		}

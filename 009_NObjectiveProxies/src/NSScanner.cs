@@ -316,6 +316,7 @@ namespace NObjective.Proxies
 			RuntimeObject __ex;
 
 			var arg2 = Runtime.CreateStringProxy ( intoString );
+			var proxy2 = arg2;
 
 			// The stack size passed is the summed byte size of the two arguments after the
 			// selector, a set handle plus a string pointer; on a 64-bit process with a
@@ -329,7 +330,7 @@ namespace NObjective.Proxies
 
 			// The proxy is released before any exception check so that a native exception does not
 			// leak it; keep the release above the throw.
-			Runtime.ReleaseNativeObject ( arg2 );
+			Runtime.ReleaseNativeObject ( proxy2 );
 
 			// Native exceptions are carried out through __ex rather than unwinding through managed
 			// frames, and are rethrown here only after all native temporaries are released.
@@ -483,6 +484,7 @@ namespace NObjective.Proxies
 			var arg1 = Runtime.CreateStringProxy ( @string );
 
 			var arg2 = Runtime.CreateStringProxy ( intoString );
+			var proxy2 = arg2;
 
 			// Two pointer-sized arguments follow the selector, so the stack size is sizeof(nint) *
 			// 2, for example 16 bytes on a 64-bit process.
@@ -496,7 +498,7 @@ namespace NObjective.Proxies
 			// input value is replaced even when the scan returns false.
 			intoString = Runtime.UnwrapNSString ( arg2 );
 
-			Runtime.ReleaseNativeObject ( arg2 );
+			Runtime.ReleaseNativeObject ( proxy2 );
 
 			if ( __ex != RuntimeObject.Null )
 				throw RuntimeException.Create ( __ex );
@@ -509,6 +511,7 @@ namespace NObjective.Proxies
 			RuntimeObject __ex;
 
 			var arg2 = Runtime.CreateStringProxy ( intoString );
+			var proxy2 = arg2;
 
 			// Same layout as scanCharactersFromSet_intoString_: set handle plus by-reference
 			// string pointer.
@@ -516,7 +519,7 @@ namespace NObjective.Proxies
 
 			intoString = Runtime.UnwrapNSString ( arg2 );
 
-			Runtime.ReleaseNativeObject ( arg2 );
+			Runtime.ReleaseNativeObject ( proxy2 );
 
 			if ( __ex != RuntimeObject.Null )
 				throw RuntimeException.Create ( __ex );
@@ -531,6 +534,7 @@ namespace NObjective.Proxies
 			var arg1 = Runtime.CreateStringProxy ( @string );
 
 			var arg2 = Runtime.CreateStringProxy ( intoString );
+			var proxy2 = arg2;
 
 			// Same layout as scanString_intoString_: a string pointer then a by-reference string
 			// pointer, sizeof(nint) * 2 bytes.
@@ -540,7 +544,7 @@ namespace NObjective.Proxies
 
 			intoString = Runtime.UnwrapNSString ( arg2 );
 
-			Runtime.ReleaseNativeObject ( arg2 );
+			Runtime.ReleaseNativeObject ( proxy2 );
 
 			if ( __ex != RuntimeObject.Null )
 				throw RuntimeException.Create ( __ex );
